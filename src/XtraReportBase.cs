@@ -6,7 +6,6 @@ using System.Drawing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using SM.Model;
-using DevExpress.XtraReports.Parameters;
 using DevExpress.Data;
 
 namespace SM.Reporting

@@ -164,6 +164,7 @@ namespace SM.Reporting.WebForms
                                             {
                                                 Console.WriteLine("Entity Image file not found.");
                                             }
+                                            response.Close();
                                         }
                                         catch (Exception)
                                         {
@@ -219,6 +220,7 @@ namespace SM.Reporting.WebForms
                                             Response.ContentType = "application/pdf";
                                         }
                                         Response.BinaryWrite(ms.ToArray());
+                                        Response.End();
                                     }
                                 }
 

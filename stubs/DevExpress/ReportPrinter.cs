@@ -1,0 +1,178 @@
+// Stand-in for the reporting suite's document engine: walks a report's bands over its rows in print order, raising
+// BeforePrint/AfterPrint, evaluating bound texts, and collecting the visible text line by line. It lays nothing out.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
+using DevExpress.XtraPrinting;
+
+namespace DevExpress.XtraReports.UI
+{
+    internal class ReportPrinter
+    {
+        internal const string PageBreakLine = "\f";
+        const string TotalPages = "\u0001PAGES\u0001";
+        static readonly Regex FieldRef = new Regex(@"\[([^\[\]]+)\]");
+
+        readonly List<string> lines = new List<string>();
+        readonly Dictionary<Band, int> entries = new Dictionary<Band, int>();
+        XtraReport report;
+        public int PageCount { get; private set; } = 1;
+
+        public List<string> Print(XtraReport report)
+        {
+            this.report = report;
+            var rows = RowData.Rows(report.DataSource, report.DataMember);
+            report.CurrentRow = rows?.FirstOrDefault();
+            if (report.RaiseBeforePrint())
+            {
+                PrintBand(Find<TopMarginBand>(report));
+                PrintBand(Find<ReportHeaderBand>(report));
+                PrintBand(Find<PageHeaderBand>(report));
+                PrintRows(report, rows);
+                PrintBand(Find<ReportFooterBand>(report));
+                PrintBand(Find<PageFooterBand>(report));
+                PrintBand(Find<BottomMarginBand>(report));
+                report.RaiseAfterPrint();
+            }
+            return lines.Select(l => l.Replace(TotalPages, PageCount.ToString())).ToList();
+        }
+
+        static T Find<T>(XRControl container) where T : Band => container.Controls.OfType<T>().FirstOrDefault();
+
+        /// <summary>Prints the group headers, detail and group footers of a report for each of its rows, sorted and split by the groups' fields.</summary>
+        void PrintRows(XtraReport container, List<object> rows)
+        {
+            var headers = container.Controls.OfType<GroupHeaderBand>().OrderByDescending(g => g.Level).ToList();
+            var footers = headers.Select(h => container.Controls.OfType<GroupFooterBand>().FirstOrDefault(f => f.Level == h.Level)).ToList();
+            var detail = Find<DetailBand>(container);
+            if (rows == null) rows = new List<object> { null };
+            IEnumerable<object> sorted = rows;
+            foreach (var field in headers.SelectMany(h => h.GroupFields).Where(f => f.SortOrder != XRColumnSortOrder.None).Reverse())
+            {
+                var f = field;
+                var cmp = Comparer<object>.Create(RowData.Compare);
+                sorted = f.SortOrder == XRColumnSortOrder.Descending
+                    ? sorted.OrderByDescending(r => RowData.GetValue(r, f.FieldName), cmp)
+                    : sorted.OrderBy(r => RowData.GetValue(r, f.FieldName), cmp);
+            }
+            var list = sorted.ToList();
+            for (int i = 0; i < list.Count; i++)
+            {
+                int changed = i == 0 ? 0 : headers.FindIndex(h => !SameGroup(h, list[i - 1], list[i]));
+                if (changed < 0) changed = headers.Count;
+                if (i > 0)
+                {
+                    container.CurrentRow = list[i - 1];
+                    for (int g = headers.Count - 1; g >= changed; g--) PrintBand(footers[g]);
+                }
+                container.CurrentRow = list[i];
+                for (int g = changed; g < headers.Count; g++) PrintBand(headers[g]);
+                PrintBand(detail, i == list.Count - 1);
+            }
+            if (list.Count > 0)
+            {
+                container.CurrentRow = list[list.Count - 1];
+                for (int g = headers.Count - 1; g >= 0; g--) PrintBand(footers[g], true);
+            }
+        }
+
+        static bool SameGroup(GroupHeaderBand header, object a, object b) =>
+            header.GroupFields.All(f => RowData.Compare(RowData.GetValue(a, f.FieldName), RowData.GetValue(b, f.FieldName)) == 0);
+
+        void PrintBand(Band band, bool lastEntry = false)
+        {
+            if (band == null) return;
+            if (!band.RaiseBeforePrint() || !band.Visible) return;
+            entries.TryGetValue(band, out int printed);
+            entries[band] = printed + 1;
+            bool firstEntry = printed == 0;
+            if (band.PageBreak == PageBreak.BeforeBand || (band.PageBreak == PageBreak.BeforeBandExceptFirstEntry && !firstEntry))
+                NewPage();
+            var items = new List<(float y, float x, string text)>();
+            foreach (var c in band.Controls) PrintControl(c, 0, 0, items);
+            foreach (var row in items.GroupBy(t => Math.Round(t.y)).OrderBy(g => g.Key))
+                lines.AddRange(string.Join("  ", row.OrderBy(t => t.x).Select(t => t.text)).Replace("\r", "").Split('\n'));
+            band.RaiseAfterPrint();
+            if (band.PageBreak == PageBreak.AfterBand || (band.PageBreak == PageBreak.AfterBandExceptLastEntry && !lastEntry))
+                NewPage();
+        }
+
+        void NewPage()
+        {
+            PrintBand(Find<PageFooterBand>(report));
+            lines.Add(PageBreakLine);
+            PageCount++;
+            PrintBand(Find<PageHeaderBand>(report));
+        }
+
+        void PrintControl(XRControl c, float dx, float dy, List<(float, float, string)> items)
+        {
+            Bind(c);
+            if (!c.RaiseBeforePrint() || !c.Visible) return;
+            float x = dx + c.LocationFloat.X, y = dy + c.LocationFloat.Y;
+            string text = Render(c);
+            if (!string.IsNullOrWhiteSpace(text)) items.Add((y, x, text));
+            if (c is XRSubreport sub && sub.ReportSource != null)
+                foreach (var l in new ReportPrinter().Print(sub.ReportSource)) items.Add((y, x, l));
+            foreach (var child in c.Controls) PrintControl(child, x, y, items);
+            c.RaiseAfterPrint();
+        }
+
+        string Render(XRControl c)
+        {
+            var own = c.PrintText();
+            if (own != null) return own;
+            switch (c)
+            {
+                case XRPageInfo pi: return PageInfoText(pi);
+                case XRPictureBox pic: return string.IsNullOrEmpty(pic.ImageUrl) ? "" : "[image " + pic.ImageUrl + "]";
+                case XRSubreport _: return "";
+                case XRLabel l: return l.Text;
+            }
+            return "";
+        }
+
+        string PageInfoText(XRPageInfo pi)
+        {
+            switch (pi.PageInfo)
+            {
+                case PageInfo.DateTime: return string.Format(pi.TextFormatString ?? "{0}", DateTime.Now);
+                case PageInfo.Number: return string.Format(pi.TextFormatString ?? "{0}", PageCount);
+                case PageInfo.NumberOfTotal: return string.Format(pi.TextFormatString ?? "Page {0} of {1}", PageCount, TotalPages);
+                case PageInfo.Total: return string.Format(pi.TextFormatString ?? "{0}", TotalPages);
+            }
+            return pi.Text;
+        }
+
+        /// <summary>Evaluates a control's bound text for the current row, keeping its template for the next row.
+        /// A text that a handler set since the last binding becomes the new template.</summary>
+        void Bind(XRControl c)
+        {
+            if (!(c is XRLabel) || c is XRPageInfo) return;
+            if (c.Text != c.LastBound) c.Template = c.Text;
+            if (string.IsNullOrEmpty(c.Template) || !FieldRef.IsMatch(c.Template)) return;
+            var row = RowOf(c);
+            var whole = FieldRef.Match(c.Template);
+            string text;
+            if (whole.Index == 0 && whole.Length == c.Template.Length)
+                text = Format(c, RowData.GetValue(row, whole.Groups[1].Value));
+            else
+                text = FieldRef.Replace(c.Template, m => Convert.ToString(RowData.GetValue(row, m.Groups[1].Value), CultureInfo.CurrentCulture));
+            c.Text = c.LastBound = text;
+        }
+
+        static string Format(XRControl c, object value)
+        {
+            if (value == null) return c.NullValueText ?? "";
+            return string.IsNullOrEmpty(c.TextFormatString)
+                ? Convert.ToString(value, CultureInfo.CurrentCulture)
+                : string.Format(CultureInfo.CurrentCulture, c.TextFormatString, value);
+        }
+
+        /// <summary>The current row of the report that prints a control.</summary>
+        static object RowOf(XRControl c) => c.Report?.CurrentRow;
+    }
+}
