@@ -1,6 +1,4 @@
-using DevExpress.XtraReports.Parameters;
 using SM.Model;
-using SM.Utilities;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -8,7 +6,6 @@ using System.Data;
 using System.Linq;
 using System.Net.Http;
 using DevExpress.Data;
-using DevExpress.Utils.About;
 using DevExpress.XtraReports.UI;
 using DevExpress.DataAccess.Json;
 using SM.Models;

@@ -1,13 +1,10 @@
 #region
 
 using System.Drawing.Printing;
-using DevExpress.PivotGrid;
-using DevExpress.Printing;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.UI.PivotGrid;
-using SM.BO.Class;
 
 #endregion
 

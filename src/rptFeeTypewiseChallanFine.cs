@@ -254,6 +254,7 @@ namespace SM.Reporting
             this.status = new DevExpress.XtraReports.UI.PivotGrid.XRPivotGridField();
             this.feetypestxt = new DevExpress.XtraReports.UI.PivotGrid.XRPivotGridField();
             this.ntamount = new DevExpress.XtraReports.UI.PivotGrid.XRPivotGridField();
+            this.latefee = new DevExpress.XtraReports.UI.PivotGrid.XRPivotGridField();
             this.xrLabel2 = new DevExpress.XtraReports.UI.XRLabel();
             ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
             // 
@@ -1013,6 +1014,7 @@ namespace SM.Reporting
             this.GroupHeader2.Name = "GroupHeader2";
             this.GroupHeader2.RepeatEveryPage = true;
             this.GroupHeader2.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.GroupHeader2_BeforePrint_1);
+            this.GroupHeader2.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.GroupHeader2_BeforePrint);
             // 
             // xrPivotGrid1
             // 
@@ -1033,7 +1035,8 @@ namespace SM.Reporting
             this.latefine,
             this.status,
             this.feetypestxt,
-            this.ntamount});
+            this.ntamount,
+            this.latefee});
             this.xrPivotGrid1.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
             this.xrPivotGrid1.Name = "xrPivotGrid1";
             this.xrPivotGrid1.OptionsPrint.FilterSeparatorBarPadding = 3;
@@ -1116,6 +1119,14 @@ namespace SM.Reporting
             this.ntamount.FieldName = "NetAmount";
             this.ntamount.Name = "ntamount";
             this.ntamount.Width = 90;
+            // 
+            // latefee
+            // 
+            this.latefee.AreaIndex = 1;
+            this.latefee.Caption = "Late Fee";
+            this.latefee.FieldName = "LateFee";
+            this.latefee.Name = "latefee";
+            this.latefee.Width = 90;
             // 
             // xrLabel2
             // 

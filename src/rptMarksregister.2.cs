@@ -1,4 +1,3 @@
-using SM.BL;
 using SM.Models;
 using System;
 using System.Collections.Generic;

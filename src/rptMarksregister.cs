@@ -6,13 +6,9 @@ using System.Linq;
 using System.Web;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.UI.PivotGrid;
-using SM.BusineesLayer;
-using SM.Models.ViewModel;
-using SM.Models.View;
 using SM.Models;
 using DevExpress.XtraCharts;
 using ESS.Utils;
-using SM.Constants;
 
 
 namespace SM.Reporting {

@@ -8,7 +8,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.Linq;
-using DevExpress.PivotGrid.Printing;
 using DevExpress.Utils;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraReports.UI;

@@ -5,21 +5,15 @@ using System.ComponentModel;
 using System.Drawing.Drawing2D;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.Parameters;
 using DevExpress.Utils;
 using DevExpress.Data;
 using Newtonsoft.Json;
 using SM.Model;
 using SM.Models;
-using SM.Repository;
-using SM.Services;
-using UT.Model;
-using SM.Dto;
 using System.Drawing.Printing;
 using System.Web.Configuration;
 using System.Net.Http;
 using Newtonsoft.Json.Linq;
-using TELVILIO.Services;
 
 
 namespace SM.Reporting
@@ -1372,6 +1366,7 @@ namespace SM.Reporting
             this.GroupHeader2.Name = "GroupHeader2";
             this.GroupHeader2.RepeatEveryPage = true;
             this.GroupHeader2.Visible = false;
+            this.GroupHeader2.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.GroupHeader2_BeforePrint);
             // 
             // xrLabel42
             // 

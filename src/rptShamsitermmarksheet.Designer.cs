@@ -300,7 +300,7 @@ namespace SM.Reporting
             this.SubjectId.Area = DevExpress.XtraPivotGrid.PivotArea.RowArea;
             this.SubjectId.AreaIndex = 0;
             this.SubjectId.Caption = "Subject ID";
-            this.SubjectId.FieldName = "subjecttid";
+            this.SubjectId.FieldName = "subjectid";
             this.SubjectId.MinWidth = 0;
             this.SubjectId.Name = "SubjectId";
             this.SubjectId.Width = 0;

@@ -6,10 +6,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Linq;
-using ESS.Shared.Security;
-using ESS.Utils.Logs;
 using ESS.ServiceCommon;
-using SM.Services;
 using SM.Models;
 using Newtonsoft.Json;
 
@@ -323,8 +320,12 @@ namespace SM.Reporting
             GroupFooter1 = new DevExpress.XtraReports.UI.GroupFooterBand();
             txtinstruction2 = new DevExpress.XtraReports.UI.XRRichText();
             txtinstruction1 = new DevExpress.XtraReports.UI.XRRichText();
+            txtinstruction3 = new DevExpress.XtraReports.UI.XRRichText();
+            txtinstruction4 = new DevExpress.XtraReports.UI.XRRichText();
             ((System.ComponentModel.ISupportInitialize)(txtinstruction2)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(txtinstruction1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(txtinstruction3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(txtinstruction4)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
 
             PageHeaderBase.HeightF = 66F;
@@ -1493,6 +1494,8 @@ namespace SM.Reporting
             xrLabel138.Text = "[feecycle]";
             xrLabel138.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
 
+            grdfieldftrhdr.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+                txtinstruction4, txtinstruction3});
             grdfieldftrhdr.Expanded = false;
             grdfieldftrhdr.HeightF = 0F;
             grdfieldftrhdr.Name = "grdfieldftrhdr";
@@ -1523,6 +1526,16 @@ namespace SM.Reporting
             txtinstruction1.StylePriority.UseFont = false;
             txtinstruction1.StylePriority.UsePadding = false;
 
+            txtinstruction3.LocationFloat = new DevExpress.Utils.PointFloat(6.389618E-05F, 0F);
+            txtinstruction3.Name = "txtinstruction3";
+            txtinstruction3.SerializableRtfString = resources.GetString("txtinstruction3.SerializableRtfString");
+            txtinstruction3.SizeF = new System.Drawing.SizeF(280.4998F, 0F);
+
+            txtinstruction4.LocationFloat = new DevExpress.Utils.PointFloat(310.4999F, 0F);
+            txtinstruction4.Name = "txtinstruction4";
+            txtinstruction4.SerializableRtfString = resources.GetString("txtinstruction4.SerializableRtfString");
+            txtinstruction4.SizeF = new System.Drawing.SizeF(261.5835F, 0F);
+
             Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
                 PageHeaderBase, PageFooterBase, TopMargin, BottomMargin, Detail, grpfieldheader, grdfieldftrhdr, GroupFooter1});
             Font = new System.Drawing.Font("Arial", 9.75F);
@@ -1543,6 +1556,8 @@ namespace SM.Reporting
             Controls.SetChildIndex(PageHeaderBase, 0);
             ((System.ComponentModel.ISupportInitialize)(txtinstruction2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(txtinstruction1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(txtinstruction3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(txtinstruction4)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
         }
 

@@ -3,11 +3,59 @@ namespace ESS.Utils
     /// <summary>
     /// Extension methods the reports and the viewer call on plain values.
     /// </summary>
-    public static class Extensions
+    public static class ExtensionConversion
     {
         public static bool IsNullOrWhiteSpace(this string value)
         {
             return string.IsNullOrWhiteSpace(value);
+        }
+
+        /// <summary>The value as a whole number: text is trimmed and parsed; null or text that is no whole number gives 0.</summary>
+        public static int ToInt(this object value)
+        {
+            int result;
+            return value != null && int.TryParse(System.Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture).Trim(), out result) ? result : 0;
+        }
+
+        /// <summary>The value as trimmed text; null gives an empty text.</summary>
+        public static string ToStrTrim(this object value)
+        {
+            return value == null ? string.Empty : System.Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture).Trim();
+        }
+
+        /// <summary>The value as a number: text is trimmed and parsed; null or text that is no number gives 0.</summary>
+        public static double ToDouble(this object value)
+        {
+            double result;
+            return value != null && double.TryParse(System.Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture).Trim(), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out result) ? result : 0;
+        }
+
+        /// <summary>The value as a date: a date stays as it is, text is parsed; null or text that is no date gives null.</summary>
+        public static System.DateTime? ToDateN(this object value)
+        {
+            System.DateTime result;
+            if (value is System.DateTime date) return date;
+            return value != null && System.DateTime.TryParse(System.Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture).Trim(), System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out result) ? result : (System.DateTime?)null;
+        }
+    }
+
+    /// <summary>Checks the reports make on values of any type.</summary>
+    public static class ExtensionMethodsUtils
+    {
+        /// <summary>Whether the value is null or its text is empty or white space.</summary>
+        public static bool IsNullOrWhiteSpace(this object value)
+        {
+            return value == null || string.IsNullOrWhiteSpace(System.Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture));
+        }
+    }
+
+    /// <summary>Comparisons the reports make on plain values.</summary>
+    public static class Comparision
+    {
+        /// <summary>Whether the value equals any of the values listed.</summary>
+        public static bool IsEqual<T>(this T value, params T[] values)
+        {
+            return System.Array.IndexOf(values, value) >= 0;
         }
     }
 }

@@ -7,11 +7,14 @@ namespace DevExpress.XtraReports.UI
 {
     public enum PageBreak { None, BeforeBand, AfterBand, BeforeBandExceptFirstEntry, AfterBandExceptLastEntry }
     public enum XRColumnSortOrder { None, Ascending, Descending }
+    public enum GroupUnion { None, WholePage, WithFirstDetail }
 
     public abstract class Band : XRControl
     {
         public PageBreak PageBreak { get; set; }
         public override float HeightF { get; set; }
+        public DevExpress.XtraPrinting.PaddingInfo SnapLinePadding { get; set; }
+        public bool Expanded { get; set; } = true;
     }
 
     public class TopMarginBand : Band { }
@@ -20,7 +23,11 @@ namespace DevExpress.XtraReports.UI
     public class PageFooterBand : Band { }
     public class ReportHeaderBand : Band { }
     public class ReportFooterBand : Band { }
-    public class DetailBand : Band { }
+    public class DetailBand : Band
+    {
+        /// <summary>Sort the rows within the innermost group.</summary>
+        public GroupFieldCollection SortFields { get; } = new GroupFieldCollection();
+    }
 
     public class GroupField
     {
@@ -41,11 +48,15 @@ namespace DevExpress.XtraReports.UI
     {
         public GroupFieldCollection GroupFields { get; } = new GroupFieldCollection();
         public int Level { get; set; }
+        public bool RepeatEveryPage { get; set; }
+        public GroupUnion GroupUnion { get; set; }
     }
 
     public class GroupFooterBand : Band
     {
         public int Level { get; set; }
+        public bool PrintAtBottom { get; set; }
+        public bool RepeatEveryPage { get; set; }
     }
 
     /// <summary>The bands of a report, kept in the report's Controls list.</summary>

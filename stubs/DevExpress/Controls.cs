@@ -13,6 +13,8 @@ namespace DevExpress.XtraReports.UI
 {
     public enum HorizontalAnchorStyles { None, Left, Right, Both }
     public enum VerticalAnchorStyles { None, Top, Bottom, Both }
+    public enum LineDirection { Horizontal, Vertical, Slant, BackSlant }
+    public enum RightToLeft { No, Yes, Inherit }
 
     /// <summary>Which style properties a control uses of its own; stored only.</summary>
     public class StylePriority
@@ -80,6 +82,7 @@ namespace DevExpress.XtraReports.UI
         public SizeF SizeF { get; set; }
         public virtual float HeightF { get => SizeF.Height; set => SizeF = new SizeF(SizeF.Width, value); }
         public float WidthF { get => SizeF.Width; set => SizeF = new SizeF(value, SizeF.Height); }
+        public int Width { get => (int)WidthF; set => WidthF = value; }
         public float LeftF { get => LocationFloat.X; set => LocationFloat = new PointFloat(value, LocationFloat.Y); }
         public float TopF { get => LocationFloat.Y; set => LocationFloat = new PointFloat(LocationFloat.X, value); }
 
@@ -95,14 +98,19 @@ namespace DevExpress.XtraReports.UI
         public StylePriority StylePriority { get; } = new StylePriority();
         public HorizontalAnchorStyles AnchorHorizontal { get; set; }
         public VerticalAnchorStyles AnchorVertical { get; set; }
+        public RightToLeft RightToLeft { get; set; }
         public bool CanGrow { get; set; } = true;
         public bool CanShrink { get; set; }
         public bool WordWrap { get; set; } = true;
+        public bool KeepTogether { get; set; }
 
         /// <summary>Printed when the bound value is null.</summary>
         public string NullValueText { get; set; }
         /// <summary>Composite format applied to a bound value, e.g. "{0:n2}".</summary>
         public string TextFormatString { get; set; }
+        /// <summary>What the control totals over its rows; Running None prints the bound value itself.</summary>
+        public XRSummary Summary { get; set; } = new XRSummary();
+        public ExpressionBindingCollection ExpressionBindings { get; } = new ExpressionBindingCollection();
 
         public event PrintEventHandler BeforePrint;
         public event EventHandler AfterPrint;
@@ -143,6 +151,14 @@ namespace DevExpress.XtraReports.UI
         public bool AutoWidth { get; set; }
     }
 
+    /// <summary>A drawn line; it prints nothing.</summary>
+    public class XRLine : XRControl
+    {
+        public float LineWidth { get; set; }
+        public LineDirection LineDirection { get; set; }
+        public System.Drawing.Drawing2D.DashStyle LineStyle { get; set; }
+    }
+
     public class XRPageInfo : XRLabel
     {
         public PageInfo PageInfo { get; set; } = PageInfo.NumberOfTotal;
@@ -153,6 +169,7 @@ namespace DevExpress.XtraReports.UI
         public string ImageUrl { get; set; }
         public Image Image { get; set; }
         public ImageSizeMode Sizing { get; set; }
+        public DevExpress.XtraPrinting.Drawing.ImageSource ImageSource { get; set; }
     }
 
     /// <summary>Runs its ReportSource inside the parent report.</summary>

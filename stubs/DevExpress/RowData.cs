@@ -67,7 +67,8 @@ namespace DevExpress.XtraReports.UI
             }
             const BindingFlags flags = BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase;
             var t = row.GetType();
-            var p = t.GetProperty(field, flags);
+            // The exact name first: a row may hold members whose names differ only in case (total, TOTAL).
+            var p = t.GetProperty(field, BindingFlags.Public | BindingFlags.Instance) ?? t.GetProperty(field, flags);
             if (p != null && p.GetIndexParameters().Length == 0) return p.GetValue(row);
             var f = t.GetField(field, flags);
             return f?.GetValue(row);

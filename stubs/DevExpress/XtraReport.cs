@@ -9,7 +9,7 @@ using System.Linq;
 
 namespace DevExpress.XtraReports.UI
 {
-    public class XtraReport : Band, ISupportInitialize
+    public partial class XtraReport : Band, ISupportInitialize
     {
         public XtraReport() { Bands = new BandCollection(this); }
 
@@ -22,6 +22,7 @@ namespace DevExpress.XtraReports.UI
         public PaperKind PaperKind { get; set; }
         public bool Landscape { get; set; }
         public string Version { get; set; }
+        public float SnapGridSize { get; set; }
 
         /// <summary>The text of the document made last, line by line; a form feed line starts a new page.</summary>
         public IList<string> DocumentLines { get; private set; }

@@ -7,6 +7,7 @@ using DevExpress.XtraReports.UI.PivotGrid;
 using System.Drawing.Printing;
 using DevExpress.XtraPivotGrid;
 using DevExpress.Utils;
+using SM.Reporting;
 
 namespace BRITEVEX.Reporting
 {
@@ -479,7 +480,7 @@ namespace BRITEVEX.Reporting
             this.lblfromdate});
             this.GroupHeader1.GroupFields.AddRange(new DevExpress.XtraReports.UI.GroupField[] {
             new DevExpress.XtraReports.UI.GroupField("academicyearid", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending),
-            new DevExpress.XtraReports.UI.GroupField("perioddtlid ", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)});
+            new DevExpress.XtraReports.UI.GroupField("perioddtlid", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)});
             this.GroupHeader1.HeightF = 16.99999F;
             this.GroupHeader1.Level = 1;
             this.GroupHeader1.Name = "GroupHeader1";

@@ -8,13 +8,14 @@ using System.Web;
 using DevExpress.Utils;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using ESSNotificationsService;
+using SM.Reporting;
 namespace BRITEVEX.Reporting
 {
     public partial class rptPaySlip : XtraReportBase
     {
         BRITEVEX.Model.PayrollReportsRow prow = null;
         BRITEVEX.Model.LeaveLedgerDetail_Attendance_ReportRow arow = null;
+        BRITEVEX.Model.PayrollReportsRow latestadv = null;
         /// <summary>
         /// Fills the pay slip from the payroll row and the attendance row. The logo, company name,
         /// address and employee fields come from row. Attendance counts come from arow and payroll
@@ -23,6 +24,8 @@ namespace BRITEVEX.Reporting
         public rptPaySlip(string parastr, BRITEVEX.Model.PayrollReportsRow row, BRITEVEX.Model.LeaveLedgerDetail_Attendance_ReportRow row1)
         {
             InitializeComponent();
+            prow = latestadv = row;
+            arow = row1;
             // Any exception ends filling at that point. Controls not yet set keep their designer
             // text or bound placeholders.
             try
@@ -33,11 +36,11 @@ namespace BRITEVEX.Reporting
                     // without a picture.
                     try
                     {
-                        entityPic.ImageUrl = HttpContext.Current.Server.MapPath("~/Payroll/images/Employees/" + row.LogoPath + ".jpg");
+                        entityPicBase.ImageUrl = HttpContext.Current.Server.MapPath("~/Payroll/images/Employees/" + row.LogoPath + ".jpg");
                     }
                     catch { }
                 }
-                txtaddress.Text = row1.Header;
+                txtaddressbase.Text = row1.Header;
                 #region HeaderInfo
                 // Comma-separated header parts are joined with ", " and wrapped near 45
                 // characters. An empty part, as from ",,", becomes a line break unless it is the
@@ -53,7 +56,7 @@ namespace BRITEVEX.Reporting
                 {
                     if (!string.IsNullOrEmpty(addresslines[i].Trim()))
                     {
-                        if (address.Length > 0)
+                        if (address.Length > 0 && !address.EndsWith(System.Environment.NewLine))
                         {
                             address += ", " + addresslines[i].Trim();
                         }
@@ -101,10 +104,10 @@ namespace BRITEVEX.Reporting
                 // Removes a trailing break or comma left by the last part.
                 address = address.TrimEnd();
                 address = address.TrimEnd(',');
-                txtaddress.Text = address;
+                txtaddressbase.Text = address;
                 #endregion
 
-                txtclient.Text = row.CompanyName;
+                txtclientbase.Text = row.CompanyName;
                 txtled.Text = "  Employee Info";
                 LabelDetail.Text = " Attendance Info";
                 lbledinfo.Text = "  Allowance & Other Recy";
@@ -113,7 +116,7 @@ namespace BRITEVEX.Reporting
                 // 1,250.00".
                 lblsalary.Text = "  Salary: " + row.Currency + " " + Convert.ToDouble(row.Salary).ToString("N2");
 
-                transno.Text = latestadv.prefix.ToString() + "/" + latestadv.PermitNo.ToString();
+                xrLabel67.Text = latestadv.prefix.ToString() + "/" + latestadv.PermitNo.ToString();
                 // Only the due date's month and year are used. The day plays no part in the
                 // printed period.
                 int month = latestadv.DueDate.Month;
@@ -129,13 +132,13 @@ namespace BRITEVEX.Reporting
                 if (tmp != null)
                     monthname = tmp[2];
 
-                transdate.Text = monthname + " " + year;
+                xrLabel51.Text = monthname + " " + year;
 
 
                 employeetxt.Text = row.EmployeeCode;
-                employeeid.Text = row.EmployeeName;
-                department.Text = row.EmpDeptName;
-                designation.Text = row.EmpDesignationName;
+                xrLabel9.Text = row.EmployeeName;
+                xrLabel20.Text = row.EmpDeptName;
+                xrLabel21.Text = row.EmpDesignationName;
                 // A blank grade hides both the value and its caption, so no empty row is printed.
                 if (row.EmpGrade.Trim().Equals(""))
                 {
@@ -151,7 +154,7 @@ namespace BRITEVEX.Reporting
                 departmenttxt.Text = row.EmpDepartment;
                 companyid.Text = row.EmpCompanyID;
                 desigtxt.Text = row.EmpDesigGroup;
-                employee.Text = row.EmployeeName;
+                xrLabel17.Text = row.EmployeeName;
                 doj.Text = row.EmpRecruitmentDate.ToLongDateString();
 
                 // Names longer than 18 characters widen the "Employee" label by 32 percent. The
@@ -162,28 +165,28 @@ namespace BRITEVEX.Reporting
                 }
 
                 
-                leaves.Text = arow.d_leaves.ToString();
-                absentscount.Text = arow.d_absents.ToString();
-                present.Text = arow.d_presents.ToString();
-                days.Text = arow.d_attendance.ToString();
-                holidays.Text = arow.d_holidays.ToString();
+                xrLabel29.Text = arow.d_leaves.ToString();
+                xrLabel26.Text = arow.d_absents.ToString();
+                xrLabel25.Text = arow.d_presents.ToString();
+                xrLabel23.Text = arow.d_attendance.ToString();
+                xrLabel79.Text = arow.d_holidays.ToString();
 
                 // Holidays are shown only when no payroll row is present. With payroll data, the
                 // summary amounts are shown and the holiday caption and value stay hidden.
-                holidays.Visible = false;
+                xrLabel79.Visible = false;
                 if(prow!=null)
                 {
-                    lblholidays.Visible = false;
-                    holidays.Visible = false;
+                    xrLabel70.Visible = false;
+                    xrLabel79.Visible = false;
 
 
 
-                    grosssalary.Text = prow.GrossSalary.ToString("N2");
+                    xrLabel14.Text = prow.GrossSalary.ToString("N2");
 
 
-                    salary.Text = prow.Salary.ToString("N2");
-                    deduction.Text = prow.Deduction.ToString("N2");
-                    tax.Text = prow.Tax.ToString("N2");
+                    xrLabel74.Text = prow.Salary.ToString("N2");
+                    xrLabel76.Text = prow.Deduction.ToString("N2");
+                    xrLabel77.Text = prow.Tax.ToString("N2");
 
                     lblacntmgr.Text = prow.Acc_Mngr;
                     lblhrmgr.Text = prow.HR_Mngr;
@@ -191,19 +194,19 @@ namespace BRITEVEX.Reporting
                     // Each amount is rounded to two places before formatting, so 12.345 prints as
                     // "12.35" using banker's rounding in Math.Round, which gives "12.34". The
                     // printed value follows Math.Round's midpoint rule.
-                    lblover.Text = Math.Round(Convert.ToDecimal(prow.Ot_amount), 2).ToString("N2");
-                    lbllate.Text = Math.Round(Convert.ToDecimal(prow.LateAmount), 2).ToString("N2");
-                    lblloan.Text = Math.Round(Convert.ToDecimal(prow.LoanAmount), 2).ToString("N2");
+                    xrLabel72.Text = Math.Round(Convert.ToDecimal(prow.Ot_amount), 2).ToString("N2");
+                    xrLabel83.Text = Math.Round(Convert.ToDecimal(prow.LateAmount), 2).ToString("N2");
+                    xrLabel86.Text = Math.Round(Convert.ToDecimal(prow.LoanAmount), 2).ToString("N2");
                     lbladvance.Text = Math.Round(Convert.ToDecimal(prow.AdvDedAmount), 2).ToString("N2");
-                    lblallow.Text = Math.Round(Convert.ToDecimal(prow.Allowance), 2).ToString("N2");
-                    lblotherpay.Text = Math.Round(Convert.ToDecimal(prow.OtherPayment), 2).ToString("N2");
+                    xrLabel75.Text = Math.Round(Convert.ToDecimal(prow.Allowance), 2).ToString("N2");
+                    xrLabel45.Text = Math.Round(Convert.ToDecimal(prow.OtherPayment), 2).ToString("N2");
 
 
                 }
                 else
                 {
-                    lblholidays.Visible = true;
-                    holidays.Visible = true;
+                    xrLabel70.Visible = true;
+                    xrLabel79.Visible = true;
                 }
 
             }
@@ -237,6 +240,21 @@ namespace BRITEVEX.Reporting
             this.xrLabel9 = new XRLabel();
             this.xrLabel14 = new XRLabel();
             this.xrLabel17 = new XRLabel();
+            this.txtled = new XRLabel();
+            this.employeetxt = new XRLabel();
+            this.companyid = new XRLabel();
+            this.departmenttxt = new XRLabel();
+            this.desigtxt = new XRLabel();
+            this.doj = new XRLabel();
+            this.gradetxtlbl = new XRLabel();
+            this.grade = new XRLabel();
+            this.LabelDetail = new XRLabel();
+            this.lbldinfo = new XRLabel();
+            this.lbledinfo = new XRLabel();
+            this.lbladvance = new XRLabel();
+            this.lblsalary = new XRLabel();
+            this.lblhrmgr = new XRLabel();
+            this.lblacntmgr = new XRLabel();
             this.GroupHeader1 = new GroupHeaderBand();
             this.xrLine10 = new XRLine();
             this.xrLabel80 = new XRLabel();
@@ -2469,6 +2487,116 @@ namespace BRITEVEX.Reporting
             this.GroupFooter3.PrintAtBottom = true;
             this.GroupFooter3.StylePriority.UsePadding = false;
             // 
+            // txtled
+            // 
+            this.txtled.LocationFloat = new PointFloat(1.04169F, 25.3333F);
+            this.txtled.Name = "txtled";
+            this.txtled.SizeF = new SizeF(250F, 12F);
+            // 
+            // employeetxt
+            // 
+            this.employeetxt.LocationFloat = new PointFloat(0F, 87.3752F);
+            this.employeetxt.Name = "employeetxt";
+            this.employeetxt.SizeF = new SizeF(100F, 12F);
+            // 
+            // companyid
+            // 
+            this.companyid.LocationFloat = new PointFloat(110.917F, 87.3752F);
+            this.companyid.Name = "companyid";
+            this.companyid.SizeF = new SizeF(100F, 12F);
+            // 
+            // departmenttxt
+            // 
+            this.departmenttxt.LocationFloat = new PointFloat(261.721F, 87.3752F);
+            this.departmenttxt.Name = "departmenttxt";
+            this.departmenttxt.SizeF = new SizeF(130F, 12F);
+            // 
+            // desigtxt
+            // 
+            this.desigtxt.LocationFloat = new PointFloat(400F, 87.3752F);
+            this.desigtxt.Name = "desigtxt";
+            this.desigtxt.SizeF = new SizeF(130F, 12F);
+            // 
+            // doj
+            // 
+            this.doj.LocationFloat = new PointFloat(542.591F, 87.3752F);
+            this.doj.Name = "doj";
+            this.doj.SizeF = new SizeF(150F, 12F);
+            // 
+            // gradetxtlbl
+            // 
+            this.gradetxtlbl.LocationFloat = new PointFloat(478.936F, 75.3752F);
+            this.gradetxtlbl.Name = "gradetxtlbl";
+            this.gradetxtlbl.SizeF = new SizeF(55.587F, 12F);
+            this.gradetxtlbl.Text = "Grade";
+            // 
+            // grade
+            // 
+            this.grade.LocationFloat = new PointFloat(542.591F, 75.3752F);
+            this.grade.Name = "grade";
+            this.grade.SizeF = new SizeF(106.043F, 12F);
+            // 
+            // LabelDetail
+            // 
+            this.LabelDetail.LocationFloat = new PointFloat(633.376F, 2F);
+            this.LabelDetail.Name = "LabelDetail";
+            this.LabelDetail.SizeF = new SizeF(166.625F, 12F);
+            // 
+            // lbldinfo
+            // 
+            this.lbldinfo.LocationFloat = new PointFloat(1.04169F, 9F);
+            this.lbldinfo.Name = "lbldinfo";
+            this.lbldinfo.SizeF = new SizeF(216.2F, 12F);
+            // 
+            // lbledinfo
+            // 
+            this.lbledinfo.LocationFloat = new PointFloat(261.721F, 9F);
+            this.lbledinfo.Name = "lbledinfo";
+            this.lbledinfo.SizeF = new SizeF(194.75F, 12F);
+            // 
+            // lbladvance
+            // 
+            this.lbladvance.LocationFloat = new PointFloat(111.958F, 86.4383F);
+            this.lbladvance.Name = "lbladvance";
+            this.lbladvance.SizeF = new SizeF(100F, 12F);
+            // 
+            // lblsalary
+            // 
+            this.lblsalary.LocationFloat = new PointFloat(1.04169F, 132F);
+            this.lblsalary.Name = "lblsalary";
+            this.lblsalary.SizeF = new SizeF(250F, 12F);
+            // 
+            // lblhrmgr
+            // 
+            this.lblhrmgr.LocationFloat = new PointFloat(65.6629F, 30F);
+            this.lblhrmgr.Name = "lblhrmgr";
+            this.lblhrmgr.SizeF = new SizeF(86.4165F, 12F);
+            // 
+            // lblacntmgr
+            // 
+            this.lblacntmgr.LocationFloat = new PointFloat(370.054F, 30F);
+            this.lblacntmgr.Name = "lblacntmgr";
+            this.lblacntmgr.SizeF = new SizeF(86.4165F, 12F);
+            this.GroupHeader3.Controls.AddRange(new XRControl[] {
+            this.txtled,
+            this.employeetxt,
+            this.companyid,
+            this.departmenttxt,
+            this.desigtxt,
+            this.doj,
+            this.gradetxtlbl,
+            this.grade});
+            this.GroupHeader2.Controls.AddRange(new XRControl[] {
+            this.LabelDetail});
+            this.GroupFooter1.Controls.AddRange(new XRControl[] {
+            this.lbldinfo,
+            this.lbledinfo,
+            this.lbladvance,
+            this.lblsalary});
+            this.GroupFooter3.Controls.AddRange(new XRControl[] {
+            this.lblhrmgr,
+            this.lblacntmgr});
+            // 
             // rptPaySlip
             // 
             this.Bands.AddRange(new Band[] {
@@ -2606,5 +2734,20 @@ namespace BRITEVEX.Reporting
         private XRLabel xrLabel82;
         private DetailBand Detail;
         private GroupFooterBand GroupFooter3;
+        private XRLabel txtled;
+        private XRLabel employeetxt;
+        private XRLabel companyid;
+        private XRLabel departmenttxt;
+        private XRLabel desigtxt;
+        private XRLabel doj;
+        private XRLabel gradetxtlbl;
+        private XRLabel grade;
+        private XRLabel LabelDetail;
+        private XRLabel lbldinfo;
+        private XRLabel lbledinfo;
+        private XRLabel lbladvance;
+        private XRLabel lblsalary;
+        private XRLabel lblhrmgr;
+        private XRLabel lblacntmgr;
     }
 }

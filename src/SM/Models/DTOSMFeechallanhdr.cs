@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+
+namespace SM.Models
+{
+    /// <summary>A fee challan of a student: its course, section and academic year, fee cycle and the balance still due.</summary>
+    public class DTOSMFeechallanhdr
+    {
+        public int studentid { get; set; }
+        public string grno { get; set; }
+        public string studentno { get; set; }
+        public string name { get; set; }
+        public int? couresid { get; set; }
+        public int? sectionid { get; set; }
+        public int? acdyearid { get; set; }
+        public string challanno { get; set; }
+        public string feecycle { get; set; }
+        public decimal balanceamount { get; set; }
+        public int challanid { get; set; }
+        public string connectpayno { get; set; }
+        public string challandate { get; set; }
+        public int transid { get; set; }
+        public string feetype { get; set; }
+        public decimal amount { get; set; }
+        public decimal paidamount { get; set; }
+        public string transdate { get; set; }
+        public List<DTOSMFeechallanhdr> FeeDetails { get; set; }
+        public List<DTOSMFeechallanhdr> MonthlyDetails { get; set; }
+    }
+}

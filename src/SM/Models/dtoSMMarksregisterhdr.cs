@@ -1,0 +1,73 @@
+using System.Collections.Generic;
+
+namespace SM.Models
+{
+    /// <summary>A row of a marks register: one student's obtained marks in one subject and assessment of a class section's
+    /// exam, with the student's overall totals; also the class's brilliant student and its lowest and average percentages,
+    /// and a student's answer to an assessment question.</summary>
+    public class dtoSMMarksregisterhdr
+    {
+        public int? id { get; set; }
+        public int? academicyearid { get; set; }
+        public int? examtypeid { get; set; }
+        public int? courseid { get; set; }
+        public int? sectionid { get; set; }
+        /// <summary>Layout of the register: 1 subjects with assessment types, 2 subjects with C.P and term marks.</summary>
+        public int? baseonid { get; set; }
+        public string GRNO { get; set; }
+        public string studentstxt { get; set; }
+        public string fathername { get; set; }
+        public string imagefilename { get; set; }
+        public string subjectstxt { get; set; }
+        public string assessmenttypecode { get; set; }
+        /// <summary>Marks and grade as "78 | B", or "ABSENT".</summary>
+        public string obtained { get; set; }
+        public decimal? cpmark { get; set; }
+        public string totalmarks { get; set; }
+        public string gradescale { get; set; }
+        public decimal? gradepercentage { get; set; }
+        public decimal? totalmarksbymarksreghdr { get; set; }
+        public decimal? totalpercentbymarkreghdr { get; set; }
+        public string totalgradebymarkreghdr { get; set; }
+        public decimal? lowestpercentage { get; set; }
+        public decimal? averagepercentage { get; set; }
+        public int? studentid { get; set; }
+        public int? examschdid { get; set; }
+        public int? typeid { get; set; }
+        public System.DateTime? resultdate { get; set; }
+        public int? lovcategoryid { get; set; }
+        /// <summary>Number of exams the sheet spans: 0 one exam, 1 or more several.</summary>
+        public int? cpcount { get; set; }
+        public int? subjectid { get; set; }
+        public string Examtypestxt { get; set; }
+        public string examregisterstxt { get; set; }
+        public string assessmenttypestxt { get; set; }
+        public decimal? totalmark { get; set; }
+        public decimal? obtainedmark { get; set; }
+        public decimal? total { get; set; }
+        public double? TOTAL { get; set; }
+        public double? OBTAINED { get; set; }
+        public string percent { get; set; }
+        public string dtlgrade { get; set; }
+        public decimal? acttotalmarkssum { get; set; }
+        public decimal? actobtainedsum { get; set; }
+        public string questioncategorystxt { get; set; }
+        public string assessmentquestionstxt { get; set; }
+        public string responseanswercode { get; set; }
+        public string answercode { get; set; }
+        public string answerstxt { get; set; }
+        public List<dtoSMMarksregisterhdr> StudentList { get; set; }
+        public List<dtoSMMarksregisterhdr> StudentSubjectAssessment { get; set; }
+        public List<dtoSMMarksregisterhdr> AssessmentList { get; set; }
+        public List<dtoSMMarksregisterhdr> AssessmentAnswerList { get; set; }
+        public List<dtoAttendance> AttendanceList { get; set; }
+        public dtoSMMarksregisterhdr ClassBrilliantStudent { get; set; }
+        public List<dtoSMMarksregisterhdr> BrilliantStudents { get; set; }
+
+        public int? questioncategoryid { get; set; }
+        public int? questiontypeid { get; set; }
+        public int? assessmentquestionid { get; set; }
+        public int? assessmentquestionnaireid { get; set; }
+        public string responsanswerstxt { get; set; }
+    }
+}

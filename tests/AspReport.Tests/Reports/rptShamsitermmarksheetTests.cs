@@ -1,0 +1,35 @@
+using System.Linq;
+using Xunit;
+
+namespace AspReport.Tests
+{
+    public class rptShamsitermmarksheetTests
+    {
+        static string[] Lines(string json) => ReportRun.Text("rptShamsitermmarksheet", json).Split('\n');
+        static readonly string Data = ReportRun.Data("api/reports/rptShamsitermmarksheet");
+
+        [Fact]
+        public void Prints_each_subjects_marks_with_the_students_overall_totals_percentage_and_grade()
+        {
+            var lines = Lines(Data).ToList();
+            int ayesha = lines.IndexOf("Name Of Student :  Ayesha Malik  Class / Sec :  Class 7 / Rose");
+            // Total marks print under "Mid Term Exam" only: a header whose second word is 3 loses its total marks column.
+            Assert.Equal(new[] { "Mid Term Exam  Monthly 3 Test  Grand Total",
+                "Subject ID  S #  Subjects  Total Marks  Obt.  Marks  Obt.  Marks  Max.  Marks  Obtained Marks  Per. %  Grade",
+                "1  1  English  100  78  21  620  465.00  75.00%  A",
+                "2  2  Mathematics  100  91  24  620  465.00  75.00%  A",
+                // An absent (null) obtained mark prints as a blank cell.
+                "3  3  Urdu  100  19  620  465.00  75.00%  A" }, lines.Skip(ayesha + 3).Take(5));
+            Assert.Equal("Excellent work, keep it up.", lines[lines.IndexOf("Grade :  A") + 1]);
+        }
+
+        [Fact]
+        public void Without_the_students_own_sums_and_class_total_it_prints_the_class_marks_and_the_stored_percentage()
+        {
+            var lines = Lines(Data).ToList();
+            Assert.Contains("1  1  English  100  64  18  250  119.00  47.6%  F", lines);
+            // Missing overall remarks print as a dash.
+            Assert.Equal("-", lines[lines.IndexOf("Grade :  F") + 1]);
+        }
+    }
+}
