@@ -7,9 +7,7 @@ using DevExpress.XtraReports.UI;
 using Newtonsoft.Json;
 using SM.Models;
 using System.Drawing.Printing;
-using DevExpress.PivotGrid.Printing;
 using ESS.Utils;
-using SM.Reporting.Helper;
 
 namespace SM.Reporting
 {

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Linq;
 using DevExpress.XtraReports.UI;
 using ESS.Utils;
-using SM.Utils;
 
 namespace SM.Reporting
 {

@@ -2,12 +2,9 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Web;
 using DevExpress.XtraReports.UI;
-using SM.BO.Models;
 using DevExpress.XtraPrinting.BarCode;
 using DevExpress.XtraPrinting;
 using SM.Model;
-using ESS.Utils.Crypto;
-using SM.BO.Common;
 using System.Data.Entity;
 namespace SM.Reporting
 {

@@ -1,6 +1,5 @@
 namespace SM.Reporting
 {
-    using DevExpress.PivotGrid.Printing;
     using DevExpress.XtraPivotGrid;
     using DevExpress.XtraReports.UI;
     using DevExpress.XtraReports.UI.PivotGrid;

@@ -6,7 +6,6 @@ using ESS.Utils;
 using SM.Model;
 using SM.Models;
 using System.Linq;
-using UT.Model;
 using DevExpress.XtraPivotGrid;
 using Newtonsoft.Json;
 

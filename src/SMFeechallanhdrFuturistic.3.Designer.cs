@@ -1,14 +1,7 @@
 using System.Drawing;
 using System.Collections.Generic;
-using DevExpress.XtraCharts.Native;
-using DevExpress.XtraReports.Native.Data;
-using DevExpress.XtraReports.Expressions;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraReports.Native.Serialization;
 using DevExpress.XtraReports;
-using DevExpress.XtraReports.Native.Parameters;
-using DevExpress.DataAccess.Native.ObjectBinding;
-using SM.Utils;
 using System.Drawing.Printing;
 using System.Net.Http;
 using System.Net.Http.Headers;
@@ -18,28 +11,12 @@ using System.Web.UI.WebControls;
 using Newtonsoft.Json;
 using System.Security.Cryptography;
 using System.Net.Security;
-using ESS.Utils.Crypto;
-using ESS.Utils.DynamicControls;
-using ESS.Utils.EmailAsync;
-using ESS.Utils.Images;
-using ESS.Utils.Logging;
-using ESS.Utils.OracleDB;
-using ESS.Utils.Nasmprints;
-using ESS.Utils.ScriptMtplus;
-using ESS.Utils.Ftp;
-using ESS.Utils.SharePointHelper;
-using ESS.Shared;
-using ESS.Utils.SchoolSmsServices;
-using ESS.Utils.SchoolPushServices;
-using DevExpress.XtraPrinting.HtmlExport.Native;
 using SM.Model;
 using System.Data.Entity;
-using UT.Model;
 
 namespace SM.Reporting
 {
 using System.Runtime.CompilerServices;
-using SM.Reporting.Scripts;
 
 public partial class SMFeechallanhdrFuturistic : XtraReportBase
 {

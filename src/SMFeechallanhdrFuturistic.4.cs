@@ -1,9 +1,7 @@
 using System;
 using System.Drawing;
 using DevExpress.XtraReports.UI;
-using UT.Model;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraReports.Parameters;
 
 
 namespace SM.Reporting

@@ -6,7 +6,6 @@ namespace SM.Reporting
     using DevExpress.XtraPrinting.BarCode;
     using DevExpress.XtraReports.UI;
     using Model;
-    using ESS.Model.Masters;
 
     public partial class SMFeechallanhdrFuturistic : XtraReportBase
     {

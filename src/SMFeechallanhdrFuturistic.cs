@@ -1,11 +1,7 @@
 using DevExpress.XtraReports.UI;
-using ESS.Data;
-using ESS.Data.Models;
 using ESS.Utils;
-using SM.Data.Class;
 using SM.Model;
 using SM.Models;
-using SM.Utility;
 using System;
 using System.Collections.Generic;
 using System.Data;

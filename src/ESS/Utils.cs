@@ -37,6 +37,12 @@ namespace ESS.Utils
             if (value is System.DateTime date) return date;
             return value != null && System.DateTime.TryParse(System.Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture).Trim(), System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out result) ? result : (System.DateTime?)null;
         }
+
+        /// <summary>The value as a date: like ToDateN, but null or text that is no date gives DateTime.MinValue.</summary>
+        public static System.DateTime ToDate(this object value)
+        {
+            return value.ToDateN() ?? System.DateTime.MinValue;
+        }
     }
 
     /// <summary>Checks the reports make on values of any type.</summary>

@@ -8,6 +8,8 @@ namespace DevExpress.XtraPrinting.BarCode
     public enum QRCodeErrorCorrectionLevel { L, M, Q, H }
     public enum QRCodeVersion { AutoVersion }
 
+    public class Code93ExtendedGenerator : BarCodeGeneratorBase { }
+
     public class QRCodeGenerator : BarCodeGeneratorBase
     {
         public QRCodeCompactionMode CompactionMode { get; set; }

@@ -159,6 +159,9 @@ namespace DevExpress.XtraReports.UI
         public System.Drawing.Drawing2D.DashStyle LineStyle { get; set; }
     }
 
+    /// <summary>A container; it prints its child controls.</summary>
+    public class XRPanel : XRControl { }
+
     public class XRPageInfo : XRLabel
     {
         public PageInfo PageInfo { get; set; } = PageInfo.NumberOfTotal;

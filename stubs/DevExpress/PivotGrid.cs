@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using DevExpress.Data.PivotGrid;
+using DevExpress.PivotGrid.Printing;
 using DevExpress.Utils;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraReports.UI;
@@ -36,10 +37,10 @@ namespace DevExpress.XtraPivotGrid
     }
 }
 
-namespace DevExpress.XtraReports.UI.PivotGrid
+namespace DevExpress.PivotGrid.Printing
 {
     /// <summary>Look of one part of a pivot grid; stored only.</summary>
-    public class PivotAppearance
+    public class PrintAppearanceObject
     {
         public Font Font { get; set; }
         public Color BackColor { get; set; }
@@ -51,22 +52,31 @@ namespace DevExpress.XtraReports.UI.PivotGrid
         public bool WordWrap { get; set; }
         public StringTrimming Trimming { get; set; }
     }
+}
 
-    public class PivotAppearances
+namespace DevExpress.XtraReports.UI.PivotGrid
+{
+    public class XRPivotGridAppearances
     {
-        public PivotAppearance Cell { get; } = new PivotAppearance();
-        public PivotAppearance CustomTotalCell { get; } = new PivotAppearance();
-        public PivotAppearance FieldHeader { get; } = new PivotAppearance();
-        public PivotAppearance FieldValue { get; } = new PivotAppearance();
-        public PivotAppearance FieldValueGrandTotal { get; } = new PivotAppearance();
-        public PivotAppearance FieldValueTotal { get; } = new PivotAppearance();
-        public PivotAppearance GrandTotalCell { get; } = new PivotAppearance();
-        public PivotAppearance Lines { get; } = new PivotAppearance();
-        public PivotAppearance TotalCell { get; } = new PivotAppearance();
+        public PrintAppearanceObject Cell { get; } = new PrintAppearanceObject();
+        public PrintAppearanceObject CustomTotalCell { get; } = new PrintAppearanceObject();
+        public PrintAppearanceObject FieldHeader { get; } = new PrintAppearanceObject();
+        public PrintAppearanceObject FieldValue { get; } = new PrintAppearanceObject();
+        public PrintAppearanceObject FieldValueGrandTotal { get; } = new PrintAppearanceObject();
+        public PrintAppearanceObject FieldValueTotal { get; } = new PrintAppearanceObject();
+        public PrintAppearanceObject GrandTotalCell { get; } = new PrintAppearanceObject();
+        public PrintAppearanceObject Lines { get; } = new PrintAppearanceObject();
+        public PrintAppearanceObject TotalCell { get; } = new PrintAppearanceObject();
     }
 
+    /// <summary>A field of a pivot grid: a row or column of grouped values, or a summarised data cell.</summary>
+    public class XRPivotGridField : PivotGridFieldBase { }
+}
+
+namespace DevExpress.XtraPivotGrid
+{
     /// <summary>Which of a field's values, totals and grand totals the grid shows.</summary>
-    public class PivotFieldOptions
+    public class PivotGridFieldOptions
     {
         public bool ShowValues { get; set; } = true;
         public bool ShowTotals { get; set; } = true;
@@ -77,8 +87,8 @@ namespace DevExpress.XtraReports.UI.PivotGrid
         public DefaultBoolean AllowSortBySummary { get; set; } = DefaultBoolean.Default;
     }
 
-    /// <summary>A field of a pivot grid: a row or column of grouped values, or a summarised data cell.</summary>
-    public class XRPivotGridField
+    /// <summary>What every pivot grid field holds.</summary>
+    public class PivotGridFieldBase
     {
         public string Name { get; set; }
         public string Caption { get; set; } = "";
@@ -101,8 +111,8 @@ namespace DevExpress.XtraReports.UI.PivotGrid
         public string EmptyCellText { get; set; } = "";
         /// <summary>Header text of the grand total when this is the outermost field of its area.</summary>
         public string GrandTotalText { get; set; } = "";
-        public PivotFieldOptions Options { get; } = new PivotFieldOptions();
-        public PivotAppearances Appearance { get; } = new PivotAppearances();
+        public PivotGridFieldOptions Options { get; } = new PivotGridFieldOptions();
+        public XRPivotGridAppearances Appearance { get; } = new XRPivotGridAppearances();
         public int Width { get; set; } = 100;
         public int MinWidth { get; set; } = 20;
         public int ColumnValueLineCount { get; set; } = 1;
@@ -120,6 +130,10 @@ namespace DevExpress.XtraReports.UI.PivotGrid
 
         public override string ToString() => string.IsNullOrEmpty(Caption) ? FieldName : Caption;
     }
+}
+
+namespace DevExpress.XtraReports.UI.PivotGrid
+{
 
     /// <summary>Which data field a field's values are sorted by; stored only (no data field of that name sorts nothing).</summary>
     public class PivotSortBySummaryInfo
@@ -151,6 +165,7 @@ namespace DevExpress.XtraReports.UI.PivotGrid
         public DefaultBoolean PrintColumnHeaders { get; set; } = DefaultBoolean.Default;
         public DefaultBoolean PrintDataHeaders { get; set; } = DefaultBoolean.Default;
         public DefaultBoolean PrintVertLines { get; set; } = DefaultBoolean.Default;
+        public DefaultBoolean PrintHorzLines { get; set; } = DefaultBoolean.Default;
         public bool PrintColumnAreaOnEveryPage { get; set; }
         public bool PrintRowAreaOnEveryPage { get; set; }
         public bool PrintColumnFieldValues { get; set; } = true;
@@ -278,7 +293,7 @@ namespace DevExpress.XtraReports.UI.PivotGrid
         public XRPivotGridField DataField { get; }
         public object Value { get; }
         /// <summary>The printed cell's look; stored only.</summary>
-        public PivotAppearance Appearance { get; } = new PivotAppearance();
+        public PrintAppearanceObject Appearance { get; } = new PrintAppearanceObject();
     }
 }
 
@@ -290,7 +305,7 @@ namespace DevExpress.XtraReports.UI
         public XRPivotGridFieldCollection Fields { get; } = new XRPivotGridFieldCollection();
         /// <summary>The rows (an IList); when null the grid reads its report's rows.</summary>
         public object DataSource { get; set; }
-        public PivotAppearances Appearance { get; } = new PivotAppearances();
+        public XRPivotGridAppearances Appearance { get; } = new XRPivotGridAppearances();
         public PivotGridOptionsView OptionsView { get; } = new PivotGridOptionsView();
         public PivotGridOptionsPrint OptionsPrint { get; } = new PivotGridOptionsPrint();
         public PivotGridOptionsDataField OptionsDataField { get; } = new PivotGridOptionsDataField();

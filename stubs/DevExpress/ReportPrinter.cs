@@ -187,7 +187,7 @@ namespace DevExpress.XtraReports.UI
         /// A text that a handler set since the last binding becomes the new template.</summary>
         void Bind(XRControl c)
         {
-            if (!(c is XRLabel) || c is XRPageInfo) return;
+            if (!(c is XRLabel || c is XRBarCode) || c is XRPageInfo) return;
             if (c.Text != c.LastBound) c.Template = c.Text;
             var expression = c.ExpressionBindings.LastOrDefault(b => b.PropertyName == "Text");
             var whole = FieldRef.Match(c.Template ?? "");

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Linq;
 using DevExpress.XtraReports.UI;
 using ESS.ServiceCommon;
 using Newtonsoft.Json;
@@ -33,6 +34,26 @@ namespace AspReport.Tests
         {
             report.CreateDocument();
             return string.Join("\n", report.DocumentLines);
+        }
+
+        /// <summary>The text pdftotext reads back from a PDF.</summary>
+        public static string PdfText(byte[] pdf)
+        {
+            string file = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllBytes(file, pdf);
+            var p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "-layout \"" + file + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
+            string text = p.StandardOutput.ReadToEnd();
+            p.WaitForExit();
+            System.IO.File.Delete(file);
+            return text;
+        }
+
+        /// <summary>A report as a caller outside the viewer uses it: exported to PDF and read back, line by line.</summary>
+        public static string[] PdfLines(XtraReport report)
+        {
+            var ms = new System.IO.MemoryStream();
+            report.ExportToPdf(ms);
+            return PdfText(ms.ToArray()).Split('\n').Select(l => l.TrimEnd()).ToArray();
         }
 
         public static string Text(string name, string json)

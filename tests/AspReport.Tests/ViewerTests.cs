@@ -1,6 +1,4 @@
 using System;
-using System.Diagnostics;
-using System.IO;
 using System.Net.Http;
 using System.Text;
 using Xunit;
@@ -27,23 +25,13 @@ namespace AspReport.Tests
             }
         }
 
-        static string PdfText(byte[] pdf)
-        {
-            string file = Path.GetTempFileName();
-            File.WriteAllBytes(file, pdf);
-            var p = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + file + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
-            string text = p.StandardOutput.ReadToEnd();
-            p.WaitForExit();
-            return text;
-        }
-
         [Fact]
         public void Pdf_holds_the_entity_header_and_every_currency_row()
         {
             var result = Host.Get("WebForms/DevExReportViewer.aspx", "rptcurrency&&api/currency/v2/list&&1&&Currencies&&" + Login() + "&&[]&&1");
 
             Assert.Equal("application/pdf", result.Item2);
-            string text = PdfText(result.Item3);
+            string text = ReportRun.PdfText(result.Item3);
             Assert.Contains("Green Valley School", text);
             Assert.Contains("12 Park Road, Springfield", text);
             Assert.Contains("Valley Education Trust", text);

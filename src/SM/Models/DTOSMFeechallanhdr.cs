@@ -2,7 +2,8 @@ using System.Collections.Generic;
 
 namespace SM.Models
 {
-    /// <summary>A fee challan of a student: its course, section and academic year, fee cycle and the balance still due.</summary>
+    /// <summary>A fee challan of a student: its course, section and academic year, fee cycle and the balance still due; also a fee line
+    /// (FeeDetails) or a monthly payment (MonthlyDetails) of one.</summary>
     public class DTOSMFeechallanhdr
     {
         public int studentid { get; set; }
@@ -25,5 +26,18 @@ namespace SM.Models
         public string transdate { get; set; }
         public List<DTOSMFeechallanhdr> FeeDetails { get; set; }
         public List<DTOSMFeechallanhdr> MonthlyDetails { get; set; }
+        public int? academicyearid { get; set; }
+        public int? typeid { get; set; }
+        public string bankaccountno { get; set; }
+        public string bankaccount { get; set; }
+        public string banckgroupstxt { get; set; }
+        public List<DTOSMFeechallanhdr> ChallanInstallments { get; set; }
+        public List<SMFeechallaninstdtl> SMFeechallaninstdtls { get; set; }
+        public int? perioddtlid { get; set; }
+        public string feetypestxt { get; set; }
+        public string feecycleperiodtxt { get; set; }
+        public decimal? challanamount { get; set; }
+        public decimal? fine { get; set; }
+        public decimal? balance { get; set; }
     }
 }

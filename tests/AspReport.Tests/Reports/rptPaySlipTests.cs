@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using System.Diagnostics;
-using System.IO;
 using BRITEVEX.Model;
 using BRITEVEX.Reporting;
 using Xunit;
@@ -22,16 +20,10 @@ namespace AspReport.Tests
         static LeaveLedgerDetail_Attendance_ReportRow Attendance() =>
             new LeaveLedgerDetail_Attendance_ReportRow { d_leaves = 2, d_absents = 1, d_presents = 24, d_attendance = 31, d_holidays = 4 };
 
-        /// <summary>The slip as a caller makes it: constructed with its rows and exported to PDF, read back with pdftotext.</summary>
+        /// <summary>The slip as a caller makes it: constructed with its rows, exported to PDF and read back.</summary>
         static string[] Slip(PayrollReportsRow row)
         {
-            string file = Path.GetTempFileName();
-            new rptPaySlip("", row, Attendance()).ExportToPdf(file);
-            var p = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + file + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
-            string text = p.StandardOutput.ReadToEnd();
-            p.WaitForExit();
-            File.Delete(file);
-            return text.Split('\n').Select(l => l.TrimEnd()).ToArray();
+            return ReportRun.PdfLines(new rptPaySlip("", row, Attendance()));
         }
 
         [Fact]
