@@ -5,13 +5,9 @@ namespace SM.Reporting {
     using System.Data;
     using SM.Reporting;
     using System.Timers;
-    using DevExpress.DataAccess.Sql;
     using DevExpress.Utils;
-    using DevExpress.Web.ASPxHtmlEditor;
     using DevExpress.XtraCharts;
     using DevExpress.XtraPrinting;
-    using DevExpress.XtraReports.Parameters;
-    using DevExpress.XtraReports.Web.WebDocumentViewer;
     
 public partial class SMFeeChallanhdrT107 : XtraReportBase {
     

@@ -10,13 +10,10 @@ using System.Text;
 using System.Web;
 using ESS.Utils;
 
-using DevExpress.Web;
-using DevExpress.Web.ASPxHtmlEditor;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.Web;
 using System.Data.Entity.Validation;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraReports.Parameters;
 
 
 namespace SM.Reporting

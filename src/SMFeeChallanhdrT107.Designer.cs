@@ -1,6 +1,6 @@
 namespace SM.Reporting
 {
-    public partial class SMFeeChallanhdrT107 : ESS.ReportService.ReportService.XtraReportBase
+    public partial class SMFeeChallanhdrT107 : XtraReportBase
     {
         private void InitializeComponent()
         {

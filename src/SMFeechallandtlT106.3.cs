@@ -1,5 +1,4 @@
 using ESS.Utils;
-using SM.Context;
 using SM.Models;
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using DevExpress.XtraBars;
 using DevExpress.XtraCharts;
 using DevExpress.XtraReports.UI;
 using System;
@@ -6,15 +5,10 @@ using System.Drawing;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using DevExpress.DataAccess.Sql;
 using DevExpress.XtraPrinting;
 using System.Drawing.Printing;
-using DevExpress.XtraReports.Serialization;
 using System.DirectoryServices;
-using SMS;
-using SM.Web;
 using System.Web.Configuration;
-using ESS.BusinessLayer.ESS;
 
 namespace SM.Reporting
 {

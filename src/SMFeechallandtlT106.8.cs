@@ -8,7 +8,7 @@ using System.Text;
 using DevExpress.XtraPrinting.BarCode;
 namespace SM.Reporting
 {
-    public partial class SMFeechallandtlT106 : ESS.Data.Reporting.Component.XtraReportBase
+    public partial class SMFeechallandtlT106 : XtraReportBase
     {
         /// <summary>
         /// Lays out three copies starting near x 0, 384.5 and 757.9 across the 1169-wide landscape
@@ -381,6 +381,7 @@ namespace SM.Reporting
             // 
             this.GroupHeader1.HeightF = 0F;
             this.GroupHeader1.Name = "GroupHeader1";
+            this.GroupHeader1.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.GroupHeader1_BeforePrint);
             // 
             // GroupFooter3
             // 

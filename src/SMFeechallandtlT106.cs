@@ -3,13 +3,11 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using DevExpress.XtraReports.UI;
-using SM.Shared;
 using System.Linq;
 using DevExpress.XtraCharts;
 using SM.Models;
 using ESS.Utils;
 using System.Web;
-using SM.Reporting.Utils;
 
 namespace SM.Reporting
 {

@@ -1,6 +1,5 @@
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraReports.UI;
-using SM.EVBEBEX;
 
 namespace SM.Reporting
 {

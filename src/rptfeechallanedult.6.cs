@@ -2,15 +2,12 @@
 
 using System.Drawing;
 using System.Drawing.Printing;
-using DevExpress.PivotGrid.Printing;
 using DevExpress.Utils;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.UI.PivotGrid;
-using GalvaRa.Data;
 using SM.Model;
-using SM.Model.Reports;
 
 #endregion
 

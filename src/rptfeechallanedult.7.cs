@@ -17,7 +17,6 @@ namespace SM.Reporting
     using DevExpress.XtraPrinting;
     using DevExpress.XtraPrinting.BarCode;
     using DevExpress.XtraReports.Web;
-    using DevExpress.XtraReports.Configuration;
     using DevExpress.XtraReports.UI;
     #endregion
     public partial class rptfeechallanedult : XtraReportBase

@@ -281,16 +281,15 @@ namespace SM.Reporting
         {
             InitializeComponent();
 
-            // Custom means the serial value comes from the custom summary events. Running per
-            // group restarts the count at each group, so every copy numbers its lines from the
-            // start.
-            lblserial.Summary.Func = SummaryFunc.Custom;
+            // RecordNumber numbers the detail lines. Running per group restarts the count at each
+            // group, so every copy numbers its lines from the start.
+            lblserial.Summary.Func = SummaryFunc.RecordNumber;
             lblserial.Summary.Running = SummaryRunning.Group;
 
-            lblserialsch.Summary.Func = SummaryFunc.Custom;
+            lblserialsch.Summary.Func = SummaryFunc.RecordNumber;
             lblserialsch.Summary.Running = SummaryRunning.Group;
 
-            lblserialbnk.Summary.Func = SummaryFunc.Custom;
+            lblserialbnk.Summary.Func = SummaryFunc.RecordNumber;
             lblserialbnk.Summary.Running = SummaryRunning.Group;
 
             // Each of the three copies has its own grid and handler pair, because each handler

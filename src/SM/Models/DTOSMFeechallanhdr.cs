@@ -39,5 +39,6 @@ namespace SM.Models
         public decimal? challanamount { get; set; }
         public decimal? fine { get; set; }
         public decimal? balance { get; set; }
+        public List<FMBankhdr> bankList { get; set; }
     }
 }
