@@ -228,6 +228,8 @@ namespace DevExpress.XtraReports.UI.PivotGrid
             if (fields.Count == 0 || showGrandTotal)
             {
                 var text = fields.Count > 0 && !string.IsNullOrEmpty(fields[0].GrandTotalText) ? fields[0].GrandTotalText : "Grand Total";
+                // With no fields in the area, its only header is the grand total's, which the options may hide.
+                if (fields.Count == 0 && !(isColumn ? grid.OptionsView.ShowColumnGrandTotalHeader : grid.OptionsView.ShowRowGrandTotalHeader)) text = "";
                 Header(null, isColumn, 0, null, PivotGridValueType.GrandTotal, text);
                 Add(slots, PivotGridValueType.GrandTotal, new object[0], all);
             }
