@@ -6,9 +6,6 @@ using System.ComponentModel;
 using System.Drawing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using ESS.Utils.Reporting;
-using UT.Model;
-using UT.Model.Functions;
 
 #endregion using directives
 

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using SM.Models;
-using ESS.Logic.Helpers;
 using ESS.Utils;
-using ESS.Utils.Reporting;
 using DevExpress.XtraPivotGrid;
 
 namespace SM.Reporting

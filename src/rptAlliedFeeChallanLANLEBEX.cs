@@ -8,8 +8,6 @@ using System.Collections;
 using System.ComponentModel;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrintingLinks;
-using ESSReportBase;
 using ESS.Utils;
 using Newtonsoft.Json;
 using System.Collections.Generic;

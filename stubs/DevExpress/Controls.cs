@@ -15,6 +15,8 @@ namespace DevExpress.XtraReports.UI
     public enum VerticalAnchorStyles { None, Top, Bottom, Both }
     public enum LineDirection { Horizontal, Vertical, Slant, BackSlant }
     public enum RightToLeft { No, Yes, Inherit }
+    public enum ReportUnit { HundredthsOfAnInch, TenthsOfAMillimeter, Pixels }
+    public enum ValueSuppressType { Leave, Suppress, SuppressAndShrink, MergeByValue, MergeByTag }
 
     /// <summary>Which style properties a control uses of its own; stored only.</summary>
     public class StylePriority
@@ -86,6 +88,7 @@ namespace DevExpress.XtraReports.UI
         public float LeftF { get => LocationFloat.X; set => LocationFloat = new PointFloat(value, LocationFloat.Y); }
         public float TopF { get => LocationFloat.Y; set => LocationFloat = new PointFloat(LocationFloat.X, value); }
 
+        public float Dpi { get; set; }
         public Font Font { get; set; }
         public Color ForeColor { get; set; }
         public Color BackColor { get; set; }
@@ -103,6 +106,19 @@ namespace DevExpress.XtraReports.UI
         public bool CanShrink { get; set; }
         public bool WordWrap { get; set; } = true;
         public bool KeepTogether { get; set; }
+        public ValueSuppressType ProcessNullValues { get; set; }
+
+        /// <summary>The control of this name among this control's children and, depth first, their children; null when none has it.</summary>
+        public XRControl FindControl(string name, bool ignoreCase)
+        {
+            foreach (var c in Controls)
+            {
+                if (string.Equals(c.Name, name, ignoreCase ? StringComparison.OrdinalIgnoreCase : StringComparison.Ordinal)) return c;
+                var inner = c.FindControl(name, ignoreCase);
+                if (inner != null) return inner;
+            }
+            return null;
+        }
 
         /// <summary>Printed when the bound value is null.</summary>
         public string NullValueText { get; set; }

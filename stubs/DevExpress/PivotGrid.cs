@@ -223,8 +223,9 @@ namespace DevExpress.XtraReports.UI.PivotGrid
 
     public class PivotCustomRowHeightEventArgs : EventArgs
     {
-        internal PivotCustomRowHeightEventArgs(int height) { RowHeight = height; }
+        internal PivotCustomRowHeightEventArgs(int height, int rowIndex = 0) { RowHeight = height; RowIndex = rowIndex; }
         public int RowHeight { get; set; }
+        public int RowIndex { get; }
     }
 
     /// <summary>Asks a handler to order two values of a field whose SortMode is Custom; unhandled pairs keep the value order.</summary>

@@ -84,7 +84,7 @@ namespace DevExpress.XtraReports.UI.PivotGrid
             var cells = new List<List<PivotGridCell>>();
             foreach (var row in rows)
             {
-                grid.OnCustomRowHeight(new PivotCustomRowHeightEventArgs(20));
+                grid.OnCustomRowHeight(new PivotCustomRowHeightEventArgs(20, cells.Count));
                 var line = new List<PivotGridCell>();
                 foreach (var column in columns)
                     foreach (var d in DataFor(column))

@@ -196,7 +196,7 @@ namespace DevExpress.XtraReports.UI
             if (expression != null)
                 text = Format(c, Summaries.Evaluate(expression.Expression, f => RowData.GetValue(RowOf(c), f),
                     (func, f) => Summaries.Compute(func, SummaryRows(c.Summary.Running), f, c.Summary.IgnoreNullValues)));
-            else if (c.Summary.Running != SummaryRunning.None && (isField || string.IsNullOrEmpty(c.Template)))
+            else if (c.Summary.Running != SummaryRunning.None && (isField || string.IsNullOrEmpty(c.Template) || c.Summary.Func == SummaryFunc.RecordNumber))
                 text = Format(c, Summaries.Compute(c.Summary.Func, SummaryRows(c.Summary.Running), isField ? whole.Groups[1].Value : null, c.Summary.IgnoreNullValues));
             else if (string.IsNullOrEmpty(c.Template) || !FieldRef.IsMatch(c.Template)) return;
             else if (isField)

@@ -23,6 +23,7 @@ namespace DevExpress.XtraReports.UI
         public bool Landscape { get; set; }
         public string Version { get; set; }
         public float SnapGridSize { get; set; }
+        public ReportUnit ReportUnit { get; set; }
 
         /// <summary>The text of the document made last, line by line; a form feed line starts a new page.</summary>
         public IList<string> DocumentLines { get; private set; }

@@ -16,5 +16,7 @@ namespace SM.Models
         public decimal paidamount { get; set; }
         public decimal totalamount { get; set; }
         public List<DTOFeePayment> FeeLedgerList { get; set; }
+        public int transid { get; set; }
+        public string transdate { get; set; }
     }
 }

@@ -40,5 +40,10 @@ namespace SM.Models
         public decimal? fine { get; set; }
         public decimal? balance { get; set; }
         public List<FMBankhdr> bankList { get; set; }
+        public string watermark { get; set; }
+        public List<DTOFeePayment> LastSixMonthPayments { get; set; }
+        public List<DTOSMFeechallanhdr> DuesDetails { get; set; }
+        public string monthstxt { get; set; }
+        public decimal? instbalance { get; set; }
     }
 }
