@@ -4,9 +4,7 @@ using System.Drawing.Printing;
 using DevExpress.XtraPrinting;
 using SM.Model;
 using DevExpress.XtraReports.UI;
-using ESS.Utils.Extensions;
 using ESS.ServiceCommon;
-using DevExpress.DataAccess.Sql;
 
 
 namespace SM.Reporting

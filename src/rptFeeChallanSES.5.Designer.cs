@@ -3,7 +3,6 @@
 namespace SM.Reporting {
     using DevExpress.XtraReports.UI;
     using DevExpress.XtraPivotGrid;
-    using DevExpress.XtraPivotGrid.Data;
     using DevExpress.XtraCharts;
     using DevExpress.Utils;
     

@@ -455,6 +455,7 @@ namespace SM.Reporting
             this.GroupHeader1.HeightF = 0F;
             this.GroupHeader1.Name = "GroupHeader1";
             this.GroupHeader1.Visible = false;
+            this.GroupHeader1.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.GroupHeader1_BeforePrint);
             // 
             // GroupFooter3
             // 

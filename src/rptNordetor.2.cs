@@ -226,16 +226,6 @@ namespace SM.Reporting
 
         }
 
-        /// <summary>
-        /// These keys persist across bands, so grpstudentinfo_BeforePrint can tell when a new
-        /// challan starts.
-        /// </summary>
-        int studentid = 0;
-        int challanid = 0;
-        DateTime? challandate;
-        int academicyearid = 0;
-        string connectpayno = string.Empty;
-
         private void grpstudentinfo_BeforePrint(object sender, PrintEventArgs e)
         {
             string discountstxt;

@@ -1,20 +1,11 @@
 #region Using Directives
 
-using DevExpress.XtraReports.Web.QueryBuilder;
 using System.Drawing;
-using System.Data.EntityClient;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
-using DevExpress.Xpo;
-using DevExpress.XtraEditors;
-using SMModel;
 using System.Data.SqlClient;
-using DevExpress.XtraPrinting.Shape;
-using DevExpress.Data.Filtering;
 using DevExpress.Utils;
 using DevExpress.Data;
-using DevExpress.Web.ASPxHtmlEditor.Internal;
-using DevExpress.XtraReports.Web.DocumentViewer;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 

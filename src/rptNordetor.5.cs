@@ -1,19 +1,12 @@
 namespace SM.Reporting
 {
-    using AppService;
     using DevExpress.XtraPrinting;
     using DevExpress.XtraReports.UI;
-    using EF;
-    using ESS.Utils.EF;
-    using SM.AppBusiness;
     using SM.Model;
     using System.Collections.Generic;
     using System.Drawing;
     using System.Drawing.Printing;
     using System.Web;
-    using UT.Model;
-    using UT.Service;
-    using DevExpress.XtraReports.Parameters;
     using ESS.Utils;
 
     public partial class rptNordetor : XtraReportBase

@@ -8,5 +8,7 @@ namespace SM.Model
         public int id { get; set; }
         public int studentid { get; set; }
         public int lineindex { get; set; }
+        public string stxt { get; set; }
+        public decimal? amount1 { get; set; }
     }
 }

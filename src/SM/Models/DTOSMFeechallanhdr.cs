@@ -40,6 +40,7 @@ namespace SM.Models
         public decimal? fine { get; set; }
         public decimal? balance { get; set; }
         public List<FMBankhdr> bankList { get; set; }
+        public List<SM.Model.DTOFineSetup> FineDetail { get; set; }
         public string watermark { get; set; }
         public List<DTOFeePayment> LastSixMonthPayments { get; set; }
         public List<DTOSMFeechallanhdr> DuesDetails { get; set; }
