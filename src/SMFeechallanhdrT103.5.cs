@@ -3,8 +3,6 @@ namespace SM.Reporting
   using System;
   using System.Drawing;
   using System.Web;
-  using SM.CacheService;
-  using ESS.Utils.Crypto;
   using DevExpress.XtraReports.UI;
   using DevExpress.XtraPrinting;
   using DevExpress.XtraPrinting.BarCode;

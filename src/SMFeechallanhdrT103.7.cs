@@ -6,10 +6,7 @@ using System.Drawing.Printing;
 using System.Data.Entity;
 using DevExpress.XtraReports.UI;
 using SM.Model;
-using ESS.Utils.IO;
-using ESS.Utils.Logging;
 using DevExpress.XtraCharts;
-using ESS.Shared.Web.Reports;
 
 namespace SM.Reporting
 {

@@ -2,8 +2,7 @@ using DevExpress.Data;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.UI.PivotGrid;
-using TELVILIO.Utils;
-using SM.DAL;
+using ESS.Utils;
 using SM.Model;
 using SM.Models;
 using System;
@@ -12,7 +11,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Linq;
-using UT.DAL;
 
 namespace SM.Reporting {
     public partial class SMFeechallanhdrT103 : XtraReportBase  {

@@ -5,7 +5,6 @@ namespace SM.Reporting
     using System.ComponentModel;
     using System.Drawing;
     using System.Drawing.Printing;
-    using Classes;
     using DevExpress.XtraReports.UI;
     using Models;
 

@@ -8,7 +8,6 @@ using System.Web;
 
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraCharts;
-using DevExpress.XtraReports.Parameters;
 
 #endregion
 

@@ -18,5 +18,6 @@ namespace SM.Models
         public List<DTOFeePayment> FeeLedgerList { get; set; }
         public int transid { get; set; }
         public string transdate { get; set; }
+        public string modestxt { get; set; }
     }
 }

@@ -46,5 +46,8 @@ namespace SM.Models
         public List<DTOSMFeechallanhdr> DuesDetails { get; set; }
         public string monthstxt { get; set; }
         public decimal? instbalance { get; set; }
+        public string banckgroupcode { get; set; }
+        public string createdby { get; set; }
+        public List<DTOSMFeechallanhdr> ArearsBreakupDetails { get; set; }
     }
 }

@@ -3,7 +3,7 @@ using BRITEVEX.Model;
 using DevExpress.XtraCharts;
 using System.Data.Entity;
 using DevExpress.XtraReports.Web;
-namespace BRITEVEX.Reporting
+namespace SM.Reporting
 {
     public partial class rptNORRIRIOFeeChallan : XtraReportBase
     {
