@@ -103,7 +103,8 @@ namespace DevExpress.XtraReports.UI.PivotGrid
                 header.Add(columns.SelectMany(c => Printed(c, level)).ToList());
             if (DataFields.Count > 1)
                 header.Add(columns.SelectMany(c => DataFor(c).Select(d => d.ToString())).ToList());
-            header[header.Count - 1].InsertRange(0, RowFields.Select(f => f.ToString()));
+            if (grid.OptionsView.ShowRowHeaders && grid.OptionsPrint.PrintRowHeaders != DefaultBoolean.False)
+                header[header.Count - 1].InsertRange(0, RowFields.Select(f => f.ToString()));
             lines.AddRange(header.Select(Join).Where(l => l.Length > 0));
             for (int r = 0; r < rows.Count; r++)
             {

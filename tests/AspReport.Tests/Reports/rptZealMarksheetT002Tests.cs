@@ -18,7 +18,7 @@ namespace AspReport.Tests
                 "1  1  English  50  35  50  40  50  ABSENT  150  75  A",
                 "2  2  Science  50  22  50  30  100  52  E",
                 "Grand Total  50  35  100  62  100  30  250  127" }, lines.Skip(hira + 2).Take(6));
-            Assert.Equal(new[] { "Key", "Category  assessmentquestionstxt", "Behaviour  Neatness  E" }, lines.Skip(hira + 8).Take(3));
+            Assert.Equal(new[] { "Key", "Behaviour  Neatness  E", "Punctuality  G  E  Excellent" }, lines.Skip(hira + 8).Take(3));
         }
 
         [Fact]
