@@ -1,7 +1,5 @@
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using ESS.Utils.Sql;
-using ESS.Utils.UtilityClasses;
 using System.Data.SqlClient;
 using System.Web;
 using System.Web.UI;
@@ -11,40 +9,13 @@ using System.Net.NetworkInformation;
 using System.Web.Security;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
-using static ESS.Utils.General;
-using static ESS.Utils.Sql.Sqldb;
-using static ESS.Shared.Functions.UtilityFunctions;
-using static ESS.Utils.Crypto;
-using static ESS.Shared.Functions.SessionInfo;
-using DevExpress.Web;
-using DevExpress.XtraReports.UserDesigner;
-using static DevExpress.XtraPrinting.BarCode.BarCodeGenerator;
 //---------------------------------
-using ESS.Shared.Utils;
 using DevExpress.XtraCharts;
-using static ESS.Shared.Utils.Financial;
 using SM.Model;
-using static ESS.Data.DirectDB;
-using static ESS.Data.DirectDB.SchoolManagement;
-using static ESS.Data.DirectDB.Utilities;
-using static ESS.Shared.Functions.CommonTasks.Misc;
 using Newtonsoft.Json;
-using ESS.Shared.Utilities;
-using DevExpress.DataAccess.Sql;
-using static ESS.Shared.Reports.FeesReport;
-using static ESS.Model.User;
 using ESS.ServiceCommon;
-using ESS.ServiceCommon.Entities;
-using static ESS.ServiceCommon.PersianDate;
-using ESS.Shared.Entities;
-using static ESS.Shared.Functions.UtilityFunctions.UserAccess;
-using DevExpress.Data.Filtering;
 using System.Configuration.Provider;
-using static ESS.Shared.Reports.ReportFormBase;
-using static SM.Reporting.SMFundamentals;
-using static SM.Reporting.SMFunctions;
 using DevExpress.Utils;
-using ESS.Shared.ServiceCommon;
 
 namespace SM.Reporting
 {

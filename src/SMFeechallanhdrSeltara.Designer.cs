@@ -2,16 +2,11 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Web;
-using DevExpress.Data.Linq;
-using DevExpress.Data.Linq.Helpers;
-using DevExpress.DataAccess.Sql;
 using DevExpress.Utils;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
 using SM.Model;
-using UT.Model.Convert;
 namespace SM.Reporting
 {
     public partial class SMFeechallanhdrSeltara : XtraReportBase

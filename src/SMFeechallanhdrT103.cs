@@ -276,14 +276,13 @@ namespace SM.Reporting {
         List<DTOSMFeechallanhdr> ChallanInstallment = new List<DTOSMFeechallanhdr>();
         public SMFeechallanhdrT103() {
             InitializeComponent();
-            // The three serial labels, one per copy, use a custom summary that runs per group. The
-            // number therefore comes from the custom summary events and restarts at each group, so
-            // all three copies number their items the same way.
-            lblserial.Summary.Func = DevExpress.XtraReports.UI.SummaryFunc.Custom;
+            // The three serial labels, one per copy, number the items per group, so the count
+            // restarts at each group and all three copies number their items the same way.
+            lblserial.Summary.Func = DevExpress.XtraReports.UI.SummaryFunc.RecordNumber;
             lblserial.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
-            lblserialsch.Summary.Func = DevExpress.XtraReports.UI.SummaryFunc.Custom;
+            lblserialsch.Summary.Func = DevExpress.XtraReports.UI.SummaryFunc.RecordNumber;
             lblserialsch.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
-            lblserialbnk.Summary.Func = DevExpress.XtraReports.UI.SummaryFunc.Custom;
+            lblserialbnk.Summary.Func = DevExpress.XtraReports.UI.SummaryFunc.RecordNumber;
             lblserialbnk.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             // Each copy has its own arrears grid, so the row height and display-text handlers are
             // attached to all three. A grid left out here would get neither the fixed row height

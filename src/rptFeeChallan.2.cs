@@ -5,12 +5,10 @@ using System.Linq;
 using DevExpress.Utils;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.UI.PivotGrid;
-using DevExpress.XtraReports.Parameters;
 using ESS.Utils;
 using Newtonsoft.Json;
 using SM.Models;
 using System.Collections.Generic;
-using DevExpress.XtraReports.Native;
 
 namespace SM.Reporting
 {

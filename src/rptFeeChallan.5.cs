@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Drawing;
 using DevExpress.XtraPrinting;
-using SM.Presentation;
 using DevExpress.Utils;
 using SM.Model;
 

@@ -1,7 +1,3 @@
-using DevExpress.Data.Filtering;
-using ReportManagement;
-using SM.Reporting.ServiceReference;
-using SM.Service;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
@@ -11,10 +7,7 @@ using System.Runtime;
 using System.Runtime.CompilerServices;
 using System.Security;
 using System.Security.Permissions;
-using System.ServiceModel;
 using System.Text.RegularExpressions;
-using UT.Service.Winform;
-using XtraReportsLibrary;
 namespace SM.Reporting
 {
 	public partial class rptFeeChallan : XtraReportBase

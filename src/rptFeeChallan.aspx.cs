@@ -1,6 +1,4 @@
 using DevExpress.XtraReports.UI;
-using TELVILIO.Reports;
-using TELVILIO.Utils.GeneralFunctions;
 
 namespace SM.Reporting
 {

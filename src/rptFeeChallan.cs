@@ -1,9 +1,7 @@
 using DevExpress.XtraReports.UI;
 using ESS.Utils;
-using ESS.Utils.Logs;
 using Newtonsoft.Json;
 using SM.Models;
-using SM.Utility;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

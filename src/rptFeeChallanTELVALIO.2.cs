@@ -14,11 +14,6 @@ namespace SM.Reporting
     /// </summary>
     public partial class rptFeeChallanTELVALIO : XtraReportBase
     {
-        public rptFeeChallanTELVALIO()
-        {
-            InitializeComponent();
-        }
-
         private void grdarears3_CustomRowHeight(object sender, DevExpress.XtraReports.UI.PivotGrid.PivotCustomRowHeightEventArgs e)
         {
             // All three arrears grids use the same row height of 14.
@@ -174,9 +169,7 @@ namespace SM.Reporting
            
         }
 
-        DateTime? challandate;
-        int studentid, academicyearid, challanid, registrationno;
-        string connectpayno;
+        int registrationno;
         private void grpstudentinfo_BeforePrint(object sender, PrintEventArgs e)
         {
             // The cached values are reloaded only when the student, challan or challan date

@@ -1,11 +1,5 @@
 using System.Drawing;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.Parameters;
-using TELVILIO.Utils.DBProcess;
-using TELVILIO.Shared;
-using TELVILIO.Shared.CODE;
-using SM.Model.DTO;
-using SM.Shared;
 using DevExpress.XtraPrinting;
 using System.Drawing.Printing;
 

@@ -8,7 +8,6 @@ using DevExpress.XtraPivotGrid;
 using DevExpress.XtraCharts;
 using System.Web;
 using DevExpress.Data;
-using UT.Model;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using Newtonsoft.Json;

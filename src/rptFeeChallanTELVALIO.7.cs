@@ -4,7 +4,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Drawing.Drawing2D;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraReports.UI;
 using System.Collections.Generic;
 using System.Drawing;

@@ -2,10 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
-using SM.Reporting.Common;
 using DevExpress.XtraReports.UI;
 using SM.Model;
-using TELVILIO.Utils;
+using ESS.Utils;
 using SM.Models;
 using System.Drawing;
 

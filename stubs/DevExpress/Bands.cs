@@ -43,18 +43,22 @@ namespace DevExpress.XtraReports.UI
         public new void AddRange(IEnumerable<GroupField> fields) { base.AddRange(fields); }
     }
 
-    /// <summary>Printed when its group's field values change; the lowest Level sits nearest the detail band.</summary>
-    public class GroupHeaderBand : Band
+    /// <summary>A group header or footer; the lowest Level sits nearest the detail band.</summary>
+    public abstract class GroupBand : Band
+    {
+        public int Level { get; set; }
+    }
+
+    /// <summary>Printed when its group's field values change.</summary>
+    public class GroupHeaderBand : GroupBand
     {
         public GroupFieldCollection GroupFields { get; } = new GroupFieldCollection();
-        public int Level { get; set; }
         public bool RepeatEveryPage { get; set; }
         public GroupUnion GroupUnion { get; set; }
     }
 
-    public class GroupFooterBand : Band
+    public class GroupFooterBand : GroupBand
     {
-        public int Level { get; set; }
         public bool PrintAtBottom { get; set; }
         public bool RepeatEveryPage { get; set; }
     }

@@ -143,7 +143,12 @@ namespace DevExpress.XtraReports.UI.PivotGrid
 
     public class XRPivotGridFieldCollection : List<XRPivotGridField> { }
 
-    public class PivotGridOptionsView
+    public class PivotGridOptionsView : DevExpress.XtraPivotGrid.PivotGridOptionsViewBase { }
+}
+
+namespace DevExpress.XtraPivotGrid
+{
+    public class PivotGridOptionsViewBase
     {
         public bool ShowColumnHeaders { get; set; } = true;
         public bool ShowDataHeaders { get; set; } = true;
@@ -172,6 +177,10 @@ namespace DevExpress.XtraReports.UI.PivotGrid
         public DefaultBoolean PrintRowHeaders { get; set; } = DefaultBoolean.Default;
         public int FilterSeparatorBarPadding { get; set; }
     }
+}
+
+namespace DevExpress.XtraReports.UI.PivotGrid
+{
 
     public class PivotGridOptionsDataField
     {
