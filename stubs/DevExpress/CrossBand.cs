@@ -12,7 +12,10 @@ namespace DevExpress.XtraReports.UI
         public PointFloat EndPointFloat { get; set; }
     }
 
-    public class XRCrossBandLine : XRCrossBandControl { }
+    public class XRCrossBandLine : XRCrossBandControl
+    {
+        public System.Drawing.Drawing2D.DashStyle LineStyle { get; set; }
+    }
 
     public class XRCrossBandControlCollection : System.Collections.Generic.List<XRCrossBandControl> { }
 
