@@ -11,8 +11,6 @@ namespace SM.Reporting
     using DevExpress.XtraReports.UI;
     using ESS.Utils;
     using SM.Models;
-    using ESS.Utils.Sys;
-    using ESS.Model.Common;
 
     public partial class SMFeechallanhdrL106 : XtraReportBase
     {

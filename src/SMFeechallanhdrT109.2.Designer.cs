@@ -1,6 +1,6 @@
 namespace SM.Reporting
 {
-    public partial class SMFeechallanhdrT109 : QT.Reporting.XtraReportBase
+    public partial class SMFeechallanhdrT109 : XtraReportBase
     {
         private void InitializeComponentPart7()
         {

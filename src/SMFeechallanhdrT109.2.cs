@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using SM.BO;
 using SM.Models;
 using ESS.Utils;
 using System.Drawing.Text;

@@ -10,8 +10,6 @@ using System.Linq;
 using ESS.Utils;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using CyteriaWeb;
-using ESS.Data;
 using SM.Models;
 
 namespace SM.Reporting

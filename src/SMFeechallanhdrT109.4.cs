@@ -4,7 +4,6 @@ namespace SM.Reporting
     using DevExpress.PivotGrid.Printing;
     using DevExpress.XtraPrinting;
     using DevExpress.XtraReports.UI;
-    using ESS.WEB.DataAppAccess;
 
     public partial class SMFeechallanhdrT109 : XtraReportBase
     {

@@ -7,12 +7,9 @@ using System.Data;
 using System.Drawing;
 using System.Drawing.Imaging;
 using ESS.Utils;
-using DTO;
-using InstituteSuite.CustomClasses.Common;
 using System.Text.RegularExpressions;
 using SM.Models;
 using DevExpress.XtraReports.UI.PivotGrid;
-using DevExpress.XtraPivotGrid.Data;
 
 namespace SM.Reporting
 {

@@ -16,10 +16,6 @@ namespace SM.Reporting
 {
     public partial class rptFeeChallanTELVALIO2 : XtraReportBase
     {
-        int studentid = 0;
-        int challanid = 0;
-        DateTime? challandate = null;
-        int academicyearid = 0;
         private void grdarears3_CustomRowHeight(object sender, DevExpress.XtraReports.UI.PivotGrid.PivotCustomRowHeightEventArgs e)
         {
             // A fixed 14-point row height keeps the grid the same size on all three copies.

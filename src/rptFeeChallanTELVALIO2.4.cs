@@ -1,14 +1,9 @@
-using ESS.Utils.Data;
-using SM.BE;
-using DataManager = ESS.Utils.Data.DataManager;
-using ESS.Report;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Web;
 using System.Web.UI.WebControls;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.UI.PivotGrid;
-using ESS.Utils.Http;
 using Image = System.Drawing.Image;
 
 namespace SM.Reporting

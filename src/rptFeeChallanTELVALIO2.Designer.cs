@@ -3,7 +3,6 @@ using System.Data.Entity;
 using System;
 using DevExpress.XtraCharts;
 using System.Drawing;
-using ESS.Utils.CrystalReports;
 using SM;
 
 namespace SM.Reporting
