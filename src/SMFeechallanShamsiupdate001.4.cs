@@ -8,8 +8,6 @@ using System.Web.UI;
 using DevExpress.XtraReports.UI;
 using SM.Reporting;
 using DevExpress.XtraPrinting;
-using UT.BL;
-using ESS.Barcode;
 using SM.Model;
 using DevExpress.Data;
 using System.Data.Entity;

@@ -1,7 +1,5 @@
 using ESS.Utils;
 using DevExpress.XtraReports.UI;
-using SM.BO;
-using SM.DBManager;
 using SM.Model;
 using SM.Models;
 using System;

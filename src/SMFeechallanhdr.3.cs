@@ -1,6 +1,4 @@
-using TELVILIO.Utils;
-using SM.BL;
-using SM.Model.Identity;
+using ESS.Utils;
 using SM.Model;
 using SM.Models;
 using System;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DevExpress.XtraReports.UI;
-using SM.BLL.Common;
 using SM.Models;
 using ESS.Utils;
 using System.Drawing;

@@ -5,7 +5,6 @@ using DevExpress.XtraReports.UI;
 using System.Text;
 using DevExpress.XtraReports.Web;
 using System.Collections.Generic;
-using DevExpress.XtraTabbedMdi;
 using DevExpress.XtraPrinting.BarCode;
 
 namespace SM.Reporting

@@ -4,9 +4,7 @@ using System.Linq;
 using System.Drawing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using SM.Helpers;
 using SM.Models;
-using SM.Repository;
 using ESS.Utils;
 using System.Drawing.Printing;
 

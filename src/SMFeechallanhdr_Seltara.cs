@@ -10,11 +10,7 @@ using System.Drawing;
 using System.Linq;
 using DevExpress.XtraReports.UI;
 using ESS.ServiceCommon;
-using SM.Services;
 using System.Drawing.Printing;
-using EntityWork;
-using SM.Enums;
-using UT.Model;
 
 namespace SM.Reporting
 {
