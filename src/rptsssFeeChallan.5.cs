@@ -1,24 +1,16 @@
 using System.Collections.Generic;
 using System.Web;
 using DevExpress.XtraReports.UI;
-using ESS.Utils.Logging;
-using ESS.Utils.Crypto;
-using DevExpress.DataAccess.ConnectionParameters;
-using DevExpress.DataAccess.Sql;
 using System.Data.SqlClient;
-using ESS.Utils.General;
 using System.Drawing;
 using SM.Model;
 using ESS.Utils;
 using System.Net.Http;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using DevExpress.Data.Filtering;
-using DevExpress.Data.Linq;
 using System.Security.AccessControl;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraCharts;
-using UT.Model;
 namespace SM.Reporting
 {
     public partial class rptsssFeeChallan : XtraReportBase
