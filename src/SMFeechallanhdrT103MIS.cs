@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using SM.Models;
-using TELVILIO.Utils;
+using ESS.Utils;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using DevExpress.Data;

@@ -11,7 +11,6 @@ using DevExpress.XtraReports.UI.PivotGrid;
 using ESS.Utils;
 using Newtonsoft.Json;
 using SM.Model;
-using SM.Model.QueryParam;
 using SM.Models;
 using ExtensionConversion = ESS.Utils.ExtensionConversion;
 
