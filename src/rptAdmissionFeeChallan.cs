@@ -1,10 +1,7 @@
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Native;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraReports.UI;
 using ESS.Utils;
-using ESS.Utils.Database;
-using ESS.Utils.GeneralClasses;
 using SM.Models;
 using System;
 using System.CodeDom;
@@ -18,7 +15,6 @@ using System.Linq;
 using System.Windows.Forms;
 
 using UT.Models;
-using ESS.Utils.ExceptionLogger;
 using DevExpress.Utils;
 
 namespace SM.Reporting
