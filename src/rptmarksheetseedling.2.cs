@@ -1,10 +1,7 @@
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraCharts;
-using UT.Model;
 using SM.Model;
 using ESS.Utils;
-using ESS.Utils.Logger;
-using ESS.Utils.ErrorHandler;
 using System.Security.Cryptography;
 using System.Drawing;
 using System.Drawing.Drawing2D;

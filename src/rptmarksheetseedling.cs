@@ -14,7 +14,7 @@ using System.Configuration;
 
 namespace SM.Reporting
 {
-    public partial class rptmarksheetseedling : DevExpress.XtraReports.UI.XtraReportBase
+    public partial class rptmarksheetseedling : XtraReportBase
     {
         private int studentid;
         private int courseid;
@@ -133,10 +133,9 @@ namespace SM.Reporting
         public rptmarksheetseedling()
         {
             InitializeComponent();
-            // The serial number counts records across the whole report, so it does not restart at
-            // each group.
+            // The serial number counts a student's subjects and restarts at each group.
             lblserial.Summary.Func = DevExpress.XtraReports.UI.SummaryFunc.RecordNumber;
-            lblserial.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+            lblserial.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
         }
 
         private void rptmarksheet_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)

@@ -51,8 +51,12 @@ namespace DevExpress.XtraReports.UI
                 case SummaryFunc.Min: return values.OrderBy(v => v, Comparer<object>.Create(RowData.Compare)).First();
                 case SummaryFunc.Max: return values.OrderBy(v => v, Comparer<object>.Create(RowData.Compare)).Last();
             }
-            decimal sum = values.Sum(v => Convert.ToDecimal(v, CultureInfo.InvariantCulture));
-            return func == SummaryFunc.Avg ? sum / values.Count : sum;
+            // Values that are not numbers (e.g. "ABSENT" in a marks column) take no part in a sum or average.
+            var numbers = values.Select(v => decimal.TryParse(Convert.ToString(v, CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture, out decimal d) ? (decimal?)d : null)
+                .Where(d => d != null).Select(d => d.Value).ToList();
+            if (numbers.Count == 0) return null;
+            decimal sum = numbers.Sum();
+            return func == SummaryFunc.Avg ? sum / numbers.Count : sum;
         }
 
         static readonly Dictionary<string, SummaryFunc> Functions = new Dictionary<string, SummaryFunc>(StringComparer.OrdinalIgnoreCase)

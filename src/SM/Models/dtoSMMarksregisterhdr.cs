@@ -25,12 +25,15 @@ namespace SM.Models
         public decimal? cpmark { get; set; }
         public string totalmarks { get; set; }
         public string gradescale { get; set; }
+        /// <summary>Range of a grade key, e.g. "80 - 89".</summary>
+        public string value { get; set; }
         public decimal? gradepercentage { get; set; }
         public decimal? totalmarksbymarksreghdr { get; set; }
         public decimal? totalpercentbymarkreghdr { get; set; }
         public string totalgradebymarkreghdr { get; set; }
         public decimal? lowestpercentage { get; set; }
         public decimal? averagepercentage { get; set; }
+        public decimal? highestpercentage { get; set; }
         public int? studentid { get; set; }
         public int? examschdid { get; set; }
         public int? typeid { get; set; }
@@ -43,13 +46,15 @@ namespace SM.Models
         public string examregisterstxt { get; set; }
         public string assessmenttypestxt { get; set; }
         public decimal? totalmark { get; set; }
+        public double? examtotalmark { get; set; }
+        public double? cpmarktotal { get; set; }
         public decimal? obtainedmark { get; set; }
-        public decimal? total { get; set; }
+        public double? total { get; set; }
         public double? TOTAL { get; set; }
         public double? OBTAINED { get; set; }
         public string percent { get; set; }
         public string dtlgrade { get; set; }
-        public decimal? acttotalmarkssum { get; set; }
+        public double? acttotalmarkssum { get; set; }
         public decimal? actobtainedsum { get; set; }
         public string questioncategorystxt { get; set; }
         public string assessmentquestionstxt { get; set; }
@@ -63,6 +68,8 @@ namespace SM.Models
         public List<dtoAttendance> AttendanceList { get; set; }
         public dtoSMMarksregisterhdr ClassBrilliantStudent { get; set; }
         public List<dtoSMMarksregisterhdr> BrilliantStudents { get; set; }
+        public List<dtoSMMarksregisterhdr> GradeKeys { get; set; }
+        public List<dtoSMMarksregisterhdr> ClassInformationList { get; set; }
 
         public int? questioncategoryid { get; set; }
         public int? questiontypeid { get; set; }
