@@ -4,14 +4,12 @@ using System.Drawing;
 using System.Linq;
 using System.Data;
 using SM.Models;
-using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
 using ESS.Utils;
 namespace SM.Reporting
 {
     public partial class SESfeechallan : XtraReportBase
     {
-        int studentid;
         #region GroupFooter1 Before Print Event
         private void GroupFooter1_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {

@@ -187,10 +187,11 @@ namespace SM.Reporting
         public SESfeechallan()
         {
             this.InitializeComponent();
-            // Custom summaries running per group, so the serial numbers restart in each group.
-            this.lblserial.Summary.Func = DevExpress.XtraReports.UI.SummaryFunc.Custom;
+            // Record numbers running per group, so the serial numbers number the fee lines and
+            // restart in each group.
+            this.lblserial.Summary.Func = DevExpress.XtraReports.UI.SummaryFunc.RecordNumber;
             this.lblserial.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
-            this.lblserialsch.Summary.Func = DevExpress.XtraReports.UI.SummaryFunc.Custom;
+            this.lblserialsch.Summary.Func = DevExpress.XtraReports.UI.SummaryFunc.RecordNumber;
             this.lblserialsch.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             // Row handlers for both arrears grids are attached here, so the highlighting and row
             // height apply to every copy.
