@@ -4,10 +4,8 @@ namespace SM.Reporting
     using DevExpress.XtraReports.UI;
     using ESS.Utils;
     using Newtonsoft.Json;
-    using SM.DBEntities;
     using SM.Models;
     using System.Linq;
-    using UT.Reporting;
 
     public partial class SMFeechallanhdrT106 : XtraReportBase
     {

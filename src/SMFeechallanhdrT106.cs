@@ -12,12 +12,7 @@ using DevExpress.XtraReports.UI.PivotGrid;
 using System.Drawing.Imaging;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraCharts;
-using DevExpress.PivotGrid.OLAP;
-using DevExpress.PivotGrid.OLAP.Mdx;
-using DevExpress.XtraReports.Parameters;
-using AdminBackOffice;
 using ESS.Utils;
-using AdminBackOffice.Api;
 
 namespace SM.Reporting
 {

@@ -1,14 +1,6 @@
-using ESS.Services.Cache;
-using ESS.Services.Internal;
 using ESS.Utils;
-using ESS.Utils.Data;
-using ESS.Utils.Date;
-using ESS.Utils.Extensions;
-using ESS.Utils.Filters;
 using Newtonsoft.Json;
-using SM.Entity;
 using SM.Models;
-using SM.Models.Reports;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -4,7 +4,6 @@ using DevExpress.XtraReports.UI.PivotGrid;
 using ESS.ServiceCommon;
 using ESS.Utils;
 using Newtonsoft.Json;
-using SM.Business;
 using SM.Models;
 using System;
 using System.Collections.Generic;
