@@ -1,8 +1,4 @@
 using ESS.Utils;
-using SM.BO;
-using SM.Data.Repository;
-using SM.DataServices;
-using SM.DataServices.Common;
 using SM.Models;
 using System;
 using System.Collections.Generic;
