@@ -4,17 +4,15 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using DevExpress.XtraReports.UI;
-using SM.BLL.Common;
 using SM.Models;
 using System.Drawing.Printing;
-using SM.BLL;
 using System.Web;
 using ESS.Utils;
 using Newtonsoft.Json;
 
 namespace SM.Reporting
 {
-    public partial class SMFeechallanhdrT108new1 : DevExpress.XtraReports.UI.XtraReportBase
+    public partial class SMFeechallanhdrT108new1 : XtraReportBase
     {
         private void grpstudentinfo_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {

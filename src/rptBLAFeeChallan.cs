@@ -5,7 +5,6 @@ using DevExpress.XtraReports.UI;
 
 
 using SM.Reporting;
-using SM.Reporting.XtraReports;
 
 
 namespace SM.Reporting

@@ -10,7 +10,7 @@ using SM.Models;
 
 namespace SM.Reporting
 {
-   public partial class rptEvveliaPRPFeeChallan : DevExpress.XtraReports.UI.XtraReportBase
+   public partial class rptEvveliaPRPFeeChallan : XtraReportBase
    {
       private void grdarears1_FieldValueDisplayText(object sender, PivotFieldDisplayTextEventArgs e)
       {

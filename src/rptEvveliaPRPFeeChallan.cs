@@ -7,23 +7,13 @@ using System.Drawing;
 using System.Resources;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.Serialization;
 using DevExpress.XtraReports.Web;
 using DevExpress.Utils;
 using DevExpress.XtraReports.UI.PivotGrid;
 using DevExpress.PivotGrid.Printing;
 using DevExpress.XtraPivotGrid;
-using SM.Common.Utilities;
 using ESS.Utils;
-using SM.Services;
 using SM.Models;
-using SM.Domain.Services;
-using SM.Services.Client;
-using ESS.Shared.Services;
-using SM.Requests;
-using SM.Models.Request;
-using SM.Services.Common;
-using SM.Responses;
 
 namespace SM.Reporting
 {

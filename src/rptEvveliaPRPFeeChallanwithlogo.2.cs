@@ -159,7 +159,7 @@ namespace SM.Reporting
                         if (!string.IsNullOrEmpty(Challandtl.banckgroupcode) && string.IsNullOrEmpty(banckgroupcode)) { banckgroupcode = Challandtl.banckgroupcode; }
                         if (this.GetCurrentColumnValue("watermark") != null)
                         {
-                            var watermark = this.GetCurrentColumnValue("watermark").ToString();
+                            watermarklogo = this.GetCurrentColumnValue("watermark").ToString();
                         }
 
                         // Each list is filled only while it is still empty, so only the first

@@ -8,7 +8,6 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using ESS.Utils.Common;
 using Newtonsoft.Json;
 using SM.Models;
 

@@ -13,6 +13,12 @@ namespace DevExpress.Utils
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }
     }
+
+    /// <summary>An image collection that scales for the screen's DPI; holds no images here.</summary>
+    public class DPIAwareImageCollection : Component
+    {
+        public DPIAwareImageCollection(IContainer container) { container?.Add(this); }
+    }
 }
 
 namespace DevExpress.XtraPrinting.Drawing

@@ -35,6 +35,7 @@ namespace SM.Models
         public List<SMFeechallaninstdtl> SMFeechallaninstdtls { get; set; }
         public int? perioddtlid { get; set; }
         public string feetypestxt { get; set; }
+        public string period { get; set; }
         public string feecycleperiodtxt { get; set; }
         public decimal? challanamount { get; set; }
         public decimal? fine { get; set; }
@@ -49,5 +50,6 @@ namespace SM.Models
         public string banckgroupcode { get; set; }
         public string createdby { get; set; }
         public List<DTOSMFeechallanhdr> ArearsBreakupDetails { get; set; }
+        public int? indx { get; set; }
     }
 }
