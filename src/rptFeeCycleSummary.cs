@@ -4,11 +4,7 @@ using System.Data.SqlClient;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.UI.PivotGrid;
 using System.ComponentModel;
-using SM.BusinessObject;
-using ESS.Utilities;
 using SM.Models;
-using SM.Service;
-using UT.Service;
 
 namespace SM.Reporting
 {

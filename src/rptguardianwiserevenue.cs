@@ -7,11 +7,8 @@ using System.Collections.Generic;
 using SM.Model;
 using SM.Models;
 using System.Net.Http;
-using UT.Model;
 using ESS.Utils;
-using SM.Reporting.Models;
 using System.Data.SqlClient;
-using DevExpress.XtraReports.Parameters;
 
 namespace SM.Reporting
 {

@@ -6,9 +6,7 @@ using DevExpress.XtraReports.UI;
 using SM.Models;
 using ESS.Utils;
 using System.Data.Entity;
-using ESS.Utils.Encryption;
 using Newtonsoft.Json.Linq;
-using Strings = ESS.Utils.Strings;
 
 namespace SM.Reporting
 {

@@ -9,7 +9,6 @@ namespace SM.Reporting
     using DevExpress.XtraReports.UI.PivotGrid;
     using System.Collections.Generic;
     using DevExpress.XtraCharts;
-    using ESS.Utils.Logging;
     using ESS.Utils;
     using global::SM.Model;
     using DevExpress.XtraReports.Web;
@@ -333,22 +332,22 @@ namespace SM.Reporting
             grdarears2.FieldValueDisplayText += grdarears2_FieldValueDisplayText;
 
             // These two handlers for the third grid are the ones shown below. One fixes the row
-            // height; the other recolours the period columns for values in the installment plan.
+            // height; the other recolours the period rows for values in the installment plan.
             grdarears3.CustomRowHeight += grdarears3_CustomRowHeight;
             grdarears3.FieldValueDisplayText += grdarears3_FieldValueDisplayText;
         }
 
         /// <summary>
-        /// Shades the arrears columns of the third grid grey when the column's period belongs to
+        /// Shades the arrears rows of the third grid grey when the row's period belongs to
         /// this slip's installment plan. For example, if the slip's installment details hold
-        /// periods 5 and 6, the columns for 5 and 6 are grey and every other period is transparent.
+        /// periods 5 and 6, the rows for 5 and 6 are grey and every other period is transparent.
         /// </summary>
         private void grdarears3_FieldValueDisplayText(object sender, PivotFieldDisplayTextEventArgs e)
         {
-            // Only column-area values of the perioddtlid field are styled. With no installment
+            // Only row-area values of the perioddtlid field are styled. With no installment
             // headers loaded, the method returns without touching any appearance, so whatever
             // colours the fields already hold stay in place.
-            if (e.Field != null && e.Field.Area == DevExpress.XtraPivotGrid.PivotArea.ColumnArea && e.Field.FieldName == "perioddtlid" && ChallanInstallment != null && ChallanInstallment.Count > 0)
+            if (e.Field != null && e.Field.Area == DevExpress.XtraPivotGrid.PivotArea.RowArea && e.Field.FieldName == "perioddtlid" && ChallanInstallment != null && ChallanInstallment.Count > 0)
             {
                 // Takes the installment detail list of the first header whose challanid matches
                 // this slip. When no header matches, FirstOrDefault gives null and the value falls

@@ -1,6 +1,5 @@
 using DevExpress.XtraReports.UI;
-using TELVILIO.Utils;
-using TELVILIO.Utils.Student;
+using ESS.Utils;
 using System;
 using System.ComponentModel;
 using System.Web;
