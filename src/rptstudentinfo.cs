@@ -1,6 +1,5 @@
 using DevExpress.XtraReports.UI;
 using SM;
-using SM.BLL;
 using System;
 using System.ComponentModel;
 using System.Drawing.Printing;
