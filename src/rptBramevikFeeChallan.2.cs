@@ -130,7 +130,7 @@ namespace SM.Reporting
             else
             {
                 GroupFooter3.Visible = true;
-                txtinstruction1.Text = "";
+                txtinstruction1.Text = txtinstruction2.Text = "";
             }
         }
 

@@ -12,7 +12,6 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.UI.PivotGrid;
 using ESS.Utils;
 using Newtonsoft.Json;
-using SM.Framework.Data;
 using SM.Models;
 
 #endregion

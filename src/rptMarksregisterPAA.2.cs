@@ -7,8 +7,6 @@ namespace SM.Reporting
     using System.Drawing;
     using System.Linq;
     using System.Data.SqlClient;
-    using UT.Model;
-    using ESS.Utils.Helper;
 
     using SM.Models;
 
@@ -17,8 +15,6 @@ namespace SM.Reporting
     using DevExpress.PivotGrid.Printing;
     using DevExpress.XtraPrinting;
     using DevExpress.XtraPivotGrid;
-    using SM.PerformanceApplication.Model;
-    using ESS.Common.Model;
 
 
     public partial class rptMarksregisterPAA : XtraReportBase

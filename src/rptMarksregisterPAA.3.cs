@@ -5,16 +5,8 @@ using System.Web;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using ESS.Utils;
-using DevExpress.Data.Filtering;
 using SM.Models;
 using UT.Models;
-using SM.Helpers;
-using UT.Helpers;
-using SM.Repository;
-using UT.Repository;
-using ESS.Helpers;
-using ESS.Models;
-using ESS.Repository;
 
 namespace SM.Reporting
 {

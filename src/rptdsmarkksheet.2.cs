@@ -8,20 +8,15 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
-using SM.Service.Web;
-using SM.Reporting.Models;
-using ESS.Service.Common;
-using ESS.Service.Common.Enum;
 using ESS.Utils;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraReports.UI.PivotGrid;
 using DevExpress.XtraReports.UI;
 using DevExpress.Utils;
-using DevExpress.Charts.Native;
 
 namespace SM.Reporting
 {
-    public partial class rptdsmarkksheet : DevExpress.XtraReports.UI.XtraReportBase
+    public partial class rptdsmarkksheet : XtraReportBase
     {
         /// <summary>
         /// Builds display text for each pivot cell. Total and grand-total rows recompute their sums
@@ -171,7 +166,7 @@ namespace SM.Reporting
                 if (e.SortLocation == PivotSortLocation.Column)
                 {
                     object val1 = e.GetListSourceColumnValue(e.ListSourceRowIndex1, "examtypeid");
-                    object val2 = e.GetListSourceColumnValue(e.ListSourceRowIndex2, "examtypestxt");
+                    object val2 = e.GetListSourceColumnValue(e.ListSourceRowIndex2, "examtypeid");
                     e.Result = System.Collections.Comparer.Default.Compare(val1, val2);
                 }
                 else

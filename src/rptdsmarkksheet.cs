@@ -2,8 +2,6 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.UI.PivotGrid;
 using ESS.Utils;
 using Newtonsoft.Json;
-using SM.DBTransactions;
-using SM.DBTransactions.FileTransactions;
 using SM.Model;
 using SM.Models;
 using System;
@@ -201,9 +199,9 @@ namespace SM.Reporting
             if (studentlst != null && studentlst.StudentList != null && studentlst.ClassList != null)
             {
                 // The attendance, student and class records below are read without null checks.
-                // AttendanceList and the student's ClassList must each hold at least one entry
-                // when this branch runs.
-                var studentAttendanceinfo = AttendanceList.LastOrDefault();
+                // AttendanceList must hold an entry for this student, and the student's ClassList at
+                // least one entry, when this branch runs.
+                var studentAttendanceinfo = AttendanceList.LastOrDefault(w => w.studentid == studentid);
                 var studentlstinfo = studentlst.StudentList.LastOrDefault();
                 var classlstinfo = studentlst.ClassList.LastOrDefault();
                 // These locals shadow the fields of the same name, so the fields stay at 0.

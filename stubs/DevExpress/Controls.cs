@@ -81,6 +81,7 @@ namespace DevExpress.XtraReports.UI
         public object Tag { get; set; }
 
         public PointFloat LocationFloat { get; set; }
+        public PointF LocationF { get => new PointF(LocationFloat.X, LocationFloat.Y); set => LocationFloat = new PointFloat(value.X, value.Y); }
         public SizeF SizeF { get; set; }
         public virtual float HeightF { get => SizeF.Height; set => SizeF = new SizeF(SizeF.Width, value); }
         public float WidthF { get => SizeF.Width; set => SizeF = new SizeF(value, SizeF.Height); }

@@ -19,6 +19,7 @@ namespace DevExpress.XtraPivotGrid
     public enum PivotGroupInterval { Default, DateMonthYear }
     public enum PivotTotalsVisibility { AutomaticTotals, CustomTotals, None }
     public enum PivotGridValueType { Value, Total, GrandTotal, Grand = GrandTotal }
+    public enum PivotSortLocation { Row, Column }
 
     /// <summary>The data source rows under one pivot cell.</summary>
     public class PivotDrillDownDataSource
@@ -34,6 +35,7 @@ namespace DevExpress.XtraPivotGrid
         readonly object row;
         internal PivotDrillDownDataRow(object row) { this.row = row; }
         public object this[XRPivotGridField field] => RowData.GetValue(row, field?.FieldName);
+        public object this[string fieldName] => RowData.GetValue(row, fieldName);
     }
 }
 
@@ -244,6 +246,8 @@ namespace DevExpress.XtraReports.UI.PivotGrid
         internal PivotGridCustomFieldSortEventArgs(XRPivotGridField field, object value1, object value2, int row1, int row2, List<object> rows)
         { Field = field; Value1 = value1; Value2 = value2; ListSourceRowIndex1 = row1; ListSourceRowIndex2 = row2; this.rows = rows; }
         public XRPivotGridField Field { get; }
+        /// <summary>Whether the values sorted head the grid's columns or its rows.</summary>
+        public PivotSortLocation SortLocation => Field.Area == PivotArea.ColumnArea ? PivotSortLocation.Column : PivotSortLocation.Row;
         public object Value1 { get; }
         public object Value2 { get; }
         public int ListSourceRowIndex1 { get; }

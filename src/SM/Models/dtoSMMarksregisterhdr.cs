@@ -76,5 +76,20 @@ namespace SM.Models
         public int? assessmentquestionid { get; set; }
         public int? assessmentquestionnaireid { get; set; }
         public string responsanswerstxt { get; set; }
+        /// <summary>A student's marks in one subject and exam: maximum and obtained marks, C.P marks, grade and result.</summary>
+        public double? totalmarkes { get; set; }
+        public double? obtainmarks { get; set; }
+        public double? cpmarks { get; set; }
+        public string grade { get; set; }
+        public string gradeTotal { get; set; }
+        public string result { get; set; }
+        public string status { get; set; }
+        /// <summary>A class's highest, lowest and average percentages and its number of students.</summary>
+        public double? high { get; set; }
+        public double? lowest { get; set; }
+        public double? average { get; set; }
+        public int? student { get; set; }
+        public List<dtoSMMarksregisterhdr> ClassList { get; set; }
+        public string watermarklogo { get; set; }
     }
 }
