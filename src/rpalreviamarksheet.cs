@@ -13,7 +13,6 @@ using Newtonsoft.Json;
 using ESS.ServiceCommon;
 using SM.Model;
 using SM.Models;
-using SM.Model.Models;
 #endregion
 
 namespace SM.Reporting {

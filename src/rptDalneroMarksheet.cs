@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using DevExpress.XtraReports.UI;
-using SM.Web.Portal.Extensions;
 using ESS.Utils;
 using SM.Models;
 using System.Linq;
