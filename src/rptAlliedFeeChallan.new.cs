@@ -9,7 +9,6 @@ namespace SM.Reporting
     using DevExpress.XtraPivotGrid;
     using DevExpress.XtraPrinting;
     using DevExpress.XtraReports.UI;
-    using DevExpress.XtraReports.Web.Extensions;
     using System.Web;
     using ESS.Utils;
     using SM.Models;

@@ -6,7 +6,6 @@ using DevExpress.XtraReports.UI;
 using SM.Models;
 using Newtonsoft.Json;
 using System.Web;
-using ESS.Utils.Strings;
 using ESS.Utils;
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI.PivotGrid;

@@ -6,7 +6,6 @@ using System.Linq.Expressions;
 using DevExpress.XtraReports.UI;
 using ESS.Utils;
 using SM.Models;
-using SM.Models.Reporting;
 
 namespace SM.Reporting
 {

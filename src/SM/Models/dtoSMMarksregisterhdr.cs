@@ -66,6 +66,9 @@ namespace SM.Models
         public List<dtoSMMarksregisterhdr> AssessmentList { get; set; }
         public List<dtoSMMarksregisterhdr> AssessmentAnswerList { get; set; }
         public List<dtoAttendance> AttendanceList { get; set; }
+        public dtoAttendance StudentAttendance { get; set; }
+        public dtoSMMarksregisterhdr ClassInformation { get; set; }
+        public List<dtoSMMarksregistersubdtl> SMMarksregistersubdtls { get; set; }
         public dtoSMMarksregisterhdr ClassBrilliantStudent { get; set; }
         public List<dtoSMMarksregisterhdr> BrilliantStudents { get; set; }
         public List<dtoSMMarksregisterhdr> GradeKeys { get; set; }
