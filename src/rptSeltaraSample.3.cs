@@ -1,7 +1,7 @@
 namespace SM.Reporting
 {
     using DevExpress.XtraReports.UI;
-    using TELVILIO.Utils;
+    using ESS.Utils;
     using SM.Models;
     using SM.WorkFlow;
     using System;

@@ -369,19 +369,18 @@ namespace SM.Reporting
         public rptSeltaraSample()
         {
             InitializeComponent();
-            // With SummaryFunc.Custom, the label shows whatever the report's custom summary events
-            // produce, not a built-in aggregate. Running = Group restarts that value for each
-            // group, so the fee lines of each voucher are numbered from the start again. Setting
-            // this here overrides any summary settings from the designer.
-            this.lblserial.Summary.Func = SummaryFunc.Custom;
+            // With SummaryFunc.RecordNumber, the label numbers the fee lines. Running = Group
+            // restarts that number for each group, so the fee lines of each voucher are numbered
+            // from the start again. Setting this here overrides any summary settings from the designer.
+            this.lblserial.Summary.Func = SummaryFunc.RecordNumber;
             this.lblserial.Summary.Running = SummaryRunning.Group;
 
             // The same numbering rule applies to each copy's serial label. Change all three
             // together, or the copies will number their fee lines differently.
-            this.lblserialsch.Summary.Func = SummaryFunc.Custom;
+            this.lblserialsch.Summary.Func = SummaryFunc.RecordNumber;
             this.lblserialsch.Summary.Running = SummaryRunning.Group;
 
-            this.lblserialbnk.Summary.Func = SummaryFunc.Custom;
+            this.lblserialbnk.Summary.Func = SummaryFunc.RecordNumber;
             this.lblserialbnk.Summary.Running = SummaryRunning.Group;
 
             // Each arrears grid has its own pair of handlers. A change to row height or shading in

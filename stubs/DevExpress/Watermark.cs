@@ -1,4 +1,4 @@
-// Stand-in for the reporting suite's report watermark: keeps its image and view mode; nothing is drawn.
+// Stand-in for the reporting suite's report watermark: keeps its image, text and view mode; nothing is drawn.
 namespace DevExpress.XtraPrinting.Drawing
 {
     public enum ImageViewMode { Clip, Stretch, Zoom }
@@ -11,6 +11,10 @@ namespace DevExpress.XtraReports.UI
         public System.Drawing.Image Image { get; set; }
         public int ImageTransparency { get; set; }
         public DevExpress.XtraPrinting.Drawing.ImageViewMode ImageViewMode { get; set; }
+        public string Text { get; set; }
+        public System.Drawing.Font Font { get; set; }
+        public System.Drawing.Color ForeColor { get; set; }
+        public int TextTransparency { get; set; }
     }
 
     public partial class XtraReport

@@ -13,5 +13,7 @@ namespace SM.Models
         public string unmarkedCount { get; set; }
         public double? persentPercentage { get; set; }
         public int? total { get; set; }
+        public string datefrom { get; set; }
+        public string datetill { get; set; }
     }
 }

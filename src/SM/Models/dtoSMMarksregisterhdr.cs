@@ -94,5 +94,11 @@ namespace SM.Models
         public int? student { get; set; }
         public List<dtoSMMarksregisterhdr> ClassList { get; set; }
         public string watermarklogo { get; set; }
+        /// <summary>Percentage bounds of a grade key, both inclusive.</summary>
+        public int? lowerper { get; set; }
+        public int? upperper { get; set; }
+        public string questionnairetypestxt { get; set; }
+        /// <summary>Text printed as the watermark of a duplicate copy, e.g. "DUPLICATE".</summary>
+        public string duplicate { get; set; }
     }
 }
