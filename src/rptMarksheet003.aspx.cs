@@ -309,7 +309,7 @@ namespace SM.Reporting
                 // the labels from a blank dtoAttendance.
                 dtomarkdetails = marksheet.Where(w => w.studentid == studentid && w.courseid == courseid && w.sectionid == sectionid && w.academicyearid == academicyearid && w.examtypeid == examtypeid).Select(s => s).FirstOrDefault();
 
-                List<dtoSMMarksregistersubdtl> subjects = dtomarkdetails == null ? new List<dtoSMMarksregistersubdtl>() : dtomarkdetails.SMMarksregistersubdtls;
+                List<dtoSMMarksregisterhdr> subjects = dtomarkdetails == null ? new List<dtoSMMarksregisterhdr>() : dtomarkdetails.SMMarksregistersubdtls;
                 dtoSMMarksregisterhdr classInformation = dtomarkdetails == null ? new dtoSMMarksregisterhdr() : dtomarkdetails.ClassInformation;
                 studatt = dtomarkdetails == null ? new dtoAttendance() : dtomarkdetails.StudentAttendance;
             }

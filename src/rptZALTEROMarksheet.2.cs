@@ -7,7 +7,7 @@ using System.Linq;
 
 namespace SM.Reporting
 {
-    public partial class rptZALTEROMarksheet : DevExpress.XtraReports.UI.XtraReportBase
+    public partial class rptZALTEROMarksheet : XtraReportBase
     {
         /// <summary>
         /// Sets the exam-mark and class-performance headers and the column layout, then fills the

@@ -342,7 +342,7 @@ namespace SM.Reporting
                     txttardy.Text = SMStudentatt.tardyCount.ToString();
                     txtabsent.Text = SMStudentatt.absentCount.ToString();
                     txtholiday.Text = SMStudentatt.holidayCount.ToString();
-                    txtnotmarked.Text = SMStudentatt.notmarked.ToString();
+                    txtnotmarked.Text = SMStudentatt.unmarkedCount.ToString();
                     // The percentage is printed as stored, with no rounding, plus a percent sign.
                     txtpresentpercent.Text = string.Format("{0}%", SMStudentatt.persentPercentage);
                     txtleave.Text = SMStudentatt.leaveCount.ToString();

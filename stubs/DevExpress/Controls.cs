@@ -131,6 +131,8 @@ namespace DevExpress.XtraReports.UI
 
         public event PrintEventHandler BeforePrint;
         public event EventHandler AfterPrint;
+        /// <summary>Raised when the control is placed on a page, after BeforePrint; a Text set here is what prints.</summary>
+        public event PrintOnPageEventHandler PrintOnPage;
 
         /// <summary>The report this control is printed by.</summary>
         public XtraReport Report
@@ -153,6 +155,7 @@ namespace DevExpress.XtraReports.UI
 
         protected virtual void OnBeforePrint(PrintEventArgs e) { BeforePrint?.Invoke(this, e); }
         internal void RaiseAfterPrint() { AfterPrint?.Invoke(this, EventArgs.Empty); }
+        internal void RaisePrintOnPage() { PrintOnPage?.Invoke(this, new PrintOnPageEventArgs()); }
 
         /// <summary>The text a control prints when it computes its own output (a pivot grid, a chart); null for the others.</summary>
         internal virtual string PrintText() => null;
@@ -161,6 +164,10 @@ namespace DevExpress.XtraReports.UI
         internal string Template;
         internal string LastBound;
     }
+
+    public class PrintOnPageEventArgs : EventArgs { }
+
+    public delegate void PrintOnPageEventHandler(object sender, PrintOnPageEventArgs e);
 
     public class XRLabel : XRControl
     {

@@ -18,7 +18,7 @@ namespace DevExpress.XtraPivotGrid
     public enum PivotSortOrder { Ascending, Descending }
     public enum PivotGroupInterval { Default, DateMonthYear }
     public enum PivotTotalsVisibility { AutomaticTotals, CustomTotals, None }
-    public enum PivotGridValueType { Value, Total, GrandTotal, Grand = GrandTotal }
+    public enum PivotGridValueType { Value, Total, GrandTotal, Grand = GrandTotal, TotalGrandTotal = GrandTotal }
     public enum PivotSortLocation { Row, Column }
 
     /// <summary>The data source rows under one pivot cell.</summary>

@@ -148,6 +148,7 @@ namespace DevExpress.XtraReports.UI
         {
             Bind(c);
             if (!c.RaiseBeforePrint() || !c.Visible) return;
+            c.RaisePrintOnPage();
             float x = dx + c.LocationFloat.X, y = dy + c.LocationFloat.Y;
             string text = Render(c);
             if (!string.IsNullOrWhiteSpace(text)) items.Add((y, x, text));

@@ -68,7 +68,10 @@ namespace SM.Models
         public List<dtoAttendance> AttendanceList { get; set; }
         public dtoAttendance StudentAttendance { get; set; }
         public dtoSMMarksregisterhdr ClassInformation { get; set; }
-        public List<dtoSMMarksregistersubdtl> SMMarksregistersubdtls { get; set; }
+        /// <summary>A student's subject lines: each subject's marks in one assessment or exam, with its grade, result and
+        /// improvement, and the student's overall percentage, grade and result.</summary>
+        public List<dtoSMMarksregisterhdr> SMMarksregistersubdtls { get; set; }
+        public List<DTOPTM> PTMList { get; set; }
         public dtoSMMarksregisterhdr ClassBrilliantStudent { get; set; }
         public List<dtoSMMarksregisterhdr> BrilliantStudents { get; set; }
         public List<dtoSMMarksregisterhdr> GradeKeys { get; set; }
@@ -94,6 +97,17 @@ namespace SM.Models
         public int? student { get; set; }
         public List<dtoSMMarksregisterhdr> ClassList { get; set; }
         public string watermarklogo { get; set; }
+        /// <summary>A subject line of a marksheet: obtained marks, exam category (591 the cumulative result line), result
+        /// and improvement remark; and a class's student and class averages, number of students and highest marks.</summary>
+        public double? sbObtained { get; set; }
+        public int? examcategoryid { get; set; }
+        public string sbResult { get; set; }
+        public string dtlresultstxt { get; set; }
+        public string improvement { get; set; }
+        public string studentage { get; set; }
+        public string classavgage { get; set; }
+        public int? totalstudents { get; set; }
+        public string highestmarks { get; set; }
         /// <summary>Percentage bounds of a grade key, both inclusive.</summary>
         public int? lowerper { get; set; }
         public int? upperper { get; set; }
