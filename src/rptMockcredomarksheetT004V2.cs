@@ -1,7 +1,4 @@
-using DevExpress.Data.Filtering;
-using DevExpress.DataAccess.Sql;
 using ESS.Utils;
-using ESS.Utils.Bases;
 using SM.Models;
 using SM.Model;
 using System;

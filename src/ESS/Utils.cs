@@ -23,6 +23,12 @@ namespace ESS.Utils
             return value == null ? string.Empty : System.Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture).Trim();
         }
 
+        /// <summary>The value as text; null gives an empty text.</summary>
+        public static string ToStr(this object value)
+        {
+            return value == null ? string.Empty : System.Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
+        }
+
         /// <summary>The value as a number: text is trimmed and parsed; null or text that is no number gives 0.</summary>
         public static double ToDouble(this object value)
         {
@@ -42,6 +48,19 @@ namespace ESS.Utils
         public static System.DateTime ToDate(this object value)
         {
             return value.ToDateN() ?? System.DateTime.MinValue;
+        }
+
+        /// <summary>Whether the text, trimmed, is a number (e.g. "3", "12.5"); null or empty text is not.</summary>
+        public static bool IsNumeric(this string value)
+        {
+            double result;
+            return value != null && double.TryParse(value.Trim(), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out result);
+        }
+
+        /// <summary>Applies the change to every item of the list, e.g. list.Update(u => u.stxt = "Keys").</summary>
+        public static void Update<T>(this System.Collections.Generic.IEnumerable<T> items, System.Action<T> change)
+        {
+            foreach (var item in items) change(item);
         }
     }
 

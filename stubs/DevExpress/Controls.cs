@@ -17,6 +17,9 @@ namespace DevExpress.XtraReports.UI
     public enum RightToLeft { No, Yes, Inherit }
     public enum ReportUnit { HundredthsOfAnInch, TenthsOfAMillimeter, Pixels }
     public enum ValueSuppressType { Leave, Suppress, SuppressAndShrink, MergeByValue, MergeByTag }
+    /// <summary>What a detail control does with a text equal to the one it printed for the row before in its group: Leave
+    /// prints it again, the others print it once.</summary>
+    public enum ProcessDuplicatesMode { Leave, Merge, Suppress, SuppressAndShrink }
 
     /// <summary>Which style properties a control uses of its own; stored only.</summary>
     public class StylePriority
@@ -74,7 +77,9 @@ namespace DevExpress.XtraReports.UI
         public XRControl() { Controls = new XRControlCollection(this); }
 
         public string Name { get; set; }
-        public virtual string Text { get; set; } = "";
+        string text = "";
+        public virtual string Text { get => text; set { if (text == value) return; text = value; TextChanged?.Invoke(this, EventArgs.Empty); } }
+        public event EventHandler TextChanged;
         public bool Visible { get; set; } = true;
         public XRControl Parent { get; internal set; }
         public XRControlCollection Controls { get; }
@@ -108,6 +113,7 @@ namespace DevExpress.XtraReports.UI
         public bool WordWrap { get; set; } = true;
         public bool KeepTogether { get; set; }
         public ValueSuppressType ProcessNullValues { get; set; }
+        public ProcessDuplicatesMode ProcessDuplicatesMode { get; set; }
 
         /// <summary>The control of this name among this control's children and, depth first, their children; null when none has it.</summary>
         public XRControl FindControl(string name, bool ignoreCase)
@@ -131,7 +137,7 @@ namespace DevExpress.XtraReports.UI
 
         public event PrintEventHandler BeforePrint;
         public event EventHandler AfterPrint;
-        /// <summary>Raised when the control is placed on a page, after BeforePrint; a Text set here is what prints.</summary>
+        /// <summary>Raised when the control is placed on a page, after BeforePrint; a Text set here is what prints this time.</summary>
         public event PrintOnPageEventHandler PrintOnPage;
 
         /// <summary>The report this control is printed by.</summary>

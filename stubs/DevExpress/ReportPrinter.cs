@@ -47,6 +47,9 @@ namespace DevExpress.XtraReports.UI
                 PrintBand(Find<BottomMarginBand>(report));
                 report.RaiseAfterPrint();
             }
+            var watermark = report.Watermark.Text;
+            if (!string.IsNullOrEmpty(watermark))
+                for (int i = lines.Count - 1; i >= -1; i--) if (i < 0 || lines[i] == PageBreakLine) lines.Insert(i + 1, watermark);
             return lines.Select(l => l.Replace(TotalPages, PageCount.ToString())).ToList();
         }
 
@@ -79,6 +82,7 @@ namespace DevExpress.XtraReports.UI
                     for (int g = headers.Count - 1; g >= changed; g--) PrintBand(footers[g]);
                 }
                 container.CurrentRow = list[i];
+                container.PreviousRow = i > 0 ? list[i - 1] : null;
                 row = i;
                 for (int g = changed; g < headers.Count; g++)
                 {
@@ -148,14 +152,29 @@ namespace DevExpress.XtraReports.UI
         {
             Bind(c);
             if (!c.RaiseBeforePrint() || !c.Visible) return;
+            string bound = c.Text;
             c.RaisePrintOnPage();
             float x = dx + c.LocationFloat.X, y = dy + c.LocationFloat.Y;
             string text = Render(c);
+            if (c.Text != bound) c.Text = bound;
+            if (Duplicate(c, text)) text = "";
             if (!string.IsNullOrWhiteSpace(text)) items.Add((y, x, text));
             if (c is XRSubreport sub && sub.ReportSource != null)
                 foreach (var l in new ReportPrinter().Print(sub.ReportSource)) items.Add((y, x, l));
             foreach (var child in c.Controls) PrintControl(child, x, y, items);
             c.RaiseAfterPrint();
+        }
+
+        // What each control printed last in the detail band, and for which row.
+        readonly Dictionary<XRControl, (int row, string text)> printed = new Dictionary<XRControl, (int, string)>();
+
+        /// <summary>Whether a detail control that processes duplicates prints the same text as for the row before in its group.</summary>
+        bool Duplicate(XRControl c, string text)
+        {
+            if (!(printing is DetailBand)) return false;
+            bool same = printed.TryGetValue(c, out var last) && last.row == row - 1 && last.text == text && (start.Length == 0 || row > start[start.Length - 1]);
+            printed[c] = (row, text);
+            return same && c.ProcessDuplicatesMode != ProcessDuplicatesMode.Leave;
         }
 
         string Render(XRControl c)

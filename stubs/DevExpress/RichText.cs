@@ -58,7 +58,8 @@ namespace DevExpress.XtraReports.UI
         static string HtmlText(string value)
         {
             if (string.IsNullOrEmpty(value)) return "";
-            var text = Regex.Replace(value, @"<br\s*/?>|</p>|</div>|</li>", "\n", RegexOptions.IgnoreCase);
+            var text = Regex.Replace(value, @"<(style|title|script)\b[^>]*>.*?</\1\s*>", "", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            text = Regex.Replace(text, @"<br\s*/?>|</p>|</div>|</li>", "\n", RegexOptions.IgnoreCase);
             return WebUtility.HtmlDecode(Regex.Replace(text, "<[^>]*>", "")).Trim();
         }
     }

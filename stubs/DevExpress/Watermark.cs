@@ -1,4 +1,4 @@
-// Stand-in for the reporting suite's report watermark: keeps its image, text and view mode; nothing is drawn.
+// Stand-in for the reporting suite's report watermark: keeps its image, text and view mode; its text prints atop each page, nothing is drawn.
 namespace DevExpress.XtraPrinting.Drawing
 {
     public enum ImageViewMode { Clip, Stretch, Zoom }

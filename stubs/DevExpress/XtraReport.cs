@@ -30,9 +30,11 @@ namespace DevExpress.XtraReports.UI
         public int PageCount { get; private set; }
 
         // The row that bindings and GetCurrentColumnValue read while the document is made.
-        internal object CurrentRow;
+        internal object CurrentRow, PreviousRow;
 
         public object GetCurrentColumnValue(string fieldName) => RowData.GetValue(CurrentRow, fieldName);
+        /// <summary>The field of the row printed before the current one; null for the first row.</summary>
+        public object GetPreviousColumnValue(string fieldName) => RowData.GetValue(PreviousRow, fieldName);
         public object GetCurrentRow() => CurrentRow;
 
         /// <summary>Walks the bands over the rows, raising the report's handlers, and keeps the printed text.</summary>

@@ -114,5 +114,36 @@ namespace SM.Models
         public string questionnairetypestxt { get; set; }
         /// <summary>Text printed as the watermark of a duplicate copy, e.g. "DUPLICATE".</summary>
         public string duplicate { get; set; }
+        /// <summary>Question type and question of a formative assessment answer.</summary>
+        public string questiontypestxt { get; set; }
+        public string questionstxt { get; set; }
+        /// <summary>Exam schedule and questionnaire (with its type) an answer or marksheet row belongs to.</summary>
+        public int? examscheduleid { get; set; }
+        public int? questionnaireid { get; set; }
+        public int? questionnairetypeid { get; set; }
+        /// <summary>Serial number of a question within its questionnaire, and the student's answer to it.</summary>
+        public int? serialno { get; set; }
+        public string responseanswerstxt { get; set; }
+        /// <summary>Heading a grid prints over its rows, e.g. "RESULT'S KEYS".</summary>
+        public string stxt { get; set; }
+        /// <summary>A student's subject marks per exam type, for the consolidated result.</summary>
+        public List<dtoSMMarksregisterhdr> ConsolidateResult { get; set; }
+        /// <summary>A student's answers to the questions of a formative assessment.</summary>
+        public List<dtoSMMarksregisterhdr> StudentFormativeAssessment { get; set; }
+        /// <summary>A student's result summary lines (total, obtained and percent per exam type) under the marks grid.</summary>
+        public List<dtoSMMarksregisterhdr> ResultSummary { get; set; }
+        /// <summary>A subject line of a term sheet: overall obtained marks, percentage, grade and remarks over its exams,
+        /// marks merged from both terms, assessment and final-term marks, subject and teacher's remarks; and a student's
+        /// academic assessment lines.</summary>
+        public string dtloverallobtained { get; set; }
+        public string overallpercentage { get; set; }
+        public string overallgradescale { get; set; }
+        public string overallsubjectremarks { get; set; }
+        public string mergemarks { get; set; }
+        public string assessmentmarks { get; set; }
+        public string finalobtained { get; set; }
+        public string subjectremarks { get; set; }
+        public string teacherremarks { get; set; }
+        public List<dtoSMMarksregisterhdr> StudentAcademicAssessment { get; set; }
     }
 }
