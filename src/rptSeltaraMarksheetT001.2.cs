@@ -4,12 +4,7 @@ using System.Drawing.Printing;
 using System.Linq;
 using ESS.Utils;
 using SM.Models;
-using SM.StudentServiceCall;
-using UT.Model;
-using DevExpress.DataProcessing;
 using DevExpress.XtraPivotGrid;
-using DevExpress.XtraPrinting.Export;
-using DevExpress.XtraReports.Native;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.UI.PivotGrid;
 

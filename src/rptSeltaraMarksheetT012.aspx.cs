@@ -1,31 +1,15 @@
 using DevExpress.Data.PivotGrid;
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Native;
 using DevExpress.XtraPivotGrid;
-using DevExpress.XtraPivotGrid.Customization;
-using DevExpress.XtraPivotGrid.Data;
-using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.UI.PivotGrid;
-using ESS.Data.BaseModel;
-using ESS.Data.Contracts;
-using ESS.Data.Core;
-using ESS.Data.Models;
-using ESS.Data.Models.Common;
-using ESS.ServiceComponent;
 using ESS.Utils;
-using ESS.WCFUtils.Models;
-using ESS.WCFUtils.Service;
-using SM.Data.Contracts;
 using SM.Models;
-using SM.Models.Common;
 using SM.Reporting;
-using SM.ServiceComponent;
 using System;
 using System.Collections.Generic;
 using System.Drawing.Printing;
 using System.Linq;
-using UT.Data.BaseModel;
 
 namespace SM.Reporting
 {

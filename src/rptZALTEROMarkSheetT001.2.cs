@@ -119,7 +119,7 @@ namespace SM.Reporting
                 }
                 // The formative grid and its label are shown only when this student has rows and
                 // the first one has a positive subjectId.
-                grdquestions.Visible = lblphysicalprogress.Visible = show = (Assessment != null && Assessment.Count > 0 && Assessment[0].subjectId > 0);
+                grdquestions.Visible = lblphysicalprogress.Visible = show = (Assessment != null && Assessment.Count > 0 && Assessment[0].subjectid > 0);
             }
             else
             {

@@ -1,7 +1,4 @@
 using DevExpress.Data;
-using DevExpress.Data.Filtering;
-using DevExpress.Data.Linq;
-using DevExpress.Data.Linq.Helpers;
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
 using System;
@@ -74,13 +71,13 @@ namespace SM.Reporting
                             StudentFormativeAssessment.AddRange(objstudentresult.StudentFormativeAssessment);
                         }
                     }
-                    if (this.StudentFormativeAssessment == null || this.StudentFormativeAssessment.Count() == 0)
+                    if (this.StudentAcademicAssessment == null || this.StudentAcademicAssessment.Count() == 0)
                     {
                         if (objstudentresult != null
-                            && objstudentresult.StudentFormativeAssessment != null
-                            && objstudentresult.StudentFormativeAssessment.Count() > 0)
+                            && objstudentresult.StudentAcademicAssessment != null
+                            && objstudentresult.StudentAcademicAssessment.Count() > 0)
                         {
-                            StudentFormativeAssessment.AddRange(objstudentresult.StudentFormativeAssessment);
+                            StudentAcademicAssessment.AddRange(objstudentresult.StudentAcademicAssessment);
                         }
                     }
                     // Attendance follows the same first-non-empty rule as the other lists.

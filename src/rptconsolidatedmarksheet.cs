@@ -14,17 +14,10 @@ using DevExpress.XtraPrinting.BarCode;
 
 using SM.Models;
 using ESS.Utils;
-using SM.Service;
 using UT.Models;
-using UT.Service;
-using GM.Service;
 using Newtonsoft.Json;
-using ESS.Utils.Extensions;
 using System.Drawing.Imaging;
-using SM.Models.Constants;
 using DevExpress.XtraReports.Web;
-using DevExpress.XtraReports.UserDesigner;
-using DevExpress.XtraReports.Web.Localization;
 
 namespace SM.Reporting
 {

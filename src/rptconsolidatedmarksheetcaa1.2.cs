@@ -6,9 +6,7 @@ using DevExpress.XtraReports.UI;
 using SM.Models;
 using ESS.Utils;
 using DevExpress.XtraReports.UI.PivotGrid;
-using DevExpress.XtraPivotGrid.Data;
 using DevExpress.XtraPivotGrid;
-using DevExpress.XtraReports.UI.PivotGrid.Native;
 
 namespace SM.Reporting
 {

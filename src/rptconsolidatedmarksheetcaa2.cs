@@ -9,21 +9,13 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using SM.Models;
 using System.Collections;
-using Core.Common.Utils;
-using SM.DAL;
 using System.Data;
 using System.Web.UI.WebControls;
 using System.Web.UI;
 using System.Data.Entity.Validation;
 using ESS.Utils;
-using SM.Common;
-using UT.DAL;
 using DevExpress.XtraReports.UI.PivotGrid;
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Native;
-using DevExpress.XtraReports.Parameters;
-using UT.BLL;
-using UT.Common;
 using Newtonsoft.Json;
 
 namespace SM.Reporting

@@ -1,11 +1,8 @@
 using DevExpress.Data;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using ESS.Utils;
-using SM.BusinessObjects;
 using SM.Models;
-using SM.Services.Common;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -19,7 +16,7 @@ using DevExpress.XtraReports.UI.PivotGrid;
 
 namespace SM.Reporting
 {
-    public partial class rptcredomarksheetT003 : DevExpress.XtraReports.UI.XtraReportBase
+    public partial class rptcredomarksheetT003 : XtraReportBase
     {
         private void grdformativeassessment_CustomCellDisplayText(object sender, PivotCellDisplayTextEventArgs e)
         {

@@ -10,7 +10,6 @@ using System.Configuration;
 using DevExpress.XtraReports.UI.PivotGrid;
 using Newtonsoft.Json;
 using ESS.Utils;
-using SM.Reporting.BulkAttendanceReport;
 using DevExpress.XtraPrinting.Drawing;
 
 namespace SM.Reporting

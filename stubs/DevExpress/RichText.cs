@@ -55,6 +55,7 @@ namespace DevExpress.XtraReports.UI
             return text.ToString().Trim();
         }
 
+        /// <summary>The visible text of an HTML document: style, title and script contents dropped, paragraphs and breaks as line breaks.</summary>
         static string HtmlText(string value)
         {
             if (string.IsNullOrEmpty(value)) return "";
