@@ -156,7 +156,7 @@ namespace SM.Reporting
             // 
             // txtassessmentstxt
             // 
-            this.txtassessmentstxt.LocationFloat = new DevExpress.Utils.PointFloat(80F, 2F);
+            this.txtassessmentstxt.LocationFloat = new DevExpress.Utils.PointFloat(80F, 0F);
             this.txtassessmentstxt.Name = "txtassessmentstxt";
             this.txtassessmentstxt.SizeF = new System.Drawing.SizeF(590F, 20F);
             this.txtassessmentstxt.Text = "[assessmentstxt]";
