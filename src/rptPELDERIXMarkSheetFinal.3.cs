@@ -7,7 +7,6 @@ using DevExpress.XtraCharts;
 using DevExpress.XtraReports.UI;
 using ESS.Utils;
 using SM.Models;
-using SM.Services;
 
 namespace SM.Reporting
 {

@@ -4,18 +4,14 @@ using System.Linq;
 using System.Net.Mime;
 using DevExpress.Utils;
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Native;
 using SM.Models;
 using ESS.Utils;
 using DevExpress.Data.PivotGrid;
-using DevExpress.Web;
 using DevExpress.XtraPivotGrid;
-using DevExpress.XtraPivotGrid.Customization;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.UI.PivotGrid;
 using System.Data;
 using SM.Model;
-using SM.Models.VisitorPage;
 
 
 namespace SM.Reporting

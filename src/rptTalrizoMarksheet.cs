@@ -8,12 +8,11 @@ using DevExpress.XtraReports.UI;
 using System.Configuration;
 using ESS.Utils;
 using SM.Models;
-using UT.Model;
 using Newtonsoft.Json;
 
 namespace SM.Reporting
 {
-    public partial class rptTalrizoMarksheet : DevExpress.XtraReports.UI.XtraReportBase
+    public partial class rptTalrizoMarksheet : XtraReportBase
     {
         /// <summary>
         /// Caches filled once in the report's BeforePrint and read by the group-header handlers for
@@ -138,9 +137,9 @@ namespace SM.Reporting
         public rptTalrizoMarksheet()
         {
             InitializeComponent();
-            // The serial label's running sum starts again in each group, so numbering restarts for
-            // every group.
-            lblserial.Summary.Func = DevExpress.XtraReports.UI.SummaryFunc.RunningSum;
+            // The serial label numbers the rows and starts again in each group, so numbering restarts
+            // for every group.
+            lblserial.Summary.Func = DevExpress.XtraReports.UI.SummaryFunc.RecordNumber;
             lblserial.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 
         }

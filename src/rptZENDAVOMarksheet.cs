@@ -1,6 +1,5 @@
 namespace SM.Reporting
 {
-    using Common.Helpers;
     using DevExpress.XtraReports.UI;
     using ESS.Utils;
     using Models;

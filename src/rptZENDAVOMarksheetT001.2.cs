@@ -1,5 +1,5 @@
 using DevExpress.XtraPrinting;
-using TELVILIO.Utils;
+using ESS.Utils;
 using System;
 using System.Linq;
 using DevExpress.XtraReports.UI;
@@ -7,7 +7,6 @@ using SM.Model;
 using System.Collections.Generic;
 using DevExpress.XtraReports.UI.PivotGrid;
 using DevExpress.XtraPivotGrid;
-using DevExpress.XtraPivotGrid.Data;
 
 
 namespace SM.Reporting

@@ -1,6 +1,5 @@
 using DevExpress.XtraReports;
 using DevExpress.XtraPivotGrid;
-using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
 using System.Configuration;
 using System;
@@ -11,10 +10,8 @@ using SM.Models;
 using System.Drawing.Printing;
 using System.Collections;
 using UT.Models;
-using DevExpress.XtraPivotGrid.Data;
 using DevExpress.XtraReports.UI.PivotGrid;
 using DevExpress.Utils;
-using DevExpress.DataAccess.Sql;
 using Newtonsoft.Json;
 
 namespace SM.Reporting
@@ -519,6 +516,9 @@ namespace SM.Reporting
             // and its label. Upper-casing turns a month name such as "Mar" into "MAR".
             txtresultdate.Text = string.Format("{0:dd-MMM-yyyy}", resultdate).ToUpper();
             lblresultdate.Visible = txtresultdate.Visible = resultdate != null;
+            // The formative answers and the result summary show the current student's lines.
+            grdquestions.DataSource = StudentFormativeAssessment.Where(w => w.studentid == studentid).ToList();
+            grdSummary.DataSource = ResultSummary.Where(w => w.studentid == studentid).ToList();
         }
     }
 }

@@ -29,6 +29,12 @@ namespace ESS.Utils
             return value == null ? string.Empty : System.Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
         }
 
+        /// <summary>The last characters of a text, at most the length given; null gives an empty text.</summary>
+        public static string Right(this string value, int length)
+        {
+            return value == null ? string.Empty : value.Length <= length ? value : value.Substring(value.Length - length);
+        }
+
         /// <summary>The value as a number: text is trimmed and parsed; null or text that is no number gives 0.</summary>
         public static double ToDouble(this object value)
         {

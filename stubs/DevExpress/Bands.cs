@@ -15,6 +15,18 @@ namespace DevExpress.XtraReports.UI
         public override float HeightF { get; set; }
         public DevExpress.XtraPrinting.PaddingInfo SnapLinePadding { get; set; }
         public bool Expanded { get; set; } = true;
+        SubBandCollection subBands;
+        /// <summary>Bands printed right after this one, in order.</summary>
+        public SubBandCollection SubBands => subBands ?? (subBands = new SubBandCollection(this));
+    }
+
+    public class SubBand : Band { }
+
+    public class SubBandCollection : List<SubBand>
+    {
+        readonly Band owner;
+        internal SubBandCollection(Band owner) { this.owner = owner; }
+        public new void AddRange(IEnumerable<SubBand> bands) { foreach (var b in bands) { b.Parent = owner; Add(b); } }
     }
 
     public class TopMarginBand : Band { }

@@ -135,6 +135,7 @@ namespace DevExpress.XtraReports.UI
             foreach (var row in items.GroupBy(t => Math.Round(t.y)).OrderBy(g => g.Key))
                 lines.AddRange(string.Join("  ", row.OrderBy(t => t.x).Select(t => t.text)).Replace("\r", "").Split('\n'));
             band.RaiseAfterPrint();
+            foreach (var sub in band.SubBands) PrintBand(sub);
             if (band.PageBreak == PageBreak.AfterBand || (band.PageBreak == PageBreak.AfterBandExceptLastEntry && !lastEntry))
                 NewPage();
         }

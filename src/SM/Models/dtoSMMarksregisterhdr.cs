@@ -145,5 +145,16 @@ namespace SM.Models
         public string subjectremarks { get; set; }
         public string teacherremarks { get; set; }
         public List<dtoSMMarksregisterhdr> StudentAcademicAssessment { get; set; }
+        /// <summary>A report card's result lines: a question's id, the summary's percentage, obtained marks as text, rank and
+        /// the grade band's overall remarks; a subject's passing marks, percentages and overall percentage of its exams.</summary>
+        public int? questionid { get; set; }
+        public decimal? hdrpercentage { get; set; }
+        public string fsbObtained { get; set; }
+        public string rank { get; set; }
+        public string overallremarks { get; set; }
+        public double? passing { get; set; }
+        public double? percentage { get; set; }
+        public double? overallpercent { get; set; }
+        public double? dtloverallpercentage { get; set; }
     }
 }
