@@ -1,6 +1,5 @@
 using DevExpress.XtraPrinting;
 using ESS.ServiceCommon;
-using ESS.Silverlight;
 using ESS.Utils;
 using SM.Model;
 using SM.Models;
@@ -12,7 +11,6 @@ using System.Data.Entity;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Forms;
-using CT = ESS.Utils.ComputationTypes;
 using Rpt = SM.Reporting;
 
 namespace SM.Reporting

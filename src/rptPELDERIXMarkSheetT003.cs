@@ -10,7 +10,6 @@ namespace SM.Reporting
 
     using DevExpress.Utils;
     using DevExpress.XtraCharts;
-    using DevExpress.XtraCharts.Printing;
     using DevExpress.XtraPivotGrid;
     using DevExpress.XtraReports.UI;
     using DevExpress.XtraReports.UI.PivotGrid;
@@ -19,7 +18,6 @@ namespace SM.Reporting
 
     using Newtonsoft.Json;
 
-    using SM.BL;
     using SM.Models;
 
     #endregion

@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using DevExpress.XtraReports.UI;
 using System.Configuration;
-using UT.Model;
 using ESS.Utils;
 using SM.Models;
 using Newtonsoft.Json;

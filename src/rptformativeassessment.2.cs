@@ -7,12 +7,11 @@ namespace SM.Reporting
     using SM.Models;
     using System.Web.UI;
     using System.Linq;
-    using SM.BLL.Common;
     using System.Web;
     using ESS.Utils;
     using System.Net.Http.Headers;
 
-    public partial class rptformativeassessment : DevExpress.XtraReports.UI.XtraReportBase
+    public partial class rptformativeassessment : XtraReportBase
     {
         private void GroupHeader3_BeforePrint(object sender, PrintEventArgs e)
         {

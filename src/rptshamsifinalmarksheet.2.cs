@@ -4,7 +4,6 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using SM.Models;
-using UT.Model;
 using ESS.Utils;
 using System.Linq;
 using Newtonsoft.Json;
@@ -13,7 +12,6 @@ using System.Text.RegularExpressions;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.UI.PivotGrid;
-using DevExpress.XtraPivotGrid.Data;
 using DevExpress.XtraPivotGrid;
 using System.Drawing.Printing;
 

@@ -11,10 +11,8 @@ namespace SM.Reporting {
     using DevExpress.XtraReports.UI.PivotGrid;
     using ESS.Utils;
     using Newtonsoft.Json;
-    using SM.Main;
     using SM.Models;
     using System.Configuration;
-    using ESS.Utils.CookieUtils;
 
     public partial class rptshamsifinalmarksheet2 : XtraReportBase {
         private string grade = string.Empty;

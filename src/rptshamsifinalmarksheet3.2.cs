@@ -10,7 +10,6 @@ using DevExpress.XtraPivotGrid;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.UI.PivotGrid;
 using SM.Models;
-using UT.Model;
 using System.Text.RegularExpressions;
 using System.Data.Entity;
 using DevExpress.XtraPrinting;

@@ -10,10 +10,16 @@ namespace ESS.Utils
             return string.IsNullOrWhiteSpace(value);
         }
 
-        /// <summary>The value as a whole number: text is trimmed and parsed; null or text that is no whole number gives 0.</summary>
+        /// <summary>The value as a whole number: a fractional number is rounded, text is trimmed and parsed; null, NaN, a number
+        /// out of range or text that is no whole number gives 0.</summary>
         public static int ToInt(this object value)
         {
             int result;
+            if (value is double || value is float || value is decimal)
+            {
+                double number = System.Convert.ToDouble(value);
+                return double.IsNaN(number) || System.Math.Abs(number) > int.MaxValue ? 0 : System.Convert.ToInt32(number);
+            }
             return value != null && int.TryParse(System.Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture).Trim(), out result) ? result : 0;
         }
 

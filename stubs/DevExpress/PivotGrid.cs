@@ -93,6 +93,8 @@ namespace DevExpress.XtraPivotGrid
     public class PivotGridFieldBase
     {
         public string Name { get; set; }
+        /// <summary>The field's position in its grid's Fields.</summary>
+        public int Index { get; internal set; } = -1;
         public string Caption { get; set; } = "";
         public string FieldName { get; set; } = "";
         public PivotArea Area { get; set; } = PivotArea.FilterArea;
@@ -143,7 +145,11 @@ namespace DevExpress.XtraReports.UI.PivotGrid
         public string FieldName { get; set; }
     }
 
-    public class XRPivotGridFieldCollection : List<XRPivotGridField> { }
+    public class XRPivotGridFieldCollection : List<XRPivotGridField>
+    {
+        public new void Add(XRPivotGridField field) { field.Index = Count; base.Add(field); }
+        public new void AddRange(IEnumerable<XRPivotGridField> fields) { foreach (var f in fields) Add(f); }
+    }
 
     public class PivotGridOptionsView : DevExpress.XtraPivotGrid.PivotGridOptionsViewBase { }
 }
@@ -200,6 +206,14 @@ namespace DevExpress.XtraReports.UI.PivotGrid
         public object Value { get; }
         public PivotGridValueType ValueType { get; }
         public string DisplayText { get; set; }
+        internal List<XRPivotGridField> PathFields;
+        internal object[] PathValues;
+        /// <summary>The value of a field of this header's axis on the way to it, its own field included; null for any other.</summary>
+        public object GetFieldValue(XRPivotGridField field, int cellIndex)
+        {
+            int i = PathFields == null ? -1 : PathFields.IndexOf(field);
+            return i >= 0 && i < PathValues.Length ? PathValues[i] : null;
+        }
     }
 
     /// <summary>What a cell handler reads of its cell: its data field, row kind, value, rows and field values.</summary>

@@ -244,7 +244,7 @@ namespace DevExpress.XtraReports.UI.PivotGrid
             foreach (var n in nodes)
             {
                 var p = path.Concat(new[] { n.Value }).ToArray();
-                Header(f, isColumn, level, n.Value, PivotGridValueType.Value, ValueText(f, f.ValueFormat, n.Value));
+                Header(f, isColumn, level, n.Value, PivotGridValueType.Value, ValueText(f, f.ValueFormat, n.Value), fields, p);
                 if (level == fields.Count - 1)
                 {
                     Add(slots, PivotGridValueType.Value, p, n.Rows);
@@ -254,15 +254,16 @@ namespace DevExpress.XtraReports.UI.PivotGrid
                 if (showTotals && f.Options.ShowTotals && n.Children.Count > 1)
                 {
                     var format = string.IsNullOrEmpty(f.TotalValueFormat.FormatString) ? f.ValueFormat : f.TotalValueFormat;
-                    Header(f, isColumn, level, n.Value, PivotGridValueType.Total, ValueText(f, format, n.Value) + " Total");
+                    Header(f, isColumn, level, n.Value, PivotGridValueType.Total, ValueText(f, format, n.Value) + " Total", fields, p);
                     Add(slots, PivotGridValueType.Total, p, n.Rows);
                 }
             }
         }
 
-        void Header(XRPivotGridField field, bool isColumn, int level, object value, PivotGridValueType type, string text)
+        void Header(XRPivotGridField field, bool isColumn, int level, object value, PivotGridValueType type, string text,
+            List<XRPivotGridField> fields = null, object[] path = null)
         {
-            var e = new PivotFieldDisplayTextEventArgs(field, isColumn, value, type, text);
+            var e = new PivotFieldDisplayTextEventArgs(field, isColumn, value, type, text) { PathFields = fields, PathValues = path };
             grid.OnFieldValueDisplayText(e);
             pending.Add((level, e.DisplayText, value));
         }

@@ -45,7 +45,7 @@ namespace SM.Models
         public string Examtypestxt { get; set; }
         public string examregisterstxt { get; set; }
         public string assessmenttypestxt { get; set; }
-        public decimal? totalmark { get; set; }
+        public double? totalmark { get; set; }
         public double? examtotalmark { get; set; }
         public double? cpmarktotal { get; set; }
         public decimal? obtainedmark { get; set; }
@@ -145,6 +145,8 @@ namespace SM.Models
         public string subjectremarks { get; set; }
         public string teacherremarks { get; set; }
         public List<dtoSMMarksregisterhdr> StudentAcademicAssessment { get; set; }
+        /// <summary>A student's obtained marks over the whole exam, for the summary under the subject marks.</summary>
+        public string hdrobtained { get; set; }
         /// <summary>A report card's result lines: a question's id, the summary's percentage, obtained marks as text, rank and
         /// the grade band's overall remarks; a subject's passing marks, percentages and overall percentage of its exams.</summary>
         public int? questionid { get; set; }
@@ -156,5 +158,7 @@ namespace SM.Models
         public double? percentage { get; set; }
         public double? overallpercent { get; set; }
         public double? dtloverallpercentage { get; set; }
+        /// <summary>A subject line's percentage in one exam.</summary>
+        public double? dtlpercentage { get; set; }
     }
 }
