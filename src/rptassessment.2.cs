@@ -1,6 +1,5 @@
 using DevExpress.XtraReports.UI;
 using ESS.Utils;
-using SM.Application.Dao;
 using SM.Models;
 using System;
 using System.Collections.Generic;
@@ -9,8 +8,6 @@ using DevExpress.XtraReports.UI.PivotGrid;
 using DevExpress.XtraPivotGrid;
 using Newtonsoft.Json;
 using System.Data.Entity;
-using SM.Data;
-using SM.Data.HibController;
 
 namespace SM.Reporting
 {
@@ -114,7 +111,9 @@ namespace SM.Reporting
                 if (subassessment != null && subassessment.Count > 0)
                 {
                     grdsubjectassessment.DataSource = subassessment;
-                    // The summary boxes show the header values of the first matching row.
+                }
+                {
+                    // The summary boxes show the header values of the first matching row, and go blank without one.
                     var subjectdata = subassessment.FirstOrDefault();
                     if (subjectdata != null)
                     {

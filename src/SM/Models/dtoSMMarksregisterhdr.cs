@@ -158,7 +158,7 @@ namespace SM.Models
         public double? percentage { get; set; }
         public double? overallpercent { get; set; }
         public double? dtloverallpercentage { get; set; }
-        /// <summary>A subject line's percentage in one exam.</summary>
-        public double? dtlpercentage { get; set; }
+        /// <summary>A subject line's percentage in one exam, as text.</summary>
+        public string dtlpercentage { get; set; }
     }
 }
