@@ -11,8 +11,6 @@ using ESS.Utils;
 using Newtonsoft.Json;
 using DevExpress.XtraReports.UI;
 using DevExpress.PivotGrid;
-using ESS.ApplicationScope;
-using ESS.Repository;
 using SM.Models;
 using UT.Models;
 using System.Web;

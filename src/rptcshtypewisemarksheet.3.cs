@@ -1,13 +1,9 @@
 using DevExpress.Utils;
 using DevExpress.XtraPivotGrid;
-using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI.PivotGrid;
 using DevExpress.XtraReports.UI;
 using ESS.Utils;
-using UT.Model.Lov;
 using SM.Models;
-using SM.Services;
-using SM.ServicesCommon;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -129,7 +125,7 @@ namespace SM.Reporting
                 // The grid shows only when matching rows exist and the first of them has a
                 // subjectId above 0. When nothing matches, the previous DataSource is left in
                 // place but the grid is hidden.
-                this.grdStudentFormativeAssessment.Visible = lststudfa != null && lststudfa.Count > 0 && lststudfa[0].subjectId > 0;
+                this.grdStudentFormativeAssessment.Visible = lststudfa != null && lststudfa.Count > 0 && lststudfa[0].subjectid > 0;
                 this.grdStudentFormativeAssessment.Visible = this.grdStudentFormativeAssessment.Visible;
             }
             if (this.StudentFormativeAssessment != null && this.StudentFormativeAssessment.Count() > 0)
@@ -140,7 +136,7 @@ namespace SM.Reporting
                     this.grdStudentFormativeAssessment.DataSource = lstclasstestbestof;
                 }
 
-                this.grdStudentFormativeAssessment.Visible = lstclasstestbestof != null && lstclasstestbestof.Count > 0 && lstclasstestbestof[0].subjectId > 0;
+                this.grdStudentFormativeAssessment.Visible = lstclasstestbestof != null && lstclasstestbestof.Count > 0 && lstclasstestbestof[0].subjectid > 0;
             }
 
             // The remark is cleared first so that one student's remark cannot carry over to the

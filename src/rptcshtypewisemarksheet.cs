@@ -1,6 +1,5 @@
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.UI.PivotGrid;
-using SM.DataManager;
 using SM.Model;
 using SM.Models;
 using System;

@@ -69,6 +69,12 @@ namespace ESS.Utils
             return value != null && double.TryParse(value.Trim(), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out result);
         }
 
+        /// <summary>Whether the value equals any of the values listed, e.g. lovcategoryid.In(590, 591).</summary>
+        public static bool In<T>(this T value, params T[] values)
+        {
+            return Comparision.IsEqual(value, values);
+        }
+
         /// <summary>Applies the change to every item of the list, e.g. list.Update(u => u.stxt = "Keys").</summary>
         public static void Update<T>(this System.Collections.Generic.IEnumerable<T> items, System.Action<T> change)
         {

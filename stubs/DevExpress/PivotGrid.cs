@@ -149,6 +149,7 @@ namespace DevExpress.XtraReports.UI.PivotGrid
     {
         public new void Add(XRPivotGridField field) { field.Index = Count; base.Add(field); }
         public new void AddRange(IEnumerable<XRPivotGridField> fields) { foreach (var f in fields) Add(f); }
+        public void AddRange(IEnumerable<DevExpress.XtraPivotGrid.PivotGridFieldBase> fields) { foreach (XRPivotGridField f in fields) Add(f); }
     }
 
     public class PivotGridOptionsView : DevExpress.XtraPivotGrid.PivotGridOptionsViewBase { }
