@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Linq;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.UI.PivotGrid;
 using Newtonsoft.Json;
@@ -252,8 +251,8 @@ namespace SM.Reporting {
 						grdStudentFormativeAssessment.DataSource = studentformativeassessment;
 					}
 					// This visibility is the one that stands. It also requires the first matched
-					// row to have a positive subjectId.
-					grdStudentFormativeAssessment.Visible = studentformativeassessment != null && studentformativeassessment.Count > 0 && studentformativeassessment[0].subjectId > 0;
+					// row to have a positive subjectid.
+					grdStudentFormativeAssessment.Visible = studentformativeassessment != null && studentformativeassessment.Count > 0 && studentformativeassessment[0].subjectid > 0;
 				}
 			}
 

@@ -11,63 +11,47 @@ namespace AspReport.Tests
     {
         const string Name = "SESfeechallan";
 
-        static JArray Rows() => JArray.Parse(ReportRun.Data("api/reports/" + Name));
-
-        static string[] Lines(Action<JArray> change = null)
-        {
-            var rows = Rows();
-            change?.Invoke(rows);
-            return ReportRun.Text(Name, rows.ToString()).Split('\n');
-        }
-
-        /// <summary>The lines of the first challan's page (Sana Qureshi, CH-8101, two fee lines) and of the second's (Umar Farooq, CH-8102).</summary>
-        static string[] First(string[] lines) => lines.TakeWhile(l => l != "\f").ToArray();
-        static string[] Second(string[] lines) => lines.SkipWhile(l => l != "\f").Skip(1).ToArray();
-
-        /// <summary>The line printed once on each of the two copies (student, school).</summary>
-        static string Twice(string text) => text + "  " + text;
-
         [Fact]
         public void Prints_two_copies_numbering_each_challans_fee_lines_with_amounts_net_of_advance()
         {
-            var lines = Lines();
-            var first = First(lines);
-            Assert.Contains(Twice("Student :  Sana Qureshi"), first);
-            Assert.Contains(Twice("1  Tuition Fee  8,000"), first);
-            Assert.Contains(Twice("2  Computer Lab Fee  1,000"), first);
-            Assert.Contains(Twice("TOTAL :   9,000"), first);
-            Assert.Contains(Twice("Amount Before Due Date :  8,000"), first);
-            Assert.Contains(Twice("Amount After Due Date :  8,400"), first);
-            Assert.Contains(Twice("1  Tuition Fee  5,000"), Second(lines));
+            var lines = ReportRun.Lines(Name);
+            var first = ReportRun.Pages(lines)[0];
+            Assert.Contains(ReportRun.Copies("Student :  Sana Qureshi", 2), first);
+            Assert.Contains(ReportRun.Copies("1  Tuition Fee  8,000", 2), first);
+            Assert.Contains(ReportRun.Copies("2  Computer Lab Fee  1,000", 2), first);
+            Assert.Contains(ReportRun.Copies("TOTAL :   9,000", 2), first);
+            Assert.Contains(ReportRun.Copies("Amount Before Due Date :  8,000", 2), first);
+            Assert.Contains(ReportRun.Copies("Amount After Due Date :  8,400", 2), first);
+            Assert.Contains(ReportRun.Copies("1  Tuition Fee  5,000", 2), ReportRun.Pages(lines)[1]);
         }
 
         [Fact]
         public void An_advance_covering_the_amount_prints_in_brackets_and_zero_or_blank_lines_are_hidden()
         {
-            var lines = Lines();
+            var lines = ReportRun.Lines(Name);
             var texts = new[] { "Code", "Advance", "Installment Amount", "Arrears :", "Scholarship :", "Meezan Bank", "Keep the school copy" };
-            Assert.All(texts, t => Assert.Contains(First(lines), l => l.Contains(t)));
-            var second = Second(lines);
-            Assert.Contains(Twice("Amount Before Due Date :  (0)"), second);
-            Assert.Contains(Twice("Amount After Due Date :  300"), second);
+            Assert.All(texts, t => Assert.Contains(ReportRun.Pages(lines)[0], l => l.Contains(t)));
+            var second = ReportRun.Pages(lines)[1];
+            Assert.Contains(ReportRun.Copies("Amount Before Due Date :  (0)", 2), second);
+            Assert.Contains(ReportRun.Copies("Amount After Due Date :  300", 2), second);
             Assert.All(texts.Skip(2), t => Assert.DoesNotContain(second, l => l.Contains(t)));
-            var over = Second(Lines(rows => rows.Last["advance"] = 5600));
-            Assert.Contains(Twice("Amount Before Due Date :  (600)"), over);
-            Assert.Contains(Twice("Amount After Due Date :  (300)"), over);
+            var over = ReportRun.Pages(ReportRun.Lines(Name, rows => rows.Last["advance"] = 5600))[1];
+            Assert.Contains(ReportRun.Copies("Amount Before Due Date :  (600)", 2), over);
+            Assert.Contains(ReportRun.Copies("Amount After Due Date :  (300)", 2), over);
         }
 
         [Fact]
         public void Arrears_history_keeps_earlier_slips_of_the_year_balance_brought_forward_and_type_two_and_hides_when_none()
         {
-            var lines = Lines();
-            var first = First(lines);
+            var lines = ReportRun.Lines(Name);
+            var first = ReportRun.Pages(lines)[0];
             // Left out: CH-8092 of an earlier year, CH-8105 dated after the challan and CH-8099 of another student.
             foreach (var kept in new[] { "CH-8090", "CH-8098", "CH-8107" })
                 Assert.Equal(2, first.Count(l => l.Contains(kept)));
             Assert.DoesNotContain(first, l => l.Contains("CH-8092") || l.Contains("CH-8105") || l.Contains("CH-8099"));
             // The first record's list serves every slip: the second student's earlier slip comes from it.
-            Assert.Equal(2, Second(lines).Count(l => l.Contains("CH-8099")));
-            var none = Lines(rows => rows.First["MonthlyDetails"] = new JArray());
+            Assert.Equal(2, ReportRun.Pages(lines)[1].Count(l => l.Contains("CH-8099")));
+            var none = ReportRun.Lines(Name, rows => rows.First["MonthlyDetails"] = new JArray());
             Assert.DoesNotContain(none, l => l.Contains("Installment History") || l.Contains("CH-8090"));
         }
 
@@ -83,7 +67,7 @@ namespace AspReport.Tests
                 if (e.Field?.FieldName == "perioddtlid")
                     shade.Add(e.Value + ":" + grid.Fields[0].Appearance.FieldValue.BackColor.Name);
             };
-            report.DataSource = ReportRun.Rows(Rows().ToString());
+            report.DataSource = ReportRun.Rows(ReportRun.Example(Name).ToString());
             ReportRun.Text(report);
             // CH-8101's plan holds period 64; CH-8102 has no plan, so its period 64 stays clear.
             Assert.Equal(new[] { "60:Transparent", "64:LightGray", "66:Transparent", "64:Transparent" }, shade.Distinct().ToArray());

@@ -25,57 +25,46 @@ namespace AspReport.Tests
             return row;
         }
 
-        static string[] Lines(params JObject[] rows) => ReportRun.Text("SMFeechallandtlT106", new JArray(rows).ToString()).Split('\n');
-
-        /// <summary>The same text in the student's, school's and bank's copies, side by side.</summary>
-        static string Copies(string text) => string.Join("  ", Enumerable.Repeat(text, 3));
-
-        static JObject Period(int student, int challan, string date, int year, int type, int period) => JObject.FromObject(new
-        {
-            studentid = student, challanid = challan, challanno = "V-" + challan, challandate = date, academicyearid = year,
-            typeid = type, perioddtlid = period, feecycleperiodtxt = "P" + period, challanamount = 100, fine = 0, balance = 100
-        });
-
         [Fact]
         public void Prints_three_copies_of_each_challan_with_its_totals_and_earlier_vouchers()
         {
             var lines = ReportRun.Text("SMFeechallandtlT106", ReportRun.Data("api/reports/SMFeechallandtlT106")).Split('\n');
             int second = System.Array.FindIndex(lines, l => l.StartsWith("Challan # : CH-2002"));
             var first = lines.Take(second).ToArray();
-            Assert.Contains(Copies("A/c No :  0456-7788990 Habib Bank"), first);
-            Assert.Contains(Copies("Amount Payable After Due Date :  11,800"), first);
-            Assert.Contains(Copies("Fee Concession :  500"), first);
+            Assert.Contains(ReportRun.Copies("A/c No :  0456-7788990 Habib Bank", 3), first);
+            Assert.Contains(ReportRun.Copies("Amount Payable After Due Date :  11,800", 3), first);
+            Assert.Contains(ReportRun.Copies("Fee Concession :  500", 3), first);
             Assert.Equal(new[] { "1  101  BF-0021  2022-23  700  0  700", "3  601  CH-1901  Mar-2024  1200  300  1500" },
                 first.SkipWhile(l => !l.StartsWith("perioddtlid")).Skip(1).Take(2));
             Assert.DoesNotContain(first, l => l.Contains("CH-0801") || l.Contains("CH-2201") || l.Contains("CH-1902") || l.Contains("Advance"));
-            Assert.Contains(Copies("Pay at any branch of Habib Bank."), first);
+            Assert.Contains(ReportRun.Copies("Pay at any branch of Habib Bank.", 3), first);
             var next = lines.Skip(second).ToArray();
-            Assert.Contains(Copies("Amount Payable by Due Date :  (2,000)"), next);
-            Assert.Contains(Copies("Installment Amount :  3,000"), next);
+            Assert.Contains(ReportRun.Copies("Amount Payable by Due Date :  (2,000)", 3), next);
+            Assert.Contains(ReportRun.Copies("Installment Amount :  3,000", 3), next);
             Assert.DoesNotContain(next, l => l.Contains("Arrear") || l.Contains("Connect Pay") || l.Contains("LATE PAYMENT") || l.Contains("Fee Concession"));
         }
 
         [Fact]
         public void Advance_is_netted_off_both_totals_and_a_covered_amount_prints_in_parentheses()
         {
-            var lines = Lines(Row(1, new { amountbeforduedate = 5000, fine = 500, advance = 2000 }),
+            var lines = ReportRun.Lines("SMFeechallandtlT106", Row(1, new { amountbeforduedate = 5000, fine = 500, advance = 2000 }),
                 Row(2, new { amountbeforduedate = 5000, advance = 5000 }),
                 Row(3, new { amountbeforduedate = 5000, fine = 500, advance = 5200 }));
-            Assert.Contains(Copies("Amount Payable by Due Date :  3,000"), lines);
-            Assert.Contains(Copies("Amount Payable After Due Date :  3,500"), lines);
-            Assert.Contains(Copies("Amount Payable by Due Date :  (0)"), lines);
-            Assert.Contains(Copies("Amount Payable After Due Date :  (0)"), lines);
-            Assert.Contains(Copies("Amount Payable by Due Date :  (200)"), lines);
-            Assert.Contains(Copies("Amount Payable After Due Date :  300"), lines);
+            Assert.Contains(ReportRun.Copies("Amount Payable by Due Date :  3,000", 3), lines);
+            Assert.Contains(ReportRun.Copies("Amount Payable After Due Date :  3,500", 3), lines);
+            Assert.Contains(ReportRun.Copies("Amount Payable by Due Date :  (0)", 3), lines);
+            Assert.Contains(ReportRun.Copies("Amount Payable After Due Date :  (0)", 3), lines);
+            Assert.Contains(ReportRun.Copies("Amount Payable by Due Date :  (200)", 3), lines);
+            Assert.Contains(ReportRun.Copies("Amount Payable After Due Date :  300", 3), lines);
         }
 
         [Fact]
         public void Earlier_vouchers_come_from_the_first_record_that_has_any_and_keep_the_filter_precedence()
         {
-            var periods = new JArray(Period(1, 11, "2024-03-01", 3, 1, 1), Period(1, 12, "2023-03-01", 2, 1, 2),
-                Period(1, 13, "2024-09-01", 2, 2, 3), Period(1, 14, "2024-04-01", 3, 1, 4), Period(2, 15, "2024-01-01", 3, 1, 5));
-            var lines = Lines(Row(1), Row(1, new { MonthlyDetails = periods }),
-                Row(2, new { MonthlyDetails = new JArray(Period(2, 16, "2024-02-01", 3, 1, 6)) }));
+            var periods = new JArray(ReportRun.Period(1, 11, "2024-03-01", 3, 1, 1), ReportRun.Period(1, 12, "2023-03-01", 2, 1, 2),
+                ReportRun.Period(1, 13, "2024-09-01", 2, 2, 3), ReportRun.Period(1, 14, "2024-04-01", 3, 1, 4), ReportRun.Period(2, 15, "2024-01-01", 3, 1, 5));
+            var lines = ReportRun.Lines("SMFeechallandtlT106", Row(1), Row(1, new { MonthlyDetails = periods }),
+                Row(2, new { MonthlyDetails = new JArray(ReportRun.Period(2, 16, "2024-02-01", 3, 1, 6)) }));
             Assert.Equal(new[] { "V-11", "V-13", "V-15" },
                 lines.SelectMany(l => Regex.Matches(l, @"V-\d+").Cast<Match>().Select(m => m.Value)).Distinct().OrderBy(v => v));
         }
@@ -83,34 +72,34 @@ namespace AspReport.Tests
         [Fact]
         public void Bank_account_comes_from_the_first_record_with_number_and_group_and_is_hidden_without_one()
         {
-            var lines = Lines(Row(1, new { bankaccountno = "111" }), Row(2, new { bankaccountno = "222", banckgroupstxt = "City Bank" }),
+            var lines = ReportRun.Lines("SMFeechallandtlT106", Row(1, new { bankaccountno = "111" }), Row(2, new { bankaccountno = "222", banckgroupstxt = "City Bank" }),
                 Row(3, new { bankaccountno = "333", banckgroupstxt = "Other Bank" }));
-            Assert.Equal(3, lines.Count(l => l == Copies("A/c No :  222 City Bank")));
-            Assert.DoesNotContain(Lines(Row(1, new { bankaccountno = "111" })), l => l.Contains("A/c No"));
+            Assert.Equal(3, lines.Count(l => l == ReportRun.Copies("A/c No :  222 City Bank", 3)));
+            Assert.DoesNotContain(ReportRun.Lines("SMFeechallandtlT106", Row(1, new { bankaccountno = "111" })), l => l.Contains("A/c No"));
         }
 
         [Fact]
         public void Payment_reference_hides_when_blank_or_NULL_and_student_number_when_the_caption_names_a_student()
         {
-            var shown = Lines(Row(1, new { connectpayno = (string)null }));
-            Assert.Contains(Copies("Connect Pay / Pay Pro ID :   0"), shown);
-            Assert.Contains(Copies("Roll # :  R-1"), shown);
-            var hidden = Lines(Row(1, new { connectpayno = " ", studentnocaption = "Student ID :" }));
+            var shown = ReportRun.Lines("SMFeechallandtlT106", Row(1, new { connectpayno = (string)null }));
+            Assert.Contains(ReportRun.Copies("Connect Pay / Pay Pro ID :   0", 3), shown);
+            Assert.Contains(ReportRun.Copies("Roll # :  R-1", 3), shown);
+            var hidden = ReportRun.Lines("SMFeechallandtlT106", Row(1, new { connectpayno = " ", studentnocaption = "Student ID :" }));
             Assert.DoesNotContain(hidden, l => l.Contains("Connect Pay") || l.Contains("Student ID"));
         }
 
         [Fact]
         public void Late_payment_notice_prints_only_for_a_fine_above_zero()
         {
-            Assert.Contains(Lines(Row(1, new { fineamount = 250 })), l => l.StartsWith("LATE PAYMENT SURCHARGE AFTER DUE DATE   10-Apr-2024  OF RS.  250"));
-            Assert.DoesNotContain(Lines(Row(1, new { fineamount = (int?)null })), l => l.Contains("LATE PAYMENT"));
+            Assert.Contains(ReportRun.Lines("SMFeechallandtlT106", Row(1, new { fineamount = 250 })), l => l.StartsWith("LATE PAYMENT SURCHARGE AFTER DUE DATE   10-Apr-2024  OF RS.  250"));
+            Assert.DoesNotContain(ReportRun.Lines("SMFeechallandtlT106", Row(1, new { fineamount = (int?)null })), l => l.Contains("LATE PAYMENT"));
         }
 
         /// <summary>The back colour of the first field values of the three history grids after the document is made.</summary>
         static Color[] Shading(int plannedPeriod)
         {
             var report = ReportRun.Create("SMFeechallandtlT106");
-            var periods = new JArray(Period(1, 11, "2024-01-01", 3, 1, 1), Period(1, 12, "2024-02-01", 3, 1, 2));
+            var periods = new JArray(ReportRun.Period(1, 11, "2024-01-01", 3, 1, 1), ReportRun.Period(1, 12, "2024-02-01", 3, 1, 2));
             var plan = new JArray(JObject.FromObject(new { challanid = 701, SMFeechallaninstdtls = new[] { new { perioddtlid = plannedPeriod } } }));
             report.DataSource = ReportRun.Rows(new JArray(Row(1, new { MonthlyDetails = periods, ChallanInstallments = plan })).ToString());
             ReportRun.Text(report);

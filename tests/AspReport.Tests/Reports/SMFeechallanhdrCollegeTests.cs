@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
-using System.Text.RegularExpressions;
 using DevExpress.XtraReports.UI;
 using Xunit;
 
@@ -20,37 +19,35 @@ namespace AspReport.Tests
 
         static string Text(string rows) => ReportRun.Text("SMFeechallanhdrCollege", "[" + rows + "]");
 
-        static int Count(string text, string part) => Regex.Matches(text, Regex.Escape(part)).Count;
-
         [Fact]
         public void PrintsEachCopyWithThePayableAmountsAndEarlierChallans()
         {
             var text = ReportRun.Text("SMFeechallanhdrCollege", ReportRun.Data("api/reports/SMFeechallanhdrCollege"));
 
-            Assert.Equal(3, Count(text, "Amount Payable by Due Date :  12,500"));
-            Assert.Equal(3, Count(text, "Amount Payable After Due Date :  13,000"));
-            Assert.Equal(6, Count(text, "Amount Payable by Due Date :  (3,000)") + Count(text, "Amount Payable After Due Date :  (3,000)"));
-            Assert.Equal(6, Count(text, "A/c No :  0123-4567890 Meezan Bank"));
+            Assert.Equal(3, ReportRun.Count(text, "Amount Payable by Due Date :  12,500"));
+            Assert.Equal(3, ReportRun.Count(text, "Amount Payable After Due Date :  13,000"));
+            Assert.Equal(6, ReportRun.Count(text, "Amount Payable by Due Date :  (3,000)") + ReportRun.Count(text, "Amount Payable After Due Date :  (3,000)"));
+            Assert.Equal(6, ReportRun.Count(text, "A/c No :  0123-4567890 Meezan Bank"));
             Assert.Contains("401  CH-0901  Tuition Fee  Mar-2024", text);
-            Assert.Equal(3, Count(text, "Pay at any branch of Meezan Bank."));
+            Assert.Equal(3, ReportRun.Count(text, "Pay at any branch of Meezan Bank."));
         }
 
         [Fact]
         public void AdvanceAboveTheNetShowsTheShortfallInBracketsAndAFineShowsTheLateNotes()
         {
             var advance = Text(Row(",\"advance\":6000,\"fine\":null,\"fineamount\":null,\"installmentamount\":0,\"arearsamount\":0"));
-            Assert.Equal(3, Count(advance, "Amount Payable by Due Date :  (1,000)"));
-            Assert.Equal(3, Count(advance, "Amount Payable After Due Date :  (1,000)"));
-            Assert.Equal(3, Count(advance, "Advance :  6,000"));
+            Assert.Equal(3, ReportRun.Count(advance, "Amount Payable by Due Date :  (1,000)"));
+            Assert.Equal(3, ReportRun.Count(advance, "Amount Payable After Due Date :  (1,000)"));
+            Assert.Equal(3, ReportRun.Count(advance, "Advance :  6,000"));
             Assert.DoesNotContain("LATE PAYMENT", advance);
             Assert.DoesNotContain("Installment Amount", advance);
             Assert.DoesNotContain("Arrears", advance);
 
             var fine = Text(Row(",\"advance\":0,\"fine\":200,\"fineamount\":200,\"installmentamount\":1000,\"arearsamount\":300,\"duedate\":\"10-Apr-2024\""));
-            Assert.Equal(3, Count(fine, "Amount Payable by Due Date :  5,000"));
-            Assert.Equal(3, Count(fine, "Amount Payable After Due Date :  5,200"));
-            Assert.Equal(3, Count(fine, "LATE PAYMENT SURCHARGE AFTER DUE DATE   10-Apr-2024  OF RS.  200"));
-            Assert.Equal(3, Count(fine, "Installment Amount :  1,000"));
+            Assert.Equal(3, ReportRun.Count(fine, "Amount Payable by Due Date :  5,000"));
+            Assert.Equal(3, ReportRun.Count(fine, "Amount Payable After Due Date :  5,200"));
+            Assert.Equal(3, ReportRun.Count(fine, "LATE PAYMENT SURCHARGE AFTER DUE DATE   10-Apr-2024  OF RS.  200"));
+            Assert.Equal(3, ReportRun.Count(fine, "Installment Amount :  1,000"));
             Assert.Contains("Arrears:  300", fine);
             Assert.DoesNotContain("Advance :", fine);
         }
@@ -63,7 +60,7 @@ namespace AspReport.Tests
                 Earlier(650, "CH-LATER", "2024-05-01", 3), Earlier(402, "CH-OTHER", "2024-03-01", 3, student: 12));
             var text = Text(Row(",\"MonthlyDetails\":[" + details + "]"));
 
-            foreach (var listed in new[] { "CH-SAME", "CH-BF", "CH-TYPE2" }) Assert.Equal(3, Count(text, listed));
+            foreach (var listed in new[] { "CH-SAME", "CH-BF", "CH-TYPE2" }) Assert.Equal(3, ReportRun.Count(text, listed));
             foreach (var left in new[] { "CH-OLDYEAR", "CH-LATER", "CH-OTHER" }) Assert.DoesNotContain(left, text);
 
             Assert.DoesNotContain("Installment History", Text(Row(",\"MonthlyDetails\":[" + Earlier(402, "CH-OTHER", "2024-03-01", 3, student: 12) + "]")));
@@ -73,9 +70,9 @@ namespace AspReport.Tests
         public void StudentNumberReferenceAndBankAccountRowsFollowTheRows()
         {
             var shown = Text(Row(",\"bankaccountno\":\"12345\",\"banckgroupstxt\":\"Main\"") + "," + Row(",\"bankaccountno\":\"999\",\"banckgroupstxt\":\"Other\""));
-            Assert.Equal(3, Count(shown, "Reg # :  S-11"));
-            Assert.Equal(3, Count(shown, "Kuick Pay:  777"));
-            Assert.Equal(3, Count(shown, "A/c No :  12345 Main"));
+            Assert.Equal(3, ReportRun.Count(shown, "Reg # :  S-11"));
+            Assert.Equal(3, ReportRun.Count(shown, "Kuick Pay:  777"));
+            Assert.Equal(3, ReportRun.Count(shown, "A/c No :  12345 Main"));
             Assert.DoesNotContain("Other", shown);
 
             var hidden = Text(Row(",\"studentnocaption\":\"Student No\",\"connectpayno\":\"NULL\"").Replace("\"connectpayno\":\"777\",", ""));
@@ -83,13 +80,13 @@ namespace AspReport.Tests
             Assert.DoesNotContain("Kuick Pay", hidden);
             Assert.DoesNotContain("A/c No", hidden);
 
-            Assert.Equal(3, Count(Text(Row().Replace("\"777\"", "null")), "Kuick Pay:  0"));
+            Assert.Equal(3, ReportRun.Count(Text(Row().Replace("\"777\"", "null")), "Kuick Pay:  0"));
         }
 
         [Fact]
         public void InstructionsPrintOnlyForAChallanThatHasThem()
         {
-            Assert.Equal(3, Count(Text(Row(",\"instruction\":\"<p>Bring the <b>stamped</b> copy.</p>\"")), "Bring the stamped copy."));
+            Assert.Equal(3, ReportRun.Count(Text(Row(",\"instruction\":\"<p>Bring the <b>stamped</b> copy.</p>\"")), "Bring the stamped copy."));
             Assert.DoesNotContain("Instructions", Text(Row(",\"instruction\":\"\"")));
         }
 

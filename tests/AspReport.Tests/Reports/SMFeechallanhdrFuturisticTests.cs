@@ -19,26 +19,24 @@ namespace AspReport.Tests
             return ReportRun.Text(Name, rows.ToString()).Split('\f');
         }
 
-        static int Count(string page, string text) => page.Split(new[] { text }, StringSplitOptions.None).Length - 1;
-
         [Fact]
         public void EachCopyShowsAmountsNetOfAdvanceWithFineAfterDueDate()
         {
             var pages = Pages();
-            Assert.Equal(3, Count(pages[0], "Amount Payable by Due Date :  3,000"));
-            Assert.Equal(3, Count(pages[0], "Amount Payable After Due Date :  3,500"));
+            Assert.Equal(3, ReportRun.Count(pages[0], "Amount Payable by Due Date :  3,000"));
+            Assert.Equal(3, ReportRun.Count(pages[0], "Amount Payable After Due Date :  3,500"));
             // An advance above what is due shows the credit in parentheses.
-            Assert.Equal(3, Count(pages[1], "Amount Payable by Due Date :  (1,000)"));
-            Assert.Equal(3, Count(pages[1], "Amount Payable After Due Date :  (1,000)"));
+            Assert.Equal(3, ReportRun.Count(pages[1], "Amount Payable by Due Date :  (1,000)"));
+            Assert.Equal(3, ReportRun.Count(pages[1], "Amount Payable After Due Date :  (1,000)"));
         }
 
         [Fact]
         public void ArrearsHistoryHoldsTheStudentsEarlierVouchersOfTheYearBalanceBroughtForwardAndTypeTwo()
         {
             var pages = Pages();
-            foreach (var kept in new[] { "CH-6990", "CH-7001", "CH-7002", "CH-7010" }) Assert.Equal(3, Count(pages[0], kept));
+            foreach (var kept in new[] { "CH-6990", "CH-7001", "CH-7002", "CH-7010" }) Assert.Equal(3, ReportRun.Count(pages[0], kept));
             foreach (var left in new[] { "CH-6995", "CH-7004", "CH-7101" }) Assert.DoesNotContain(left, pages[0]);
-            Assert.Equal(3, Count(pages[1], "CH-7101"));
+            Assert.Equal(3, ReportRun.Count(pages[1], "CH-7101"));
             Assert.Contains("Arrear's / Installment History", pages[1]);
         }
 
@@ -64,7 +62,7 @@ namespace AspReport.Tests
         public void StudentNumberShowsUnlessTheCaptionNamesAStudent()
         {
             var pages = Pages();
-            Assert.Equal(3, Count(pages[0], "Roll No  S-101"));
+            Assert.Equal(3, ReportRun.Count(pages[0], "Roll No  S-101"));
             Assert.DoesNotContain("Student No", pages[1]);
         }
 
@@ -72,7 +70,7 @@ namespace AspReport.Tests
         public void BankAccountComesFromTheFirstRowHoldingNumberAndBank()
         {
             var pages = Pages();
-            Assert.All(pages.Take(2), p => Assert.Equal(3, Count(p, "A/c No :  0123-4567 Green Valley Bank")));
+            Assert.All(pages.Take(2), p => Assert.Equal(3, ReportRun.Count(p, "A/c No :  0123-4567 Green Valley Bank")));
             Assert.DoesNotContain("Other Bank", string.Concat(pages));
 
             pages = Pages(rows => { foreach (var r in rows) r["banckgroupstxt"] = ""; });
@@ -85,7 +83,7 @@ namespace AspReport.Tests
             var pages = Pages(rows => { rows[0]["connectpayno"] = rows[1]["connectpayno"] = "NULL"; rows[2]["connectpayno"] = " "; });
             Assert.DoesNotContain("Connect Pay", string.Concat(pages));
             // A missing number is kept as 0 and shown.
-            Assert.Equal(3, Count(Pages()[1], "Connect Pay / Pay Pro ID :   0"));
+            Assert.Equal(3, ReportRun.Count(Pages()[1], "Connect Pay / Pay Pro ID :   0"));
         }
 
         [Fact]

@@ -24,35 +24,24 @@ namespace AspReport.Tests
             return row;
         }
 
-        static string[] Lines(params JObject[] rows) => ReportRun.Text("SMFeechallanhdrL106", new JArray(rows).ToString()).Split('\n');
-
-        /// <summary>The same text in the student's, school's and bank's copies, side by side.</summary>
-        static string Copies(string text) => string.Join("  ", Enumerable.Repeat(text, 3));
-
-        static JObject Period(int student, int challan, string date, int year, int type, int period) => JObject.FromObject(new
-        {
-            studentid = student, challanid = challan, challanno = "V-" + challan, challandate = date, academicyearid = year,
-            typeid = type, perioddtlid = period, feecycleperiodtxt = "P" + period, challanamount = 100, fine = 0, balance = 100
-        });
-
         [Fact]
         public void Prints_three_copies_of_each_challan_with_its_amounts_in_rupees_and_earlier_vouchers()
         {
             var lines = ReportRun.Text("SMFeechallanhdrL106", ReportRun.Data("api/reports/SMFeechallanhdrL106")).Split('\n');
             int second = System.Array.FindIndex(lines, l => l.StartsWith("Challan # : LC-3102"));
             var first = lines.Take(second).ToArray();
-            Assert.Contains(Copies("A/c No :  0912-3344556 Meezan Bank"), first);
+            Assert.Contains(ReportRun.Copies("A/c No :  0912-3344556 Meezan Bank", 3), first);
             Assert.Contains("Installment Amount :  Rs 2,500  Installment Amount :  Rs 2,500  Installment Amount :  Rs 2,500", first);
-            Assert.Contains(Copies("Amount Payable by Due Date :  Rs 13,200"), first);
-            Assert.Contains(Copies("Amount Payable After Due Date :  Rs 13,650"), first);
-            Assert.Contains(Copies("Fee Concession :  800"), first);
+            Assert.Contains(ReportRun.Copies("Amount Payable by Due Date :  Rs 13,200", 3), first);
+            Assert.Contains(ReportRun.Copies("Amount Payable After Due Date :  Rs 13,650", 3), first);
+            Assert.Contains(ReportRun.Copies("Fee Concession :  800", 3), first);
             Assert.Equal(new[] { "2  205  BF-0041  2023-24  900  0  900", "8  811  LC-2901  Apr-2024  1200  500  1700" },
                 first.SkipWhile(l => !l.StartsWith("perioddtlid")).Skip(1).Take(2));
             Assert.DoesNotContain(first, l => l.Contains("LC-1501") || l.Contains("LC-2902") || l.Contains("Advance"));
-            Assert.Contains(Copies("Deposit at any branch of Meezan Bank before the due date."), first);
+            Assert.Contains(ReportRun.Copies("Deposit at any branch of Meezan Bank before the due date.", 3), first);
             var next = lines.Skip(second).ToArray();
-            Assert.Contains(Copies("Advance :  Rs 12,500"), next);
-            Assert.Contains(Copies("Amount Payable After Due Date :  Rs (1,500)"), next);
+            Assert.Contains(ReportRun.Copies("Advance :  Rs 12,500", 3), next);
+            Assert.Contains(ReportRun.Copies("Amount Payable After Due Date :  Rs (1,500)", 3), next);
             Assert.DoesNotContain(next, l => l.Contains("Installment Amount") || l.Contains("Connect Pay") || l.Contains("LATE PAYMENT")
                 || l.Contains("Fee Concession") || l.Contains("Deposit"));
         }
@@ -60,24 +49,24 @@ namespace AspReport.Tests
         [Fact]
         public void Advance_is_netted_off_both_totals_and_a_covered_amount_prints_in_parentheses()
         {
-            var lines = Lines(Row(1, new { amountbeforduedate = 5000, fine = 500, advance = 2000 }),
+            var lines = ReportRun.Lines("SMFeechallanhdrL106", Row(1, new { amountbeforduedate = 5000, fine = 500, advance = 2000 }),
                 Row(2, new { amountbeforduedate = 5000, advance = 5000 }),
                 Row(3, new { amountbeforduedate = 5000, fine = 500, advance = 5200 }));
-            Assert.Contains(Copies("Amount Payable by Due Date :  Rs 3,000"), lines);
-            Assert.Contains(Copies("Amount Payable After Due Date :  Rs 3,500"), lines);
-            Assert.Contains(Copies("Amount Payable by Due Date :  Rs (0)"), lines);
-            Assert.Contains(Copies("Amount Payable After Due Date :  Rs (0)"), lines);
-            Assert.Contains(Copies("Amount Payable by Due Date :  Rs (200)"), lines);
-            Assert.Contains(Copies("Amount Payable After Due Date :  Rs 300"), lines);
+            Assert.Contains(ReportRun.Copies("Amount Payable by Due Date :  Rs 3,000", 3), lines);
+            Assert.Contains(ReportRun.Copies("Amount Payable After Due Date :  Rs 3,500", 3), lines);
+            Assert.Contains(ReportRun.Copies("Amount Payable by Due Date :  Rs (0)", 3), lines);
+            Assert.Contains(ReportRun.Copies("Amount Payable After Due Date :  Rs (0)", 3), lines);
+            Assert.Contains(ReportRun.Copies("Amount Payable by Due Date :  Rs (200)", 3), lines);
+            Assert.Contains(ReportRun.Copies("Amount Payable After Due Date :  Rs 300", 3), lines);
         }
 
         [Fact]
         public void Earlier_vouchers_come_from_the_first_record_that_has_any_and_keep_the_filter_precedence()
         {
-            var periods = new JArray(Period(1, 11, "2024-03-01", 4, 1, 1), Period(1, 12, "2023-03-01", 3, 1, 2),
-                Period(1, 13, "2024-09-01", 3, 2, 3), Period(1, 14, "2024-05-02", 4, 1, 4), Period(2, 15, "2024-01-01", 4, 1, 5));
-            var lines = Lines(Row(1), Row(1, new { MonthlyDetails = periods }),
-                Row(2, new { MonthlyDetails = new JArray(Period(2, 16, "2024-02-01", 4, 1, 6)) }));
+            var periods = new JArray(ReportRun.Period(1, 11, "2024-03-01", 4, 1, 1), ReportRun.Period(1, 12, "2023-03-01", 3, 1, 2),
+                ReportRun.Period(1, 13, "2024-09-01", 3, 2, 3), ReportRun.Period(1, 14, "2024-05-02", 4, 1, 4), ReportRun.Period(2, 15, "2024-01-01", 4, 1, 5));
+            var lines = ReportRun.Lines("SMFeechallanhdrL106", Row(1), Row(1, new { MonthlyDetails = periods }),
+                Row(2, new { MonthlyDetails = new JArray(ReportRun.Period(2, 16, "2024-02-01", 4, 1, 6)) }));
             Assert.Equal(new[] { "V-11", "V-13", "V-15" },
                 lines.SelectMany(l => Regex.Matches(l, @"V-\d+").Cast<Match>().Select(m => m.Value)).Distinct().OrderBy(v => v));
         }
@@ -85,34 +74,34 @@ namespace AspReport.Tests
         [Fact]
         public void Bank_account_comes_from_the_first_record_with_number_and_group_and_is_hidden_without_one()
         {
-            var lines = Lines(Row(1, new { bankaccountno = "111" }), Row(2, new { bankaccountno = "222", banckgroupstxt = "City Bank" }),
+            var lines = ReportRun.Lines("SMFeechallanhdrL106", Row(1, new { bankaccountno = "111" }), Row(2, new { bankaccountno = "222", banckgroupstxt = "City Bank" }),
                 Row(3, new { bankaccountno = "333", banckgroupstxt = "Other Bank" }));
-            Assert.Equal(3, lines.Count(l => l == Copies("A/c No :  222 City Bank")));
-            Assert.DoesNotContain(Lines(Row(1, new { bankaccountno = "111" })), l => l.Contains("A/c No"));
+            Assert.Equal(3, lines.Count(l => l == ReportRun.Copies("A/c No :  222 City Bank", 3)));
+            Assert.DoesNotContain(ReportRun.Lines("SMFeechallanhdrL106", Row(1, new { bankaccountno = "111" })), l => l.Contains("A/c No"));
         }
 
         [Fact]
         public void Payment_reference_hides_when_blank_or_NULL_and_student_number_when_the_caption_names_a_student()
         {
-            var shown = Lines(Row(1, new { connectpayno = (string)null }));
-            Assert.Contains(Copies("Connect Pay / Pay Pro ID :   0"), shown);
-            Assert.Contains(Copies("Roll # :  R-1"), shown);
-            var hidden = Lines(Row(1, new { connectpayno = " ", studentnocaption = "Student ID :" }));
+            var shown = ReportRun.Lines("SMFeechallanhdrL106", Row(1, new { connectpayno = (string)null }));
+            Assert.Contains(ReportRun.Copies("Connect Pay / Pay Pro ID :   0", 3), shown);
+            Assert.Contains(ReportRun.Copies("Roll # :  R-1", 3), shown);
+            var hidden = ReportRun.Lines("SMFeechallanhdrL106", Row(1, new { connectpayno = " ", studentnocaption = "Student ID :" }));
             Assert.DoesNotContain(hidden, l => l.Contains("Connect Pay") || l.Contains("Student ID"));
         }
 
         [Fact]
         public void Late_payment_notice_prints_only_for_a_fine_above_zero()
         {
-            Assert.Contains(Lines(Row(1, new { fineamount = 250 })), l => l.StartsWith("LATE PAYMENT SURCHARGE AFTER DUE DATE   12-May-2024  OF RS.  250"));
-            Assert.DoesNotContain(Lines(Row(1, new { fineamount = (int?)null })), l => l.Contains("LATE PAYMENT"));
+            Assert.Contains(ReportRun.Lines("SMFeechallanhdrL106", Row(1, new { fineamount = 250 })), l => l.StartsWith("LATE PAYMENT SURCHARGE AFTER DUE DATE   12-May-2024  OF RS.  250"));
+            Assert.DoesNotContain(ReportRun.Lines("SMFeechallanhdrL106", Row(1, new { fineamount = (int?)null })), l => l.Contains("LATE PAYMENT"));
         }
 
         /// <summary>The back colour of the first field values of the three history grids after the document is made.</summary>
         static Color[] Shading(int plannedPeriod)
         {
             var report = ReportRun.Create("SMFeechallanhdrL106");
-            var periods = new JArray(Period(1, 11, "2024-01-01", 4, 1, 1), Period(1, 12, "2024-02-01", 4, 1, 2));
+            var periods = new JArray(ReportRun.Period(1, 11, "2024-01-01", 4, 1, 1), ReportRun.Period(1, 12, "2024-02-01", 4, 1, 2));
             var plan = new JArray(JObject.FromObject(new { challanid = 901, SMFeechallaninstdtls = new[] { new { perioddtlid = plannedPeriod } } }));
             report.DataSource = ReportRun.Rows(new JArray(Row(1, new { MonthlyDetails = periods, ChallanInstallments = plan })).ToString());
             ReportRun.Text(report);
@@ -131,9 +120,9 @@ namespace AspReport.Tests
         public void A_second_document_reads_the_earlier_vouchers_of_its_own_rows()
         {
             var report = ReportRun.Create("SMFeechallanhdrL106");
-            report.DataSource = ReportRun.Rows(new JArray(Row(1, new { MonthlyDetails = new JArray(Period(1, 11, "2024-01-01", 4, 1, 1)) })).ToString());
+            report.DataSource = ReportRun.Rows(new JArray(Row(1, new { MonthlyDetails = new JArray(ReportRun.Period(1, 11, "2024-01-01", 4, 1, 1)) })).ToString());
             ReportRun.Text(report);
-            report.DataSource = ReportRun.Rows(new JArray(Row(1, new { MonthlyDetails = new JArray(Period(1, 12, "2024-02-01", 4, 1, 2)) })).ToString());
+            report.DataSource = ReportRun.Rows(new JArray(Row(1, new { MonthlyDetails = new JArray(ReportRun.Period(1, 12, "2024-02-01", 4, 1, 2)) })).ToString());
             string text = ReportRun.Text(report);
             Assert.Contains("V-12", text);
             Assert.DoesNotContain("V-11", text);

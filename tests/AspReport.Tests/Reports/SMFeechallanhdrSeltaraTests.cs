@@ -20,26 +20,24 @@ namespace AspReport.Tests
             return ReportRun.Text(Name, rows.ToString()).Split('\f');
         }
 
-        static int Count(string page, string text) => page.Split(new[] { text }, StringSplitOptions.None).Length - 1;
-
         [Fact]
         public void EachCopyNumbersTheChallansFeeLinesAndShowsAmountsNetOfAdvanceWithFineAfterDueDate()
         {
             var pages = Pages();
             Assert.Contains("3  Computer Fee  700  3  Computer Fee  700  3  Computer Fee  700", pages[0]);
             Assert.Contains("TOTAL :   5,200  TOTAL :   5,200  TOTAL :   5,200", pages[0]);
-            Assert.Equal(3, Count(pages[0], "Amount Before Due Date :  5,000"));
-            Assert.Equal(3, Count(pages[0], "Amount After Due Date :  5,200"));
+            Assert.Equal(3, ReportRun.Count(pages[0], "Amount Before Due Date :  5,000"));
+            Assert.Equal(3, ReportRun.Count(pages[0], "Amount After Due Date :  5,200"));
             // The next challan numbers its lines from 1 again; an advance above what is due shows the credit in parentheses.
             Assert.Contains("1  Tuition Fee  3,000  1  Tuition Fee  3,000  1  Tuition Fee  3,000", pages[1]);
-            Assert.Equal(3, Count(pages[1], "Amount After Due Date :  (600)"));
+            Assert.Equal(3, ReportRun.Count(pages[1], "Amount After Due Date :  (600)"));
         }
 
         [Fact]
         public void ArrearsHistoryHoldsTheStudentsEarlierVouchersOfTheYearBalanceBroughtForwardAndTypeTwo()
         {
             var pages = Pages();
-            foreach (var kept in new[] { "CH-7790", "CH-7901", "CH-7902", "CH-8010" }) Assert.Equal(3, Count(pages[0], kept));
+            foreach (var kept in new[] { "CH-7790", "CH-7901", "CH-7902", "CH-8010" }) Assert.Equal(3, ReportRun.Count(pages[0], kept));
             foreach (var left in new[] { "CH-7801", "CH-8005", "CH-8101" }) Assert.DoesNotContain(left, pages[0]);
             // The second student's only earlier voucher is of another year: no history is shown.
             Assert.DoesNotContain("Installment History", pages[1]);
@@ -59,7 +57,7 @@ namespace AspReport.Tests
         public void ConnectPayNumberIsHiddenWhenBlankOrNullText()
         {
             // A missing number is kept as 0 and shown.
-            Assert.Equal(3, Count(Pages()[1], "Connect Pay / Pay Pro ID :   0"));
+            Assert.Equal(3, ReportRun.Count(Pages()[1], "Connect Pay / Pay Pro ID :   0"));
             var pages = Pages(rows => { foreach (var r in rows) r["connectpayno"] = (int)r["challanid"] == 8001 ? "NULL" : " "; });
             Assert.DoesNotContain("Connect Pay", string.Concat(pages));
         }
@@ -68,7 +66,7 @@ namespace AspReport.Tests
         public void BankAccountComesFromTheFirstRowHoldingOneAndIsHiddenWithoutAny()
         {
             var pages = Pages(rows => rows[3]["bankaccount"] = "9999 Other Bank");
-            Assert.All(pages.Take(2), p => Assert.Equal(3, Count(p, "Bank Account #  0123-4567 Green Valley Bank")));
+            Assert.All(pages.Take(2), p => Assert.Equal(3, ReportRun.Count(p, "Bank Account #  0123-4567 Green Valley Bank")));
             Assert.DoesNotContain("Other Bank", string.Concat(pages));
             Assert.DoesNotContain("Bank Account", string.Concat(Pages(rows => { foreach (var r in rows) r["bankaccount"] = null; })));
         }

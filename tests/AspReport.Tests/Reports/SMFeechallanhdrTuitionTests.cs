@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
-using System.Text.RegularExpressions;
 using DevExpress.XtraReports.UI;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -26,8 +25,6 @@ namespace AspReport.Tests
 
         static string Text(params JObject[] rows) => ReportRun.Text("SMFeechallanhdrTuition", new JArray(rows).ToString());
 
-        static int Count(string text, string part) => Regex.Matches(text, Regex.Escape(part)).Count;
-
         static JObject Earlier(int challan, int period) => JObject.FromObject(new
         {
             studentid = 31, challanid = challan, challanno = "E-" + challan, challandate = "2024-08-01", academicyearid = 5, typeid = 1,
@@ -38,19 +35,19 @@ namespace AspReport.Tests
         public void Prints_three_copies_of_each_challan_with_its_payable_amounts_and_numbers_the_fee_lines_across_the_report()
         {
             var text = ReportRun.Text("SMFeechallanhdrTuition", ReportRun.Data("api/reports/SMFeechallanhdrTuition"));
-            Assert.Equal(3, Count(text, "Amount Payable After Due Date :  10,100"));
-            Assert.Equal(3, Count(text, "Installment Amount :  1,500"));
-            Assert.Equal(3, Count(text, "LATE PAYMENT SURCHARGE AFTER DUE DATE   10-Sep-2024  OF RS.  300"));
-            Assert.Equal(6, Count(text, "Amount Payable by Due Date :  (800)") + Count(text, "Amount Payable After Due Date :  (800)"));
-            Assert.Equal(3, Count(text, "3  Tuition Fee  7,200"));
-            Assert.Equal(3, Count(text, "Pay at any branch of Allied Bank before the due date."));
+            Assert.Equal(3, ReportRun.Count(text, "Amount Payable After Due Date :  10,100"));
+            Assert.Equal(3, ReportRun.Count(text, "Installment Amount :  1,500"));
+            Assert.Equal(3, ReportRun.Count(text, "LATE PAYMENT SURCHARGE AFTER DUE DATE   10-Sep-2024  OF RS.  300"));
+            Assert.Equal(6, ReportRun.Count(text, "Amount Payable by Due Date :  (800)") + ReportRun.Count(text, "Amount Payable After Due Date :  (800)"));
+            Assert.Equal(3, ReportRun.Count(text, "3  Tuition Fee  7,200"));
+            Assert.Equal(3, ReportRun.Count(text, "Pay at any branch of Allied Bank before the due date."));
         }
 
         [Fact]
         public void Earlier_challans_are_the_students_older_ones_of_the_year_brought_forward_or_of_type_two()
         {
             var text = ReportRun.Text("SMFeechallanhdrTuition", ReportRun.Data("api/reports/SMFeechallanhdrTuition"));
-            foreach (var listed in new[] { "TU-2351", "BF-021", "TU-2460", "TU-2352" }) Assert.Equal(3, Count(text, listed));
+            foreach (var listed in new[] { "TU-2351", "BF-021", "TU-2460", "TU-2352" }) Assert.Equal(3, ReportRun.Count(text, listed));
             foreach (var left in new[] { "TU-2201", "TU-2490" }) Assert.DoesNotContain(left, text);
             Assert.DoesNotContain("Installment History", Text(Row()));
         }
@@ -59,9 +56,9 @@ namespace AspReport.Tests
         public void Advance_is_netted_off_both_totals_and_a_fully_covered_amount_prints_in_brackets()
         {
             var text = Text(Row(new { advance = 4000, fine = 500, fineamount = (int?)null }));
-            Assert.Equal(3, Count(text, "Amount Payable by Due Date :  (0)"));
-            Assert.Equal(3, Count(text, "Amount Payable After Due Date :  500"));
-            Assert.Equal(3, Count(text, "Advance :  4,000"));
+            Assert.Equal(3, ReportRun.Count(text, "Amount Payable by Due Date :  (0)"));
+            Assert.Equal(3, ReportRun.Count(text, "Amount Payable After Due Date :  500"));
+            Assert.Equal(3, ReportRun.Count(text, "Advance :  4,000"));
             Assert.DoesNotContain("LATE PAYMENT", text);
             Assert.DoesNotContain("Installment Amount", text);
             Assert.DoesNotContain("Arrears", text);
@@ -71,9 +68,9 @@ namespace AspReport.Tests
         public void Reference_and_account_rows_hide_without_a_value_and_the_student_number_when_the_caption_names_a_student()
         {
             var shown = Text(Row(new { bankaccountno = "111" }), Row(new { bankaccountno = "222", banckgroupstxt = "City Bank" }));
-            Assert.Equal(3, Count(shown, "A/c No :  222 City Bank"));
-            Assert.Equal(3, Count(shown, "Kuick Pay:  55"));
-            Assert.Equal(3, Count(shown, "Roll # :  R-31"));
+            Assert.Equal(3, ReportRun.Count(shown, "A/c No :  222 City Bank"));
+            Assert.Equal(3, ReportRun.Count(shown, "Kuick Pay:  55"));
+            Assert.Equal(3, ReportRun.Count(shown, "Roll # :  R-31"));
 
             var hidden = Text(Row(new { bankaccountno = "111", connectpayno = "NULL", studentnocaption = "Student No :" }));
             Assert.DoesNotContain("A/c No", hidden);

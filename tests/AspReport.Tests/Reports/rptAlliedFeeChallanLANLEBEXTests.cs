@@ -8,17 +8,11 @@ namespace AspReport.Tests
     {
         static string Data() => ReportRun.Data("api/reports/rptAlliedFeeChallanLANLEBEX");
 
-        static string[] Lines(string json) => ReportRun.Text("rptAlliedFeeChallanLANLEBEX", json).Split('\n');
-
-        /// <summary>The lines of one challan: from its challan number line to its printed-on line.</summary>
-        static string[] Challan(string[] lines, string challanno) =>
-            lines.SkipWhile(l => !l.StartsWith("Challan # :  " + challanno)).TakeWhile(l => !l.StartsWith("Printed On")).ToArray();
-
         [Fact]
         public void Prints_both_copies_of_each_challan_with_numbered_fee_rows_and_its_computed_lines()
         {
-            var lines = Lines(Data());
-            var first = Challan(lines, "CH-501");
+            var lines = ReportRun.Lines("rptAlliedFeeChallanLANLEBEX", Data());
+            var first = ReportRun.Challan(lines, "CH-501");
             Assert.Contains("1  Tuition Fee  5,000  1  Tuition Fee  5,000", first);
             Assert.Contains("2  Lab Fee  500  2  Lab Fee  500", first);
             Assert.Contains("Computer Fee  1,500", first);
@@ -30,18 +24,18 @@ namespace AspReport.Tests
         [Fact]
         public void Arrears_hold_the_students_earlier_challans_and_installments_and_are_left_out_when_there_are_none()
         {
-            var lines = Lines(Data());
-            var first = Challan(lines, "CH-501");
+            var lines = ReportRun.Lines("rptAlliedFeeChallanLANLEBEX", Data());
+            var first = ReportRun.Challan(lines, "CH-501");
             Assert.Contains(first, l => l.StartsWith("480  CH-480  6500  200  Jul-2024  6700"));
             Assert.Contains(first, l => l.StartsWith("506  CH-506  3000  0  Sep-2024  3000  1500"));
             Assert.DoesNotContain(first, l => l.Contains("CH-505") || l.Contains("CH-510"));
-            Assert.DoesNotContain(Challan(lines, "CH-502"), l => l.StartsWith("Arear's"));
+            Assert.DoesNotContain(ReportRun.Challan(lines, "CH-502"), l => l.StartsWith("Arear's"));
         }
 
         [Fact]
         public void A_challan_without_batch_co_fee_or_instruction_leaves_those_lines_out()
         {
-            var second = Lines(Data()).SkipWhile(l => !l.Contains("CH-501")).SkipWhile(l => !l.StartsWith("School")).ToArray();
+            var second = ReportRun.Lines("rptAlliedFeeChallanLANLEBEX", Data()).SkipWhile(l => !l.Contains("CH-501")).SkipWhile(l => !l.StartsWith("School")).ToArray();
             Assert.Contains("(Bank Copy)", second);
             Assert.DoesNotContain(second, l => l.StartsWith("Batch #") || l.Contains("Computer Fee") || l.StartsWith("1,500") || l.StartsWith("Pay at"));
         }
@@ -52,7 +46,7 @@ namespace AspReport.Tests
             var rows = JArray.Parse(Data());
             rows[0]["watermark"] = "UNPAID";
             foreach (var r in rows.Where(r => (int)r["challanid"] == 502)) r["bankaccount"] = "";
-            var lines = Lines(rows.ToString());
+            var lines = ReportRun.Lines("rptAlliedFeeChallanLANLEBEX", rows.ToString());
             Assert.DoesNotContain(lines, l => l.StartsWith("Bank Account #"));
             Assert.Equal(2, lines.Count(l => l == "UNPAID  UNPAID"));
             Assert.DoesNotContain("PAID  PAID", lines);

@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Text.RegularExpressions;
 using Xunit;
 
 namespace AspReport.Tests
@@ -14,10 +13,6 @@ namespace AspReport.Tests
         static string Arrear(int id, string no) =>
             "{\"studentid\":" + id + ",\"challanid\":5,\"challanno\":\"" + no + "\",\"challandate\":\"2024-08-01\",\"academicyearid\":4,\"challanamount\":700,\"balance\":700}";
 
-        static string Text(params string[] rows) => ReportRun.Text("rptBramevikFeeChallan", "[" + string.Join(",", rows) + "]");
-
-        static int Count(string text, string part) => Regex.Matches(text, Regex.Escape(part)).Count;
-
         /// <summary>The part of the text that belongs to the slip of challan no (from its header to the next slip).</summary>
         static string Slip(string text, string no) =>
             text.Split(new[] { "Fee Challan  Fee Challan" }, System.StringSplitOptions.None).Single(s => s.Contains("Challan # :  " + no));
@@ -30,20 +25,20 @@ namespace AspReport.Tests
             report.DataSource = ReportRun.Rows(ReportRun.Data("api/reports/rptBramevikFeeChallan"));
             var text = ReportRun.Text(report);
 
-            Assert.Equal(3, Count(text, "Green Valley School  Green Valley School"));
-            Assert.Equal(3, Count(text, "Bank Account #  0456-7788990  Bank Account #  0456-7788990"));
+            Assert.Equal(3, ReportRun.Count(text, "Green Valley School  Green Valley School"));
+            Assert.Equal(3, ReportRun.Count(text, "Bank Account #  0456-7788990  Bank Account #  0456-7788990"));
             var first = Slip(text, "BRV-2001");
-            Assert.Equal(2, Count(first, "2  Transport Fee  1,500"));
+            Assert.Equal(2, ReportRun.Count(first, "2  Transport Fee  1,500"));
             Assert.Contains("04-Aug-2024  7,000", first);
             Assert.Contains("B/F  Balance B/F  900  0  900", first);
             Assert.Contains("BRV-1701  2023-05-01  300", first);
             Assert.Contains("BRV-1901  2024-08-01  7,500  0  500", first);
             Assert.DoesNotContain("BRV-1801", first);
             Assert.DoesNotContain("BRV-2101", first);
-            Assert.Equal(2, Count(first, "Pay at any branch of the bank before the due date."));
-            Assert.Equal(2, Count(first, "Batch # :  B-2"));
+            Assert.Equal(2, ReportRun.Count(first, "Pay at any branch of the bank before the due date."));
+            Assert.Equal(2, ReportRun.Count(first, "Batch # :  B-2"));
             var second = Slip(text, "BRV-2002");
-            Assert.Equal(2, Count(second, "4  Net Payable  5,000"));
+            Assert.Equal(2, ReportRun.Count(second, "4  Net Payable  5,000"));
             foreach (var part in new[] { "ARREARS HISTORY", "PAYMENT HISTORY", "Batch #", "Pay at any branch" })
                 Assert.DoesNotContain(part, second);
             Assert.DoesNotContain("Tuition Fee", Slip(text, "BRV-2003"));
@@ -52,18 +47,18 @@ namespace AspReport.Tests
         [Fact]
         public void ArrearsShowForBaseOn1HideFor2AndKeepThePreviousSlipsStateOtherwise()
         {
-            var shown = Text(Row(1, ",\"baseon\":1,\"ArearsBreakupDetails\":[" + Arrear(1, "A1") + "," + Arrear(2, "A2") + "]"), Row(2, ",\"baseon\":0"));
+            var shown = ReportRun.Text("rptBramevikFeeChallan", ReportRun.Json(Row(1, ",\"baseon\":1,\"ArearsBreakupDetails\":[" + Arrear(1, "A1") + "," + Arrear(2, "A2") + "]"), Row(2, ",\"baseon\":0")));
             Assert.Contains("A1", Slip(shown, "C1"));
             Assert.Contains("A2", Slip(shown, "C2"));
 
-            var hidden = Text(Row(1, ",\"baseon\":2,\"ArearsBreakupDetails\":[" + Arrear(1, "A1") + "," + Arrear(2, "A2") + "]"), Row(2));
+            var hidden = ReportRun.Text("rptBramevikFeeChallan", ReportRun.Json(Row(1, ",\"baseon\":2,\"ArearsBreakupDetails\":[" + Arrear(1, "A1") + "," + Arrear(2, "A2") + "]"), Row(2)));
             Assert.DoesNotContain("ARREARS HISTORY", hidden);
         }
 
         [Fact]
         public void TheFirstNonEmptyAccountIsCachedSoABlankOneHidesTheBankLinesOfEverySlip()
         {
-            var text = Text(Row(1, ",\"bankaccount\":\"  \""), Row(2, ",\"bankaccount\":\"0123-4567890\""));
+            var text = ReportRun.Text("rptBramevikFeeChallan", ReportRun.Json(Row(1, ",\"bankaccount\":\"  \""), Row(2, ",\"bankaccount\":\"0123-4567890\"")));
             Assert.DoesNotContain("Bank Account #", text);
             Assert.DoesNotContain("0123-4567890", text);
         }
@@ -71,8 +66,8 @@ namespace AspReport.Tests
         [Fact]
         public void AnEmptyInstructionClearsBothCopiesOfThePreviousSlipsText()
         {
-            var text = Text(Row(1, ",\"instruction\":\"<p>Pay in <b>cash</b>.</p>\""), Row(2, ",\"instruction\":\"\""));
-            Assert.Equal(2, Count(Slip(text, "C1"), "Pay in cash."));
+            var text = ReportRun.Text("rptBramevikFeeChallan", ReportRun.Json(Row(1, ",\"instruction\":\"<p>Pay in <b>cash</b>.</p>\""), Row(2, ",\"instruction\":\"\"")));
+            Assert.Equal(2, ReportRun.Count(Slip(text, "C1"), "Pay in cash."));
             Assert.DoesNotContain("Pay in cash.", Slip(text, "C2"));
         }
 

@@ -6,16 +6,11 @@ namespace AspReport.Tests
     public class rptDSMarksheetTests
     {
         static readonly string Data = ReportRun.Data("api/reports/rptDSMarksheet");
-        static string[] Lines(string json) => ReportRun.Text("rptDSMarksheet", json).Split('\n');
-
-        /// <summary>The lines of one student's exam, from its heading to the next exam's heading or the page's end.</summary>
-        static string[] Exam(string[] lines, string heading) =>
-            lines.SkipWhile(l => l != heading).TakeWhile((l, i) => i == 0 || !l.StartsWith("G.R # :") && !l.StartsWith("Printed On")).ToArray();
 
         [Fact]
         public void Prints_an_exams_subjects_with_headers_out_of_their_totals_and_the_percentage_of_all_marks()
         {
-            var exam = Exam(Lines(Data), "G.R # :  GR-0201  Term :  Mid Term");
+            var exam = ReportRun.Exam(ReportRun.Lines("rptDSMarksheet", Data), "G.R # :  GR-0201  Term :  Mid Term");
             Assert.Contains("(Out Of 75/40)  Avg.CP", exam);
             Assert.Contains("(Out Of 25/10)  Obtained Marks", exam);
             Assert.Contains("2  Mathematics  100  ABSENT  10  10  10.00%  U", exam);
@@ -27,7 +22,7 @@ namespace AspReport.Tests
         [Fact]
         public void An_exam_without_coursework_drops_the_cp_column_and_class_percentages_that_are_not_positive_print_zero()
         {
-            var exam = Exam(Lines(Data), "G.R # :  GR-0201  Term :  Final Term");
+            var exam = ReportRun.Exam(ReportRun.Lines("rptDSMarksheet", Data), "G.R # :  GR-0201  Term :  Final Term");
             Assert.Contains("(Out Of 100)  Obtained Marks", exam);
             Assert.DoesNotContain(exam, l => l.Contains("Avg.CP"));
             Assert.Contains("1  English  100  82  82  82.00%  A", exam);
@@ -37,7 +32,7 @@ namespace AspReport.Tests
         [Fact]
         public void Zero_totals_leave_the_percentage_blank_and_a_class_without_figures_or_grade_keys_shows_neither()
         {
-            var exam = Exam(Lines(Data), "G.R # :  GR-0202  Term :  Mid Term");
+            var exam = ReportRun.Exam(ReportRun.Lines("rptDSMarksheet", Data), "G.R # :  GR-0202  Term :  Mid Term");
             Assert.Contains("Marks  Exam Marks  Obtained Marks", exam);
             Assert.Contains("Percentage :", exam);
             Assert.DoesNotContain("U  D  C  B  A", exam);
@@ -50,7 +45,7 @@ namespace AspReport.Tests
             report.DataSource = ReportRun.Rows(Data);
             ReportRun.Text(report);
             report.DataSource = ReportRun.Rows(Data.Replace("\"highestpercentage\": 92.4", "\"highestpercentage\": 97.1"));
-            var exam = Exam(ReportRun.Text(report).Split('\n'), "G.R # :  GR-0201  Term :  Mid Term");
+            var exam = ReportRun.Exam(ReportRun.Text(report).Split('\n'), "G.R # :  GR-0201  Term :  Mid Term");
             Assert.Contains("97.10%  61.75%  Percentage :  51.20%", exam);
         }
     }

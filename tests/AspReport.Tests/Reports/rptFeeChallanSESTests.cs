@@ -17,17 +17,14 @@ namespace AspReport.Tests
         static string[] First(string[] lines) => lines.TakeWhile(l => !l.Contains("GR-202")).ToArray();
         static string[] Second(string[] lines) => lines.SkipWhile(l => !l.Contains("GR-202")).ToArray();
 
-        /// <summary>The line printed once on each of the three copies.</summary>
-        static string Thrice(string text) => string.Join("  ", Enumerable.Repeat(text, 3));
-
         [Fact]
         public void Prints_each_copy_with_the_amounts_net_of_advance_and_the_fine_after_due_date()
         {
             var first = First(Lines());
-            Assert.Contains(Thrice("STUDENT NAME:  Hina Akhtar"), first);
-            Assert.Contains(Thrice("Total :  7,500"), first);
-            Assert.Contains(Thrice("Amount Payable By due date :        Rs.  6,500"), first);
-            Assert.Contains(Thrice("Amount Payable after Due Date :   Rs.  6,900"), first);
+            Assert.Contains(ReportRun.Copies("STUDENT NAME:  Hina Akhtar", 3), first);
+            Assert.Contains(ReportRun.Copies("Total :  7,500", 3), first);
+            Assert.Contains(ReportRun.Copies("Amount Payable By due date :        Rs.  6,500", 3), first);
+            Assert.Contains(ReportRun.Copies("Amount Payable after Due Date :   Rs.  6,900", 3), first);
         }
 
         [Fact]
@@ -36,11 +33,11 @@ namespace AspReport.Tests
             var lines = Lines();
             var first = First(lines);
             foreach (var line in new[] { "Installment Amount :  2,000", "Arrears :  1,200", "Code :  500", "Pay at any Meezan Bank branch before the due date." })
-                Assert.Contains(Thrice(line), first);
+                Assert.Contains(ReportRun.Copies(line, 3), first);
             Assert.Contains(first, l => l.Contains("CODE :  SIB-10"));
             var second = Second(lines);
-            Assert.Contains(Thrice("Amount Payable By due date :        Rs.  (500)"), second);
-            Assert.Contains(Thrice("Amount Payable after Due Date :   Rs.  (500)"), second);
+            Assert.Contains(ReportRun.Copies("Amount Payable By due date :        Rs.  (500)", 3), second);
+            Assert.Contains(ReportRun.Copies("Amount Payable after Due Date :   Rs.  (500)", 3), second);
             foreach (var text in new[] { "Installment Amount", "Arrears", "Code :", "CODE :", "Pay at any" })
                 Assert.DoesNotContain(second, l => l.Contains(text));
         }

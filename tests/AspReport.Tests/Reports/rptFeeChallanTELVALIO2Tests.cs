@@ -9,10 +9,6 @@ namespace AspReport.Tests
     {
         static string Data => ReportRun.Data("api/reports/rptFeeChallanTELVALIO2");
 
-        static string[] Lines(string json) => ReportRun.Text("rptFeeChallanTELVALIO2", json).Split('\n');
-
-        static string Copies(string text) => string.Join("  ", Enumerable.Repeat(text, 3));
-
         static XRLabel Label(object report, string name) =>
             (XRLabel)report.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(report);
 
@@ -22,13 +18,13 @@ namespace AspReport.Tests
         [Fact]
         public void Prints_each_challan_in_three_copies_with_its_fees_total_and_amounts_payable()
         {
-            var lines = Lines(Data);
-            Assert.Equal(new[] { Copies("Tuition Fee  5,000"), Copies("Transport Fee  1,500"), Copies("Lab Charges  500"), Copies("Total  7,000") },
+            var lines = ReportRun.Lines("rptFeeChallanTELVALIO2", Data);
+            Assert.Equal(new[] { ReportRun.Copies("Tuition Fee  5,000", 3), ReportRun.Copies("Transport Fee  1,500", 3), ReportRun.Copies("Lab Charges  500", 3), ReportRun.Copies("Total  7,000", 3) },
                 lines.SkipWhile(l => !l.StartsWith("Tuition Fee  5,000")).Take(4));
-            Assert.Contains(Copies("Payable within Due Date :  7,000"), lines);
-            Assert.Contains(Copies("Payable after validity date :   7,600"), lines);
-            Assert.Contains(Copies("Payable within Due Date :  (1,000)"), lines);
-            Assert.Contains(Copies("Payable after validity date :   500"), lines);
+            Assert.Contains(ReportRun.Copies("Payable within Due Date :  7,000", 3), lines);
+            Assert.Contains(ReportRun.Copies("Payable after validity date :   7,600", 3), lines);
+            Assert.Contains(ReportRun.Copies("Payable within Due Date :  (1,000)", 3), lines);
+            Assert.Contains(ReportRun.Copies("Payable after validity date :   500", 3), lines);
         }
 
         [Fact]
@@ -37,29 +33,29 @@ namespace AspReport.Tests
             var report = ReportRun.Create("rptFeeChallanTELVALIO2");
             report.DataSource = ReportRun.Rows("[" + Row("\"amountbeforduedate\":5000,\"advance\":5000,\"fine\":300,\"fineaftvld\":0") + "]");
             var lines = ReportRun.Text(report).Split('\n');
-            Assert.Contains(Copies("Payable within Due Date :  (0)"), lines);
-            Assert.Contains(Copies("Payable after validity date :   (0)"), lines);
+            Assert.Contains(ReportRun.Copies("Payable within Due Date :  (0)", 3), lines);
+            Assert.Contains(ReportRun.Copies("Payable after validity date :   (0)", 3), lines);
             Assert.Equal("300", Label(report, "txtafterduedate").Text);
         }
 
         [Fact]
         public void Instalment_arrears_and_advance_lines_print_only_for_positive_amounts()
         {
-            var lines = Lines(Data);
-            Assert.Single(lines, Copies("Arrears :  1,200"));
-            Assert.Single(lines, Copies("Advance :  7,000"));
-            Assert.Single(lines, Copies("Installment Amount :  2,500"));
+            var lines = ReportRun.Lines("rptFeeChallanTELVALIO2", Data);
+            Assert.Single(lines, ReportRun.Copies("Arrears :  1,200", 3));
+            Assert.Single(lines, ReportRun.Copies("Advance :  7,000", 3));
+            Assert.Single(lines, ReportRun.Copies("Installment Amount :  2,500", 3));
             Assert.DoesNotContain(lines, l => l.StartsWith("Arrears :  0") || l.StartsWith("Advance :  0") || l.StartsWith("Installment Amount :  0"));
         }
 
         [Fact]
         public void Instruction_and_note_print_only_when_the_challan_has_text_in_them()
         {
-            var lines = Lines(Data);
-            Assert.Single(lines, l => l.StartsWith(Copies("Keep the student copy for your record.")));
+            var lines = ReportRun.Lines("rptFeeChallanTELVALIO2", Data);
+            Assert.Single(lines, l => l.StartsWith(ReportRun.Copies("Keep the student copy for your record.", 3)));
             Assert.Equal(3, lines.Sum(l => l.Split(new[] { "Pay at any Meezan branch" }, System.StringSplitOptions.None).Length - 1));
             // The second challan has no instruction and a blank note: nothing prints after its amounts.
-            Assert.Equal(Copies("Payable after validity date :   500"), lines.Last(l => l.Trim().Length > 0));
+            Assert.Equal(ReportRun.Copies("Payable after validity date :   500", 3), lines.Last(l => l.Trim().Length > 0));
         }
 
         [Fact]

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using System.Text.RegularExpressions;
 using DevExpress.XtraReports.UI;
 using SM.Models;
 using Xunit;
@@ -19,24 +18,22 @@ namespace AspReport.Tests
             "{\"studentid\":" + student + ",\"challanid\":" + challanid + ",\"challanno\":\"" + challanno + "\",\"challandate\":\"" + date +
             "\",\"academicyearid\":" + year + ",\"typeid\":" + type + ",\"challanamount\":100,\"balance\":100}";
 
-        static int Count(string text, string part) => Regex.Matches(text, Regex.Escape(part)).Count;
-
         [Fact]
         public void PrintsThreeCopiesOfEachChallanWithTheNettedPayableAmounts()
         {
             var text = ReportRun.Text("rptFeeChallanTELVALIO", ReportRun.Data("api/reports/rptFeeChallanTELVALIO"));
 
-            Assert.Equal(2, Count(text, "BANK COPY  SCHOOL COPY  STUDENT COPY"));
-            Assert.Equal(3, Count(text, "Payable within Due Date :  12,500"));
-            Assert.Equal(3, Count(text, "Payable after validity date :   13,500"));
-            Assert.Equal(3, Count(text, "Payable within Due Date :  (1,000)"));
-            Assert.Equal(3, Count(text, "Arrears :  2,500"));
-            Assert.Equal(3, Count(text, "Arrears :"));
-            Assert.Equal(3, Count(text, "Advance :  6,000"));
-            Assert.Equal(3, Count(text, "Advance :"));
-            Assert.Equal(3, Count(text, "Installment Amount :  1,500"));
-            Assert.Equal(3, Count(text, "Pay at any branch of Meezan Bank."));
-            Assert.Equal(3, Count(text, "Late fee is charged after the due date."));
+            Assert.Equal(2, ReportRun.Count(text, "BANK COPY  SCHOOL COPY  STUDENT COPY"));
+            Assert.Equal(3, ReportRun.Count(text, "Payable within Due Date :  12,500"));
+            Assert.Equal(3, ReportRun.Count(text, "Payable after validity date :   13,500"));
+            Assert.Equal(3, ReportRun.Count(text, "Payable within Due Date :  (1,000)"));
+            Assert.Equal(3, ReportRun.Count(text, "Arrears :  2,500"));
+            Assert.Equal(3, ReportRun.Count(text, "Arrears :"));
+            Assert.Equal(3, ReportRun.Count(text, "Advance :  6,000"));
+            Assert.Equal(3, ReportRun.Count(text, "Advance :"));
+            Assert.Equal(3, ReportRun.Count(text, "Installment Amount :  1,500"));
+            Assert.Equal(3, ReportRun.Count(text, "Pay at any branch of Meezan Bank."));
+            Assert.Equal(3, ReportRun.Count(text, "Late fee is charged after the due date."));
         }
 
         [Fact]
@@ -44,10 +41,10 @@ namespace AspReport.Tests
         {
             var text = ReportRun.Text("rptFeeChallanTELVALIO", "[" + Row(",\"amountbeforduedate\":5000,\"advance\":5000,\"fine\":300,\"fineaftvld\":700") + "]");
 
-            Assert.Equal(3, Count(text, "Payable within Due Date :  (0)"));
-            Assert.Equal(2, Count(text, "Payable after due date :   300"));
-            Assert.Equal(3, Count(text, "Payable after validity date :   700"));
-            Assert.Equal(3, Count(text, "Late Fee  300"));
+            Assert.Equal(3, ReportRun.Count(text, "Payable within Due Date :  (0)"));
+            Assert.Equal(2, ReportRun.Count(text, "Payable after due date :   300"));
+            Assert.Equal(3, ReportRun.Count(text, "Payable after validity date :   700"));
+            Assert.Equal(3, ReportRun.Count(text, "Late Fee  300"));
         }
 
         [Fact]

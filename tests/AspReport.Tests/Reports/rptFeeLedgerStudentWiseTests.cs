@@ -5,8 +5,6 @@ namespace AspReport.Tests
 {
     public class rptFeeLedgerStudentWiseTests
     {
-        static string[] Lines(string json) => ReportRun.Text("rptFeeLedgerStudentWise", json).Split('\n');
-
         static string Payment(int course, string name, string cycle, string receipt, int paid, int total) =>
             "{\"studentid\":1,\"grno\":\"G-1\",\"name\":\"" + name + "\",\"academicyearid\":1,\"courseid\":" + course +
             ",\"feegroupstxt\":\"Regular\",\"feecyclestxt\":\"" + cycle + "\",\"transno\":\"" + receipt +
@@ -15,7 +13,7 @@ namespace AspReport.Tests
         [Fact]
         public void Prints_each_students_receipts_per_fee_cycle_under_the_course()
         {
-            var lines = Lines(ReportRun.Data("api/reports/rptFeeLedgerStudentWise"));
+            var lines = ReportRun.Lines("rptFeeLedgerStudentWise", ReportRun.Data("api/reports/rptFeeLedgerStudentWise"));
             int course = System.Array.IndexOf(lines, "Course :  Class 5");
             Assert.Equal(new[]
             {
@@ -29,7 +27,7 @@ namespace AspReport.Tests
         [Fact]
         public void A_course_without_ledger_rows_shows_no_grid_and_the_next_course_numbers_from_one()
         {
-            var lines = Lines(ReportRun.Data("api/reports/rptFeeLedgerStudentWise")).ToList();
+            var lines = ReportRun.Lines("rptFeeLedgerStudentWise", ReportRun.Data("api/reports/rptFeeLedgerStudentWise")).ToList();
             int empty = lines.IndexOf("Course :  -"), next = lines.IndexOf("Course :  Class 7");
             Assert.True(empty > 0 && next > empty);
             Assert.DoesNotContain(lines.Skip(empty).Take(next - empty), l => l.Contains("Receipt #"));
@@ -39,7 +37,7 @@ namespace AspReport.Tests
         [Fact]
         public void A_cell_shows_the_first_receipt_of_its_cycle_not_a_summary()
         {
-            var lines = Lines("[{\"academicyearid\":1,\"courseid\":1,\"coursestxt\":\"Class 1\",\"FeeLedgerList\":[" +
+            var lines = ReportRun.Lines("rptFeeLedgerStudentWise", "[{\"academicyearid\":1,\"courseid\":1,\"coursestxt\":\"Class 1\",\"FeeLedgerList\":[" +
                 Payment(1, "Ali", "1 Jan 2024", "R-1", 1000, 3000) + "," + Payment(1, "Ali", "1 Jan 2024", "R-2", 2000, 3000) + "]}]");
             Assert.Contains("1  1  G-1  Ali  Regular  R-1  1000  3000", lines);
         }
@@ -47,7 +45,7 @@ namespace AspReport.Tests
         [Fact]
         public void Ledger_rows_are_shown_under_the_course_and_year_they_carry()
         {
-            var lines = Lines("[{\"academicyearid\":1,\"courseid\":1,\"coursestxt\":\"Class 1\",\"FeeLedgerList\":[" +
+            var lines = ReportRun.Lines("rptFeeLedgerStudentWise", "[{\"academicyearid\":1,\"courseid\":1,\"coursestxt\":\"Class 1\",\"FeeLedgerList\":[" +
                 Payment(1, "Ali", "1 Jan 2024", "R-1", 1000, 1000) + "," + Payment(2, "Moved", "1 Jan 2024", "R-9", 900, 900) + "]}," +
                 "{\"academicyearid\":1,\"courseid\":2,\"coursestxt\":\"Class 2\",\"FeeLedgerList\":null}]").ToList();
             int second = lines.IndexOf("Course :  Class 2");

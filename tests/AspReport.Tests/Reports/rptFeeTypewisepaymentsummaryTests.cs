@@ -8,12 +8,10 @@ namespace AspReport.Tests
     {
         static string Date(int month, int day) => new DateTime(2024, month, day).ToString();
 
-        static string[] Lines(string json) => ReportRun.Text("rptFeeTypewisepaymentsummary", json).Split('\n');
-
         [Fact]
         public void Numbers_the_rows_and_restarts_the_serial_in_the_grid_of_the_next_period()
         {
-            var lines = Lines(ReportRun.Data("api/reports/rptFeeTypewisepaymentsummary"));
+            var lines = ReportRun.Lines("rptFeeTypewisepaymentsummary", ReportRun.Data("api/reports/rptFeeTypewisepaymentsummary"));
             var first = Array.IndexOf(lines, "S #  Transaction Date  Transport Fee  Tuition Fee  Grand Total");
             Assert.Equal(new[]
             {
@@ -34,7 +32,7 @@ namespace AspReport.Tests
         {
             string Row(int period) =>
                 "{\"academicyearid\":3,\"perioddtlid\":" + period + ",\"transdate\":\"2024-01-05T00:00:00\",\"feetype\":\"Tuition Fee\",\"amount\":100}";
-            var lines = Lines("[" + Row(1) + "," + Row(2) + "]");
+            var lines = ReportRun.Lines("rptFeeTypewisepaymentsummary", "[" + Row(1) + "," + Row(2) + "]");
             var row = "1  " + Date(1, 5) + "  200  200";
             Assert.Equal(2, lines.Count(l => l == row));
             Assert.DoesNotContain(lines, l => l.StartsWith("2  "));

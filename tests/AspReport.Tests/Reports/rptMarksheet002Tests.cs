@@ -6,7 +6,6 @@ namespace AspReport.Tests
     public class rptMarksheet002Tests
     {
         static readonly string Data = ReportRun.Data("api/reports/rptMarksheet002");
-        static string[] Lines(string json) => ReportRun.Text("rptMarksheet002", json).Split('\n');
 
         /// <summary>The lines of one student's sheet, from its G.R # line to the next student's or the page's end.</summary>
         static string[] Sheet(string[] lines, string grno) =>
@@ -15,7 +14,7 @@ namespace AspReport.Tests
         [Fact]
         public void Prints_a_students_subjects_with_the_cp_column_overall_percentage_class_figures_and_attendance()
         {
-            var sheet = Sheet(Lines(Data), "GR-0101");
+            var sheet = Sheet(ReportRun.Lines("rptMarksheet002", Data), "GR-0101");
             Assert.EndsWith("images/s101.jpg]", sheet[0]);
             Assert.Contains("(Out Of 20/10)  Obtained Marks", sheet);
             Assert.Contains("2  Mathematics  100  ABSENT  15  15  15.00%  F", sheet);
@@ -27,7 +26,7 @@ namespace AspReport.Tests
         [Fact]
         public void The_cp_column_shows_one_total_when_all_subjects_share_it_and_is_hidden_without_cp_marks()
         {
-            var lines = Lines(Data.Replace("\"cpmark\": 8, \"cpmarktotal\": 10", "\"cpmark\": 8, \"cpmarktotal\": 20"));
+            var lines = ReportRun.Lines("rptMarksheet002", Data.Replace("\"cpmark\": 8, \"cpmarktotal\": 10", "\"cpmark\": 8, \"cpmarktotal\": 20"));
             Assert.Contains("(Out Of 20)  Obtained Marks", Sheet(lines, "GR-0101"));
             var noCp = Sheet(lines, "GR-0102");
             Assert.Contains("Marks  Exam Marks  Obtained Marks", noCp);
@@ -38,21 +37,21 @@ namespace AspReport.Tests
         [Fact]
         public void A_student_without_obtained_marks_gets_no_percentage()
         {
-            Assert.Contains("Obtained Marks :  -  Percentage :  Grade :  -  Result :  -", Sheet(Lines(Data), "GR-0103"));
+            Assert.Contains("Obtained Marks :  -  Percentage :  Grade :  -  Result :  -", Sheet(ReportRun.Lines("rptMarksheet002", Data), "GR-0103"));
         }
 
         [Fact]
         public void Class_figures_of_zero_print_without_a_percent_sign_and_a_class_without_figures_prints_none()
         {
-            Assert.Contains("0  0  A:  1", Sheet(Lines(Data), "GR-0102"));
-            var lines = Lines(Data.Replace("{\"courseid\": 20, \"sectionid\": 2", "{\"courseid\": 30, \"sectionid\": 2"));
+            Assert.Contains("0  0  A:  1", Sheet(ReportRun.Lines("rptMarksheet002", Data), "GR-0102"));
+            var lines = ReportRun.Lines("rptMarksheet002", Data.Replace("{\"courseid\": 20, \"sectionid\": 2", "{\"courseid\": 30, \"sectionid\": 2"));
             Assert.Contains("A:  1", Sheet(lines, "GR-0102"));
         }
 
         [Fact]
         public void Present_days_and_total_come_from_the_attendance_list_and_are_blank_for_a_student_missing_from_it()
         {
-            var lines = Lines(Data);
+            var lines = ReportRun.Lines("rptMarksheet002", Data);
             Assert.Contains("200  172  10  5  3  7  5  85%", Sheet(lines, "GR-0101"));
             Assert.Contains("10  5  3  7  5  85%", Sheet(lines, "GR-0102"));
         }

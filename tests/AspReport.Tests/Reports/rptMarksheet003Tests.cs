@@ -7,12 +7,11 @@ namespace AspReport.Tests
     public class rptMarksheet003Tests
     {
         static readonly string Data = ReportRun.Data("api/reports/rptMarksheet003");
-        static string[] Lines(string json) => ReportRun.Text("rptMarksheet003", json).Split('\n');
 
         [Fact]
         public void Prints_a_students_subjects_with_the_cp_column_and_overall_percentage()
         {
-            var lines = Lines(Data);
+            var lines = ReportRun.Lines("rptMarksheet003", Data);
             Assert.Contains("(Out Of 20/10)  Obtained Marks", lines);
             Assert.Contains("3  Science  50  30  8  38  76.00%  B", lines);
             Assert.Contains("Obtained Marks :  141  Percentage :  56.40%  Grade :  C  Result :  Pass", lines);
@@ -21,7 +20,7 @@ namespace AspReport.Tests
         [Fact]
         public void A_student_without_a_photo_prints_none_instead_of_the_previous_students()
         {
-            var lines = Lines(Data);
+            var lines = ReportRun.Lines("rptMarksheet003", Data);
             Assert.EndsWith("images/s101.jpg]", lines.Single(l => l.StartsWith("G.R # :  GR-0101")));
             Assert.Equal("G.R # :  GR-0102", lines.Single(l => l.StartsWith("G.R # :  GR-0102")));
         }

@@ -7,13 +7,10 @@ namespace AspReport.Tests
     {
         static readonly string Data = ReportRun.Data("api/reports/rptMockcredomarksheetT004");
 
-        /// <summary>The document's pages, each as its lines.</summary>
-        static string[][] Pages(string text) => text.Split('\f').Select(p => p.Trim('\n').Split('\n')).ToArray();
-
         [Fact]
         public void Prints_a_students_assessments_numbered_by_subject_with_the_marks_before_the_question_mark_and_each_subject_grade_once()
         {
-            var page = Pages(ReportRun.Text("rptMockcredomarksheetT004", Data))[0];
+            var page = ReportRun.Pages(ReportRun.Text("rptMockcredomarksheetT004", Data))[0];
             Assert.Equal(new[] {
                 "1  Mathematics  Paper 1  88 / 100  88.00  A  85.00  A",
                 "1  Mathematics  Paper 2  82 / 100  82.00  85.00",
@@ -32,7 +29,7 @@ namespace AspReport.Tests
         [Fact]
         public void A_student_without_attendance_photo_remarks_or_questionnaire_gets_them_blank_and_numbers_subjects_from_1()
         {
-            var page = Pages(ReportRun.Text("rptMockcredomarksheetT004", Data))[1];
+            var page = ReportRun.Pages(ReportRun.Text("rptMockcredomarksheetT004", Data))[1];
             Assert.Contains("Name :  Bilal Ahmed", page);
             Assert.Contains("Attendance From :  Till :", page);
             Assert.Contains("Total Days :  Days Present :", page);
@@ -44,7 +41,7 @@ namespace AspReport.Tests
         [Fact]
         public void The_first_rows_duplicate_text_and_result_date_mark_every_students_page()
         {
-            var pages = Pages(ReportRun.Text("rptMockcredomarksheetT004", Data));
+            var pages = ReportRun.Pages(ReportRun.Text("rptMockcredomarksheetT004", Data));
             Assert.Equal(2, pages.Length);
             Assert.All(pages, p => Assert.Equal("DUPLICATE", p[0]));
             Assert.All(pages, p => Assert.Contains("Date : Tuesday, 05-Mar-2024", p));
@@ -57,7 +54,7 @@ namespace AspReport.Tests
                 .Replace("\"2024-03-05T00:00:00\"", "null").Replace("\"2024-03-10T00:00:00\"", "null");
             var text = ReportRun.Text("rptMockcredomarksheetT004", json);
             Assert.DoesNotContain("DUPLICATE", text);
-            Assert.All(Pages(text), p => Assert.Contains("Date :", p));
+            Assert.All(ReportRun.Pages(text), p => Assert.Contains("Date :", p));
         }
 
         [Fact]

@@ -10,30 +10,26 @@ namespace AspReport.Tests
     {
         static string Data => ReportRun.Data("api/reports/rptNordetor");
 
-        static string[] Lines() => ReportRun.Text("rptNordetor", Data).Split('\n');
-
-        static string Copies(string text) => string.Join("  ", Enumerable.Repeat(text, 3));
-
         /// <summary>The lines of one challan: from its challan number heading to the next challan's.</summary>
         static string[] Challan(string[] lines, string challanno) =>
-            lines.SkipWhile(l => l != Copies("Challan # : " + challanno)).Skip(1).TakeWhile(l => !l.StartsWith("Challan # : ")).ToArray();
+            lines.SkipWhile(l => l != ReportRun.Copies("Challan # : " + challanno, 3)).Skip(1).TakeWhile(l => !l.StartsWith("Challan # : ")).ToArray();
 
         [Fact]
         public void Prints_the_challan_in_three_copies_with_numbered_fees_and_the_amounts_due_less_the_advance()
         {
-            Assert.Equal(new[] { Copies("1  Tuition Fee  4,500"), Copies("2  Computer Lab Fee  700"), "TOTAL :  5,200  TOTAL :   5,200  TOTAL :   5,200",
-                Copies("Scholarship :  500"), Copies("Advance :  1,000"), Copies("Arrears :  1,200"),
-                Copies("Amount Before Due Date :  4,200"), Copies("Amount After Due Date :  4,600") },
-                Lines().SkipWhile(l => !l.StartsWith("1  Tuition Fee  4,500")).Take(8));
+            Assert.Equal(new[] { ReportRun.Copies("1  Tuition Fee  4,500", 3), ReportRun.Copies("2  Computer Lab Fee  700", 3), "TOTAL :  5,200  TOTAL :   5,200  TOTAL :   5,200",
+                ReportRun.Copies("Scholarship :  500", 3), ReportRun.Copies("Advance :  1,000", 3), ReportRun.Copies("Arrears :  1,200", 3),
+                ReportRun.Copies("Amount Before Due Date :  4,200", 3), ReportRun.Copies("Amount After Due Date :  4,600", 3) },
+                ReportRun.Lines("rptNordetor", Data).SkipWhile(l => !l.StartsWith("1  Tuition Fee  4,500")).Take(8));
         }
 
         [Fact]
         public void An_advance_above_the_amount_prints_the_surplus_in_brackets_and_rows_of_zero_amounts_are_left_out()
         {
-            var challan = Challan(Lines(), "NC-6002");
-            Assert.Equal(new[] { Copies("1  Tuition Fee  3,000"), Copies("2  Transport Fee  500"), "TOTAL :  3,500  TOTAL :   3,500  TOTAL :   3,500",
-                Copies("Advance :  4,000"), Copies("Installment Amount :  1,500"),
-                Copies("Amount Before Due Date :  (500)"), Copies("Amount After Due Date :  (500)") },
+            var challan = Challan(ReportRun.Lines("rptNordetor", Data), "NC-6002");
+            Assert.Equal(new[] { ReportRun.Copies("1  Tuition Fee  3,000", 3), ReportRun.Copies("2  Transport Fee  500", 3), "TOTAL :  3,500  TOTAL :   3,500  TOTAL :   3,500",
+                ReportRun.Copies("Advance :  4,000", 3), ReportRun.Copies("Installment Amount :  1,500", 3),
+                ReportRun.Copies("Amount Before Due Date :  (500)", 3), ReportRun.Copies("Amount After Due Date :  (500)", 3) },
                 challan.SkipWhile(l => !l.StartsWith("1  Tuition Fee")).Take(7));
             Assert.DoesNotContain(challan, l => l.Contains("Scholarship") || l.Contains("Arrears :"));
         }
@@ -41,7 +37,7 @@ namespace AspReport.Tests
         [Fact]
         public void Arrears_grid_holds_the_students_earlier_challans_of_the_year_brought_forward_balances_and_type_2_rows()
         {
-            var lines = Lines();
+            var lines = ReportRun.Lines("rptNordetor", Data);
             Assert.Equal(new[] { "7  5001  NC-5001  Balance B/F  800  0  800", "9  5201  NC-5201  05-Mar-2024  4500  300  4800", "12  6201  NC-6201  05-Jun-2024  2000  0  2000" },
                 lines.SkipWhile(l => !l.StartsWith("perioddtlid")).Skip(1).Take(3).Select(l => l.Split(new[] { "  perioddtlid" }, System.StringSplitOptions.None)[0]));
             Assert.DoesNotContain(lines, l => l.Contains("NC-5101") || l.Contains("NC-6101") || l.Contains("NC-5301"));
@@ -72,17 +68,17 @@ namespace AspReport.Tests
         [Fact]
         public void Pay_number_scholarship_late_fee_and_instruction_lines_show_only_with_their_values()
         {
-            var lines = Lines();
+            var lines = ReportRun.Lines("rptNordetor", Data);
             var first = Challan(lines, "NC-6001");
             var second = Challan(lines, "NC-6002");
             Assert.Contains("7700123  Blinq ID:   100333  7700123  Blinq ID:   100333  7700123", first);
             Assert.Contains("Scholarship:  Sibling 10%  Scholarship:  Sibling 10%  Scholarship :  Sibling 10%", first);
-            Assert.Contains(Copies("LATE PAYMENT SURCHARGE AFTER DUE DATE   15-Apr-2024  OF RS.  400"), first);
-            Assert.Contains(Copies("Pay at any branch of City Bank before the due date."), first);
-            Assert.Contains(Copies("Keep this copy for your record"), first);
+            Assert.Contains(ReportRun.Copies("LATE PAYMENT SURCHARGE AFTER DUE DATE   15-Apr-2024  OF RS.  400", 3), first);
+            Assert.Contains(ReportRun.Copies("Pay at any branch of City Bank before the due date.", 3), first);
+            Assert.Contains(ReportRun.Copies("Keep this copy for your record", 3), first);
             // The second challan's pay number is "NULL"; its discount text, fine amount and instruction are empty.
             Assert.DoesNotContain(second, l => l.Contains("NULL") || l.Contains("Scholarship") || l.StartsWith("LATE PAYMENT"));
-            Assert.Equal(new[] { Copies("Pay at any branch of City Bank before the due date.") }, lines.Where(l => l.StartsWith("Pay at any branch")));
+            Assert.Equal(new[] { ReportRun.Copies("Pay at any branch of City Bank before the due date.", 3) }, lines.Where(l => l.StartsWith("Pay at any branch")));
         }
     }
 }

@@ -6,12 +6,10 @@ namespace AspReport.Tests
     {
         static readonly string Data = ReportRun.Data("api/reports/rptPELDERIXMarkSheetT002");
 
-        static string[] Lines(string json) => ReportRun.Text("rptPELDERIXMarkSheetT002", json).Split('\n');
-
         [Fact]
         public void Takes_the_first_type_and_positive_category_and_count_and_lists_each_exams_percentages()
         {
-            var lines = Lines(Data);
+            var lines = ReportRun.Lines("rptPELDERIXMarkSheetT002", Data);
             Assert.Contains("Academic Progress  Percentage  Grade  %  Grade", lines);
             Assert.Contains("E1 Monthly Test  137", lines);
             Assert.Contains("E2 Term Exam  159", lines);
@@ -21,7 +19,7 @@ namespace AspReport.Tests
         [Fact]
         public void Absolute_type_shows_obtained_marks_cells()
         {
-            var lines = Lines(Data.Replace("\"typeid\": 1", "\"typeid\": 2"));
+            var lines = ReportRun.Lines("rptPELDERIXMarkSheetT002", Data.Replace("\"typeid\": 1", "\"typeid\": 2"));
             Assert.Contains("Academic Progress  Marks Obt.  Grade  Marks Obt.  Grade", lines);
         }
 

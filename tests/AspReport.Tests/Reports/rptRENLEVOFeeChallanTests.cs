@@ -19,11 +19,6 @@ namespace AspReport.Tests
             return row;
         }
 
-        static string[] Lines(params JObject[] rows) => ReportRun.Text("rptRENLEVOFeeChallan", new JArray(rows).ToString()).Split('\n');
-
-        /// <summary>The same text in the student's, school's and bank's copies, side by side.</summary>
-        static string Copies(string text) => string.Join("  ", Enumerable.Repeat(text, 3));
-
         [Fact]
         public void Prints_three_copies_of_each_challan_with_the_bank_line_and_its_amounts()
         {
@@ -31,15 +26,15 @@ namespace AspReport.Tests
             int second = System.Array.FindLastIndex(lines, l => l.StartsWith("STUDENT COPY"));
             var first = lines.Take(second).ToArray();
             var next = lines.Skip(second).ToArray();
-            Assert.Contains(Copies("Meezan Bank - Fee Collection"), first);
-            Assert.Contains(Copies("Customer Code: RNL-220"), next);
-            Assert.Contains(Copies("TOTAL :   5,000"), first);
-            Assert.Contains(Copies("Scholarship :  300"), first);
-            Assert.Contains(Copies("Amount Before Due Date :  4,000"), first);
-            Assert.Contains(Copies("Amount After Due Date :  4,500"), first);
-            Assert.Contains(Copies("Installment Amount :  1,200"), next);
-            Assert.Contains(Copies("Amount Before Due Date :  (500)"), next);
-            Assert.Contains(Copies("Amount After Due Date :  (500)"), next);
+            Assert.Contains(ReportRun.Copies("Meezan Bank - Fee Collection", 3), first);
+            Assert.Contains(ReportRun.Copies("Customer Code: RNL-220", 3), next);
+            Assert.Contains(ReportRun.Copies("TOTAL :   5,000", 3), first);
+            Assert.Contains(ReportRun.Copies("Scholarship :  300", 3), first);
+            Assert.Contains(ReportRun.Copies("Amount Before Due Date :  4,000", 3), first);
+            Assert.Contains(ReportRun.Copies("Amount After Due Date :  4,500", 3), first);
+            Assert.Contains(ReportRun.Copies("Installment Amount :  1,200", 3), next);
+            Assert.Contains(ReportRun.Copies("Amount Before Due Date :  (500)", 3), next);
+            Assert.Contains(ReportRun.Copies("Amount After Due Date :  (500)", 3), next);
             Assert.DoesNotContain(next, l => l.Contains("Scholarship") || l.Contains("Arrears"));
             Assert.DoesNotContain(first, l => l.Contains("Installment"));
         }
@@ -47,19 +42,19 @@ namespace AspReport.Tests
         [Fact]
         public void Advance_is_taken_off_after_the_fine_is_added_and_a_credit_prints_in_brackets()
         {
-            var lines = Lines(Row(1, new { fine = 500, amountbeforduedate = 5000, advance = 5000 }),
+            var lines = ReportRun.Lines("rptRENLEVOFeeChallan", Row(1, new { fine = 500, amountbeforduedate = 5000, advance = 5000 }),
                 Row(2, new { fine = 200, amountbeforduedate = 5000, advance = 5400 }));
-            Assert.Contains(Copies("Amount Before Due Date :  (0)"), lines);
-            Assert.Contains(Copies("Amount After Due Date :  500"), lines);
-            Assert.Contains(Copies("Amount Before Due Date :  (400)"), lines);
-            Assert.Contains(Copies("Amount After Due Date :  (200)"), lines);
+            Assert.Contains(ReportRun.Copies("Amount Before Due Date :  (0)", 3), lines);
+            Assert.Contains(ReportRun.Copies("Amount After Due Date :  500", 3), lines);
+            Assert.Contains(ReportRun.Copies("Amount Before Due Date :  (400)", 3), lines);
+            Assert.Contains(ReportRun.Copies("Amount After Due Date :  (200)", 3), lines);
         }
 
         [Fact]
         public void Negative_amounts_hide_their_lines_and_a_blank_bank_code_leaves_the_bare_prefix()
         {
-            var lines = Lines(Row(1, new { banckgroupcode = (string)null, ltxt = " ", arearsamount = -300, discountamount = -50, advance = -10, installmentamount = -1 }));
-            Assert.Contains(Copies("Customer Code: ").TrimEnd(), lines.Select(l => l.TrimEnd()));
+            var lines = ReportRun.Lines("rptRENLEVOFeeChallan", Row(1, new { banckgroupcode = (string)null, ltxt = " ", arearsamount = -300, discountamount = -50, advance = -10, installmentamount = -1 }));
+            Assert.Contains(ReportRun.Copies("Customer Code: ", 3).TrimEnd(), lines.Select(l => l.TrimEnd()));
             Assert.DoesNotContain(lines, l => l.Contains("Arrears") || l.Contains("Scholarship") || l.Contains("Advance") || l.Contains("Installment"));
         }
     }

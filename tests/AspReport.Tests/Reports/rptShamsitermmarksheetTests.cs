@@ -5,13 +5,12 @@ namespace AspReport.Tests
 {
     public class rptShamsitermmarksheetTests
     {
-        static string[] Lines(string json) => ReportRun.Text("rptShamsitermmarksheet", json).Split('\n');
         static readonly string Data = ReportRun.Data("api/reports/rptShamsitermmarksheet");
 
         [Fact]
         public void Prints_each_subjects_marks_with_the_students_overall_totals_percentage_and_grade()
         {
-            var lines = Lines(Data).ToList();
+            var lines = ReportRun.Lines("rptShamsitermmarksheet", Data).ToList();
             int ayesha = lines.IndexOf("Name Of Student :  Ayesha Malik  Class / Sec :  Class 7 / Rose");
             // Total marks print under "Mid Term Exam" only: a header whose second word is 3 loses its total marks column.
             Assert.Equal(new[] { "Mid Term Exam  Monthly 3 Test  Grand Total",
@@ -26,7 +25,7 @@ namespace AspReport.Tests
         [Fact]
         public void Without_the_students_own_sums_and_class_total_it_prints_the_class_marks_and_the_stored_percentage()
         {
-            var lines = Lines(Data).ToList();
+            var lines = ReportRun.Lines("rptShamsitermmarksheet", Data).ToList();
             Assert.Contains("1  1  English  100  64  18  250  119.00  47.6%  F", lines);
             // Missing overall remarks print as a dash.
             Assert.Equal("-", lines[lines.IndexOf("Grade :  F") + 1]);

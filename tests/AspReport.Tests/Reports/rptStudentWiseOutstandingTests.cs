@@ -5,12 +5,10 @@ namespace AspReport.Tests
 {
     public class rptStudentWiseOutstandingTests
     {
-        static string[] Lines(string json) => ReportRun.Text("rptStudentWiseOutstanding", json).Split('\n');
-
         [Fact]
         public void Prints_each_students_balance_per_fee_cycle_with_totals()
         {
-            var lines = Lines(ReportRun.Data("api/reports/rptStudentWiseOutstanding"));
+            var lines = ReportRun.Lines("rptStudentWiseOutstanding", ReportRun.Data("api/reports/rptStudentWiseOutstanding"));
             int course = System.Array.IndexOf(lines, "Course :  Class 5");
             Assert.Equal(new[]
             {
@@ -26,7 +24,7 @@ namespace AspReport.Tests
         [Fact]
         public void A_group_without_its_course_shows_no_grid_and_each_group_numbers_from_one()
         {
-            var lines = Lines(ReportRun.Data("api/reports/rptStudentWiseOutstanding")).ToList();
+            var lines = ReportRun.Lines("rptStudentWiseOutstanding", ReportRun.Data("api/reports/rptStudentWiseOutstanding")).ToList();
             int missing = lines.IndexOf("Course :  -"), next = lines.IndexOf("Course :  Class 5");
             Assert.True(missing >= 0 && next > missing);
             Assert.DoesNotContain(lines.Skip(missing).Take(next - missing), l => l.Contains("Challan No"));
@@ -37,7 +35,7 @@ namespace AspReport.Tests
         [Fact]
         public void A_fee_cycle_without_a_space_prints_an_empty_header()
         {
-            var lines = Lines("[{\"couresid\":1,\"coursestxt\":\"Class 1\",\"sectionid\":1,\"acdyearid\":1,\"studentid\":1,\"grno\":\"G-1\"," +
+            var lines = ReportRun.Lines("rptStudentWiseOutstanding", "[{\"couresid\":1,\"coursestxt\":\"Class 1\",\"sectionid\":1,\"acdyearid\":1,\"studentid\":1,\"grno\":\"G-1\"," +
                 "\"studentno\":\"S-1\",\"name\":\"Ali\",\"challanno\":\"CH-1\",\"feecycle\":\"Annual\",\"balanceamount\":800}]");
             Assert.Contains("Student ID  S #  G.R #  Student ID  Student Name  Challan No  Total", lines);
             Assert.Contains("1  1  G-1  S-1  Ali  CH-1  800  800", lines);

@@ -5,13 +5,12 @@ namespace AspReport.Tests
 {
     public class rptZealMarksheetT002Tests
     {
-        static string[] Lines(string json) => ReportRun.Text("rptZealMarksheetT002", json).Split('\n');
         static readonly string Data = ReportRun.Data("api/reports/rptZealMarksheetT002");
 
         [Fact]
         public void Prints_each_students_marks_by_exam_and_assessment_with_totals_that_leave_out_absent_marks()
         {
-            var lines = Lines(Data).ToList();
+            var lines = ReportRun.Lines("rptZealMarksheetT002", Data).ToList();
             int hira = lines.IndexOf("Name :  Hira Nadeem  Attendance :  180/200");
             Assert.Equal(new[] { "1 Exam  2 Exam  Grand Total", "Oral  Written  Written",
                 "Subjectid  S #  Subject  Total  Obt  Total  Obt  Total  Obt  Total  Obt  Grade",
@@ -24,7 +23,7 @@ namespace AspReport.Tests
         [Fact]
         public void A_student_without_attendance_or_assessment_rows_prints_no_attendance_and_no_key()
         {
-            var lines = Lines(Data).ToList();
+            var lines = ReportRun.Lines("rptZealMarksheetT002", Data).ToList();
             int usman = lines.IndexOf("Name :  Usman Raza  Attendance :");
             Assert.True(usman > 0);
             Assert.DoesNotContain("Key", lines.Skip(usman));
@@ -33,7 +32,7 @@ namespace AspReport.Tests
         [Fact]
         public void With_a_single_exam_it_prints_percentages_and_grades_and_clears_them_on_the_grand_total_row()
         {
-            var lines = Lines(Data.Replace("\"cpcount\": 2", "\"cpcount\": 0")).ToList();
+            var lines = ReportRun.Lines("rptZealMarksheetT002", Data.Replace("\"cpcount\": 2", "\"cpcount\": 0")).ToList();
             int hira = lines.IndexOf("Name :  Hira Nadeem  Attendance :  180/200");
             Assert.Equal(new[] { "Oral  Written  Grand Total",
                 "Subjectid  S #  Subject  Total  Obtained  Percentage  Grade  Total  Obtained  Percentage  Grade  Total  Obtained  Percentage  Grade",

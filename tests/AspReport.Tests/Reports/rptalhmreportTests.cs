@@ -10,10 +10,6 @@ namespace AspReport.Tests
     {
         static readonly string Data = ReportRun.Data("api/reports/rptalhmreport");
 
-        /// <summary>Each student's page, in print order.</summary>
-        static string[][] Pages(string json) =>
-            ReportRun.Text("rptalhmreport", json).Split('\f').Select(p => p.Trim('\n').Split('\n')).ToArray();
-
         /// <summary>One student's rows, each subject's total and obtained marks as given.</summary>
         static string Student(params string[] totalAndObtained)
         {
@@ -28,7 +24,7 @@ namespace AspReport.Tests
         [Fact]
         public void Prints_each_students_numbered_subjects_totals_attendance_and_the_overall_grade_of_their_own_marks()
         {
-            var pages = Pages(Data);
+            var pages = ReportRun.Pages(ReportRun.Text("rptalhmreport", Data));
             Assert.Equal(3, pages.Length);
             Assert.Contains("Mid Term Assessment  [image http://127.0.0.1:5181/images/hina.jpg]", pages[0]);
             Assert.Contains("Father Name :  Raza Ali  Attendance :  93.75%", pages[0]);
@@ -49,7 +45,7 @@ namespace AspReport.Tests
         [Fact]
         public void A_student_without_photo_or_attendance_record_gets_them_blank_and_later_items_lists_are_not_read()
         {
-            var page = Pages(Data)[1];
+            var page = ReportRun.Pages(ReportRun.Text("rptalhmreport", Data))[1];
             Assert.Contains("Mid Term Assessment", page);
             Assert.Contains("G.R # :  AH-302  From :", page);
             Assert.Contains("Father Name :  Farooq Ahmed  Attendance :", page);
@@ -69,13 +65,13 @@ namespace AspReport.Tests
         [InlineData("100", "49", "E")]
         public void The_overall_grade_follows_the_whole_percentage_of_the_marks(string total, string obtained, string grade)
         {
-            Assert.Equal(grade, OverallGrade(Pages(Student(total, obtained))[0]));
+            Assert.Equal(grade, OverallGrade(ReportRun.Pages(ReportRun.Text("rptalhmreport", Student(total, obtained)))[0]));
         }
 
         [Fact]
         public void A_student_without_total_marks_gets_no_overall_grade()
         {
-            Assert.Equal("", OverallGrade(Pages(Student(null, "ABSENT"))[0]));
+            Assert.Equal("", OverallGrade(ReportRun.Pages(ReportRun.Text("rptalhmreport", Student(null, "ABSENT")))[0]));
         }
 
         [Fact]

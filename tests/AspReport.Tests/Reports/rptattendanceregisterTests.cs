@@ -5,8 +5,6 @@ namespace AspReport.Tests
 {
     public class rptattendanceregisterTests
     {
-        static string[] Lines(string json) => ReportRun.Text("rptattendanceregister", json).Split('\n');
-
         static string Day(int student, string name, int day, int code) =>
             "{\"studentid\":" + student + ",\"grno\":\"G-" + student + "\",\"fullname\":\"" + name + "\",\"days\":\"2024-03-0" + day +
             "T00:00:00\",\"activityid\":" + code + ",\"attendancemonth\":20,\"feeamount\":100,\"balanceamount\":0}";
@@ -18,7 +16,7 @@ namespace AspReport.Tests
         [Fact]
         public void Each_class_section_prints_its_students_numbered_with_attendance_letters_and_a_section_without_rows_stays_empty()
         {
-            var lines = Lines(ReportRun.Data("api/reports/rptattendanceregister")).ToList();
+            var lines = ReportRun.Lines("rptattendanceregister", ReportRun.Data("api/reports/rptattendanceregister")).ToList();
             Assert.Contains("Class :  Class 5", lines);
             Assert.Contains("501  1  G-501  Sana Khan  P  A  P  P  21  4500  0", lines);
             Assert.Contains("502  2  G-502  Bilal Ahmed  T  L  7  T  18  3000  1500", lines);
@@ -32,7 +30,7 @@ namespace AspReport.Tests
         [Fact]
         public void Only_the_first_record_of_a_class_section_fills_its_grid()
         {
-            var lines = Lines("[" + Section(1, Day(1, "Ali", 4, 1)) + "," + Section(1, Day(2, "Sara", 4, 1)) + "]");
+            var lines = ReportRun.Lines("rptattendanceregister", "[" + Section(1, Day(1, "Ali", 4, 1)) + "," + Section(1, Day(2, "Sara", 4, 1)) + "]");
             Assert.Contains("1  1  G-1  Ali  P  P  20  100  0", lines);
             Assert.DoesNotContain(lines, l => l.Contains("Sara"));
         }
@@ -40,7 +38,7 @@ namespace AspReport.Tests
         [Fact]
         public void A_day_with_two_rows_shows_the_code_of_its_first_row()
         {
-            var lines = Lines("[" + Section(1, Day(1, "Ali", 4, 1), Day(1, "Ali", 4, 2)) + "]");
+            var lines = ReportRun.Lines("rptattendanceregister", "[" + Section(1, Day(1, "Ali", 4, 1), Day(1, "Ali", 4, 2)) + "]");
             Assert.Contains("1  1  G-1  Ali  P  P  20  100  0", lines);
         }
     }

@@ -7,13 +7,10 @@ namespace AspReport.Tests
     {
         static readonly string Data = ReportRun.Data("api/reports/rptcaaassessmentmarksheet");
 
-        /// <summary>The document's pages, each as its lines.</summary>
-        static string[][] Pages(string text) => text.Split('\f').Select(p => p.Trim('\n').Split('\n')).ToArray();
-
         [Fact]
         public void Prints_a_students_assessments_numbered_by_subject_with_attendance_questionnaire_remarks_and_result_date()
         {
-            var pages = Pages(ReportRun.Text("rptcaaassessmentmarksheet", Data));
+            var pages = ReportRun.Pages(ReportRun.Text("rptcaaassessmentmarksheet", Data));
             Assert.Equal(2, pages.Length);
             var page = pages[0];
             Assert.Equal(new[] { "1  English  Reading  Meeting", "1  English  Writing  Exceeding", "2  Mathematics  Numbers  Meeting",
@@ -29,7 +26,7 @@ namespace AspReport.Tests
         [Fact]
         public void A_student_without_photo_attendance_questionnaire_or_remarks_gets_them_blank_and_numbers_subjects_from_1()
         {
-            var page = Pages(ReportRun.Text("rptcaaassessmentmarksheet", Data))[1];
+            var page = ReportRun.Pages(ReportRun.Text("rptcaaassessmentmarksheet", Data))[1];
             Assert.Contains("G.R # :  GR-2002", page);
             Assert.Contains("Total Days  Present Days  From :  Till :", page);
             Assert.Equal(new[] { "1  Art  Drawing  Meeting", "2  Music  Singing  Exceeding", "Date : Saturday, 05-Oct-2024" },
@@ -43,7 +40,7 @@ namespace AspReport.Tests
             var json = Data.Replace("\"DUPLICATE\"", "null").Replace("\"2024-10-05T00:00:00\"", "null").Replace("\"2024-12-20T00:00:00\"", "null");
             var text = ReportRun.Text("rptcaaassessmentmarksheet", json);
             Assert.DoesNotContain("DUPLICATE", text);
-            Assert.All(Pages(text), p => Assert.Contains("Date :", p));
+            Assert.All(ReportRun.Pages(text), p => Assert.Contains("Date :", p));
         }
 
         [Fact]

@@ -9,13 +9,10 @@ namespace AspReport.Tests
     {
         static readonly string Data = ReportRun.Data("api/reports/rptcredoassessmentreport");
 
-        /// <summary>The document's pages, each as its lines.</summary>
-        static string[][] Pages(string text) => text.Split('\f').Select(p => p.Trim('\n').Split('\n')).ToArray();
-
         [Fact]
         public void Prints_each_students_assessment_with_photo_attendance_totals_and_the_grade_scale_of_its_course()
         {
-            var pages = Pages(ReportRun.Text("rptcredoassessmentreport", Data));
+            var pages = ReportRun.Pages(ReportRun.Text("rptcredoassessmentreport", Data));
             Assert.Equal(3, pages.Length);
             Assert.Contains("First Term Assessment  [image http://127.0.0.1:5181/images/stu101.jpg]", pages[0]);
             Assert.Contains("G.R # :  GR-1001  From :  01-Apr-2024", pages[0]);
@@ -31,7 +28,7 @@ namespace AspReport.Tests
         [Fact]
         public void A_student_without_photo_or_attendance_record_gets_them_blank_and_later_records_lists_are_not_read()
         {
-            var page = Pages(ReportRun.Text("rptcredoassessmentreport", Data))[1];
+            var page = ReportRun.Pages(ReportRun.Text("rptcredoassessmentreport", Data))[1];
             Assert.Contains("First Term Assessment", page);
             Assert.Contains("G.R # :  GR-1002  From :", page);
             Assert.Contains("Name Of Student :  Bilal Ahmed  Till :", page);
@@ -47,7 +44,7 @@ namespace AspReport.Tests
             foreach (Newtonsoft.Json.Linq.JObject row in rows) row.Remove("AttendanceList");
             var report = ReportRun.Create("rptcredoassessmentreport");
             report.DataSource = rows;
-            var pages = Pages(ReportRun.Text(report));
+            var pages = ReportRun.Pages(ReportRun.Text(report));
             Assert.Contains("Father Name :  Imran Khan  Attendance :", pages[0]);
             Assert.Contains("G.R # :  GR-1003  From :", pages[2]);
         }
@@ -71,7 +68,7 @@ namespace AspReport.Tests
             report.DataSource = ReportRun.Rows(Data);
             ReportRun.Text(report);
             report.DataSource = ReportRun.Rows(Data.Replace("\"80 - 100\"", "\"85 - 100\""));
-            Assert.Contains("0 - 49  50 - 64  65 - 79  85 - 100", Pages(ReportRun.Text(report))[0]);
+            Assert.Contains("0 - 49  50 - 64  65 - 79  85 - 100", ReportRun.Pages(ReportRun.Text(report))[0]);
         }
     }
 }

@@ -7,14 +7,10 @@ namespace AspReport.Tests
     {
         static readonly string Data = ReportRun.Data("api/reports/rptcredomarksheetT003");
 
-        /// <summary>Each student's page, in print order.</summary>
-        static string[][] Pages(string json) =>
-            ReportRun.Text("rptcredomarksheetT003", json).Split('\f').Select(p => p.Trim('\n').Split('\n')).ToArray();
-
         [Fact]
         public void Prints_a_students_subjects_totals_overall_result_and_questionnaire_remarks()
         {
-            var page = Pages(Data)[0];
+            var page = ReportRun.Pages(ReportRun.Text("rptcredomarksheetT003", Data))[0];
             Assert.Equal(new[] { "1  English  100  86  86.00  A", "2  Mathematics  100  ABSENT  -  -", "3  Science  50  41  82.00  A",
                 "TOTAL  250  127", "Overall Percentage :  50.80 %  Overall Grade :  C", "Teacher Feedback Form",
                 "Ayesha reads fluently and helps her classmates." }, page.SkipWhile(l => !l.StartsWith("S#  Subject")).Skip(1).Take(7));
@@ -23,7 +19,7 @@ namespace AspReport.Tests
         [Fact]
         public void Remarks_and_html_follow_each_students_own_questionnaire_and_hide_without_one()
         {
-            var pages = Pages(Data);
+            var pages = ReportRun.Pages(ReportRun.Text("rptcredomarksheetT003", Data));
             Assert.Contains("Overall Percentage :  Overall Grade :", pages[1]);
             Assert.DoesNotContain(pages[1], l => l.Contains("Feedback") || l.Contains("Review") || l.Contains("fluently"));
             Assert.Contains("Overall Percentage :  91.46 %  Overall Grade :  A+", pages[2]);

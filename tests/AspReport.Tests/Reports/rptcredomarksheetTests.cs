@@ -7,14 +7,10 @@ namespace AspReport.Tests
     {
         static readonly string Data = ReportRun.Data("api/reports/rptcredomarksheet");
 
-        /// <summary>Each student's page, in print order.</summary>
-        static string[][] Pages(string json) =>
-            ReportRun.Text("rptcredomarksheet", json).Split('\f').Select(p => p.Trim('\n').Split('\n')).ToArray();
-
         [Fact]
         public void Prints_a_students_subjects_result_attendance_and_the_grading_scale_of_the_course()
         {
-            var page = Pages(Data)[0];
+            var page = ReportRun.Pages(ReportRun.Text("rptcredomarksheet", Data))[0];
             Assert.Equal(new[] { "1  English  100  86  86.00%  A  Very good reading", "2  Mathematics  100  ABSENT  -  -  -",
                 "3  Science  50  41  82.00%  A  Keeps neat work" }, page.SkipWhile(l => !l.StartsWith("S#  Subject")).Skip(1).Take(3));
             Assert.Contains("[image http://127.0.0.1:5181/images/ayesha.jpg]", page.First(l => l.StartsWith("G.R # :")));
@@ -27,7 +23,7 @@ namespace AspReport.Tests
         [Fact]
         public void A_student_without_photo_or_attendance_row_shows_neither_rather_than_the_previous_students()
         {
-            var page = Pages(Data)[1];
+            var page = ReportRun.Pages(ReportRun.Text("rptcredomarksheet", Data))[1];
             Assert.Contains("G.R # :  GR-102", page);
             Assert.Contains("Attendance  From :  Till :", page);
             Assert.Equal("Grading Scale", page.SkipWhile(l => !l.StartsWith("Total Days")).ElementAt(1));
@@ -37,7 +33,7 @@ namespace AspReport.Tests
         [Fact]
         public void A_course_without_grade_keys_hides_the_grading_scale_and_its_student_finds_their_own_attendance()
         {
-            var page = Pages(Data)[2];
+            var page = ReportRun.Pages(ReportRun.Text("rptcredomarksheet", Data))[2];
             Assert.Contains("Class :  Class 6 - B  Assessment :  First Term Assessment", page);
             Assert.Contains("129  118  2  0  0  8  1  98.33%", page);
             Assert.Equal("Teacher's Sign:  Principal's Sign:", page.SkipWhile(l => l != "Grading Scale").ElementAt(1));

@@ -12,21 +12,17 @@ namespace AspReport.Tests
     {
         static string Data => ReportRun.Data("api/reports/rptfeechallanedult");
 
-        static string[] Lines(string json) => ReportRun.Text("rptfeechallanedult", json).Split('\n');
-
         static T Control<T>(object report, string name) =>
             (T)report.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(report);
-
-        static string Copies(string text) => string.Join("  ", Enumerable.Repeat(text, 3));
 
         [Fact]
         public void Prints_each_challan_in_three_copies_with_numbered_fees_and_the_amount_due_less_the_advance()
         {
-            var lines = Lines(Data);
-            Assert.Equal(new[] { Copies("1  Tuition Fee  4,000"), Copies("2  Lab Fee  1,000"), Copies("TOTAL :   5,000"),
-                Copies("Advance :  7,000"), Copies("Arrears :  1,200"), Copies("Installment Amount :  2,500"), Copies("Total Amount :  (2,000)") },
+            var lines = ReportRun.Lines("rptfeechallanedult", Data);
+            Assert.Equal(new[] { ReportRun.Copies("1  Tuition Fee  4,000", 3), ReportRun.Copies("2  Lab Fee  1,000", 3), ReportRun.Copies("TOTAL :   5,000", 3),
+                ReportRun.Copies("Advance :  7,000", 3), ReportRun.Copies("Arrears :  1,200", 3), ReportRun.Copies("Installment Amount :  2,500", 3), ReportRun.Copies("Total Amount :  (2,000)", 3) },
                 lines.SkipWhile(l => !l.StartsWith("1  Tuition Fee  4,000")).Take(7));
-            Assert.Equal(new[] { Copies("1  Tuition Fee  3,000"), Copies("2  Transport Fee  800"), Copies("TOTAL :   3,800"), Copies("Total Amount :  3,800") },
+            Assert.Equal(new[] { ReportRun.Copies("1  Tuition Fee  3,000", 3), ReportRun.Copies("2  Transport Fee  800", 3), ReportRun.Copies("TOTAL :   3,800", 3), ReportRun.Copies("Total Amount :  3,800", 3) },
                 lines.SkipWhile(l => !l.StartsWith("1  Tuition Fee  3,000")).Take(4));
         }
 
@@ -37,14 +33,14 @@ namespace AspReport.Tests
             report.DataSource = ReportRun.Rows("[{\"studentid\":1,\"challanid\":1,\"challanno\":\"C1\",\"challandate\":\"01-Mar-2024\",\"feetype\":\"Tuition Fee\"," +
                 "\"amount\":5000,\"amountbeforduedate\":5000,\"fine\":500,\"advance\":5300}]");
             var lines = ReportRun.Text(report).Split('\n');
-            Assert.Contains(Copies("Total Amount :  (300)"), lines);
+            Assert.Contains(ReportRun.Copies("Total Amount :  (300)", 3), lines);
             Assert.Equal("200", Control<XRLabel>(report, "txtafterduedate").Text);
         }
 
         [Fact]
         public void Arrears_grid_holds_the_students_earlier_challans_of_the_year_brought_forward_balances_and_type_2_rows()
         {
-            var lines = Lines(Data);
+            var lines = ReportRun.Lines("rptfeechallanedult", Data);
             Assert.Equal(new[] { "5  3001  CH-3001  Balance B/F  900  900", "11  4001  CH-4001  01-Jan-2024  5000  5000",
                 "12  4002  CH-4002  01-Feb-2024  5000  5250", "15  4200  CH-4200  01-May-2024  2500  2500" },
                 lines.SkipWhile(l => !l.StartsWith("perioddtlid")).Skip(1).Take(4).Select(l => l.Split(new[] { "  perioddtlid" }, System.StringSplitOptions.None)[0]));
@@ -76,16 +72,16 @@ namespace AspReport.Tests
         [Fact]
         public void Late_fee_line_shows_only_for_a_fine_amount_above_zero()
         {
-            var late = Lines(Data).Where(l => l.StartsWith("LATE PAYMENT SURCHARGE"));
-            Assert.Equal(new[] { Copies("LATE PAYMENT SURCHARGE AFTER DUE DATE   10-Mar-2024  OF RS.  300") }, late);
+            var late = ReportRun.Lines("rptfeechallanedult", Data).Where(l => l.StartsWith("LATE PAYMENT SURCHARGE"));
+            Assert.Equal(new[] { ReportRun.Copies("LATE PAYMENT SURCHARGE AFTER DUE DATE   10-Mar-2024  OF RS.  300", 3) }, late);
         }
 
         [Fact]
         public void Instruction_footer_prints_the_instruction_and_note_and_is_left_out_without_an_instruction()
         {
-            var lines = Lines(Data);
-            Assert.Single(lines, Copies("Pay at any branch of the bank before the due date."));
-            Assert.Single(lines, Copies("Sibling discount applied"));
+            var lines = ReportRun.Lines("rptfeechallanedult", Data);
+            Assert.Single(lines, ReportRun.Copies("Pay at any branch of the bank before the due date.", 3));
+            Assert.Single(lines, ReportRun.Copies("Sibling discount applied", 3));
         }
     }
 }

@@ -5,12 +5,10 @@ namespace AspReport.Tests
 {
     public class rptfeedbackformativeassessmentTests
     {
-        static string[] Lines(string json) => ReportRun.Text("rptfeedbackformativeassessment", json).Split('\n');
-
         [Fact]
         public void Prints_each_students_questions_by_category_and_type_with_ticks_and_the_students_own_answers()
         {
-            var lines = Lines(ReportRun.Data("api/reports/rptfeedbackformativeassessment")).ToList();
+            var lines = ReportRun.Lines("rptfeedbackformativeassessment", ReportRun.Data("api/reports/rptfeedbackformativeassessment")).ToList();
             int sana = lines.IndexOf("Student's Name :  Sana Khan");
             // A question with no category prints its type heading with no category heading above it.
             Assert.Equal(new[] { "True or False", "1  I feel safe at school  [x]", "Classroom Behaviour", "Multiple Choice",
@@ -31,7 +29,7 @@ namespace AspReport.Tests
         [Fact]
         public void Two_students_answering_the_same_question_each_show_their_own_answer()
         {
-            var lines = Lines("[" + Row(2, "Answer of two") + "," + Row(1, "Answer of one") + "]").ToList();
+            var lines = ReportRun.Lines("rptfeedbackformativeassessment", "[" + Row(2, "Answer of two") + "," + Row(1, "Answer of one") + "]").ToList();
             Assert.Equal("1  Q9  Answer of one", lines[lines.IndexOf("Student's Name :  St1") + 4]);
             Assert.Equal("1  Q9  Answer of two", lines[lines.IndexOf("Student's Name :  St2") + 4]);
         }

@@ -5,8 +5,6 @@ namespace AspReport.Tests
 {
     public class rptfeediscountpolicyTests
     {
-        static string[] Lines(string json) => ReportRun.Text("rptfeediscountpolicy", json).Split('\n');
-
         static string Policy(string code, string sel, string feeType) =>
             "{\"code\":\"" + code + "\",\"stxt\":\"S-" + code + "\",\"ltxt\":\"L\",\"sel\":" + sel + ",\"feetypestxt\":\"" + feeType +
             "\",\"baseonstxt\":\"Fixed\",\"value\":100,\"applyonstxt\":\"Monthly\"}";
@@ -14,7 +12,7 @@ namespace AspReport.Tests
         [Fact]
         public void Numbers_the_fee_types_of_each_policy_from_one_and_ticks_the_selected_policy()
         {
-            var lines = Lines(ReportRun.Data("api/reports/rptfeediscountpolicy")).ToList();
+            var lines = ReportRun.Lines("rptfeediscountpolicy", ReportRun.Data("api/reports/rptfeediscountpolicy")).ToList();
             int first = lines.IndexOf("Code :  DP-01  Scholarship :  Sibling Discount"), second = lines.IndexOf("Code :  DP-02  Scholarship :  Staff Child");
             Assert.True(first >= 0 && second > first);
             Assert.Equal(new[]
@@ -31,7 +29,7 @@ namespace AspReport.Tests
         [Fact]
         public void A_policy_whose_sel_is_false_after_a_ticked_one_prints_unticked()
         {
-            var lines = Lines("[" + Policy("A", "true", "Tuition Fee") + "," + Policy("B", "false", "Lab Fee") + "]").ToList();
+            var lines = ReportRun.Lines("rptfeediscountpolicy", "[" + Policy("A", "true", "Tuition Fee") + "," + Policy("B", "false", "Lab Fee") + "]").ToList();
             int b = lines.IndexOf("Code :  B  Scholarship :  S-B");
             Assert.Equal("[x]", lines[lines.IndexOf("Code :  A  Scholarship :  S-A") + 2]);
             Assert.Equal("[ ]", lines[b + 2]);

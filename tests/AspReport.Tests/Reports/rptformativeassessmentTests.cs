@@ -5,12 +5,10 @@ namespace AspReport.Tests
 {
     public class rptformativeassessmentTests
     {
-        static string[] Lines(string json) => ReportRun.Text("rptformativeassessment", json).Split('\n');
-
         [Fact]
         public void Prints_each_students_subject_assessment_with_its_totals_grade_and_answers()
         {
-            var lines = Lines(ReportRun.Data("api/reports/rptformativeassessment")).ToList();
+            var lines = ReportRun.Lines("rptformativeassessment", ReportRun.Data("api/reports/rptformativeassessment")).ToList();
             int sana = lines.IndexOf("Student's Name :  Sana Khan");
             // "18/25" and "20/25" add up per subject; an ABSENT entry turns the numerator into ABSENT; the grand total
             // row adds every subject and takes its grade from the grading key (53 of 75 = 70.67% lies in 60-79: B).
@@ -27,7 +25,7 @@ namespace AspReport.Tests
         [Fact]
         public void A_student_without_subject_rows_prints_no_assessment_and_right_to_left_questions_use_their_own_labels()
         {
-            var lines = Lines(ReportRun.Data("api/reports/rptformativeassessment")).ToList();
+            var lines = ReportRun.Lines("rptformativeassessment", ReportRun.Data("api/reports/rptformativeassessment")).ToList();
             int hina = lines.IndexOf("Student's Name :  Hina Aslam");
             Assert.Equal(new[] { "Academic Year :  2023-2024  Section :  Rose", "Key" }, lines.Skip(hina + 2).Take(2));
             Assert.Equal("N  Kya aap waqt par school aate hain?  1", lines[lines.IndexOf("Sawal") + 1]);
@@ -53,7 +51,7 @@ namespace AspReport.Tests
         [Fact]
         public void Two_students_answering_the_same_question_each_show_their_own_answer()
         {
-            var lines = Lines("[" + Row(2, "S") + "," + Row(1, "A") + "]").ToList();
+            var lines = ReportRun.Lines("rptformativeassessment", "[" + Row(2, "S") + "," + Row(1, "A") + "]").ToList();
             Assert.Equal("1  Q9  A", lines.Skip(lines.IndexOf("Student's Name :  St1")).First(l => l.StartsWith("1  Q9")));
             Assert.Equal("1  Q9  S", lines.Skip(lines.IndexOf("Student's Name :  St2")).First(l => l.StartsWith("1  Q9")));
         }

@@ -6,16 +6,11 @@ namespace AspReport.Tests
     public class rptmarksheetseedlingTests
     {
         static readonly string Data = ReportRun.Data("api/reports/rptmarksheetseedling");
-        static string[] Lines(string json) => ReportRun.Text("rptmarksheetseedling", json).Split('\n');
-
-        /// <summary>The lines of one student's exam, from its heading to the next student's or the page's end.</summary>
-        static string[] Exam(string[] lines, string heading) =>
-            lines.SkipWhile(l => l != heading).TakeWhile((l, i) => i == 0 || !l.StartsWith("G.R # :") && !l.StartsWith("Printed On")).ToArray();
 
         [Fact]
         public void Prints_a_students_subjects_with_assessment_marks_class_percentages_and_the_courses_grade_scale()
         {
-            var exam = Exam(Lines(Data), "G.R # :  GR-0101  Term :  First Term");
+            var exam = ReportRun.Exam(ReportRun.Lines("rptmarksheetseedling", Data), "G.R # :  GR-0101  Term :  First Term");
             Assert.Equal(new[] { "Marks  Exam Marks  Assessment Marks  Obtained Marks", "S#  Subject  Percentage  Grade",
                 "1  English  100  70  18  88  88.00%  A", "2  Mathematics  100  ABSENT  15  15  15.00%  U",
                 "3  Science  50  12  3  15  30.00%  U" }, exam.Skip(6).Take(5));
@@ -27,28 +22,28 @@ namespace AspReport.Tests
         [Fact]
         public void An_exam_without_assessment_marks_drops_the_assessment_column_and_numbers_its_subjects_from_one()
         {
-            var lines = Lines(Data);
-            var second = Exam(lines, "G.R # :  GR-0101  Term :  Second Term");
+            var lines = ReportRun.Lines("rptmarksheetseedling", Data);
+            var second = ReportRun.Exam(lines, "G.R # :  GR-0101  Term :  Second Term");
             Assert.Equal(new[] { "Marks  Exam Marks  Obtained Marks  Percentage", "S#  Subject  Grade",
                 "1  English  100  64  64  64.00%  C", "2  Mathematics  100  75  75  75.00%  B" }, second.Skip(6).Take(4));
-            Assert.Contains("1  Urdu  100  95  95  95.00%  A*", Exam(lines, "G.R # :  GR-0102  Term :  First Term"));
+            Assert.Contains("1  Urdu  100  95  95  95.00%  A*", ReportRun.Exam(lines, "G.R # :  GR-0102  Term :  First Term"));
         }
 
         [Fact]
         public void Class_percentages_print_zero_without_a_percent_sign_and_are_cleared_for_a_class_exam_without_figures()
         {
-            var lines = Lines(Data);
-            Assert.Contains("Highest Percentage  Average Percentage  A:  0", Exam(lines, "G.R # :  GR-0101  Term :  Second Term"));
-            Assert.DoesNotContain(Exam(lines, "G.R # :  GR-0101  Term :  Second Term"), l => l.Contains("%  B:"));
-            Assert.Contains("0  0  B:  1", Exam(lines, "G.R # :  GR-0102  Term :  First Term"));
+            var lines = ReportRun.Lines("rptmarksheetseedling", Data);
+            Assert.Contains("Highest Percentage  Average Percentage  A:  0", ReportRun.Exam(lines, "G.R # :  GR-0101  Term :  Second Term"));
+            Assert.DoesNotContain(ReportRun.Exam(lines, "G.R # :  GR-0101  Term :  Second Term"), l => l.Contains("%  B:"));
+            Assert.Contains("0  0  B:  1", ReportRun.Exam(lines, "G.R # :  GR-0102  Term :  First Term"));
         }
 
         [Fact]
         public void The_grade_scale_is_hidden_for_a_course_without_grade_keys()
         {
-            var lines = Lines(Data);
-            Assert.Contains("A*  A  B  C  D  E  U", Exam(lines, "G.R # :  GR-0101  Term :  Second Term"));
-            Assert.DoesNotContain("A*  A  B  C  D  E  U", Exam(lines, "G.R # :  GR-0102  Term :  First Term"));
+            var lines = ReportRun.Lines("rptmarksheetseedling", Data);
+            Assert.Contains("A*  A  B  C  D  E  U", ReportRun.Exam(lines, "G.R # :  GR-0101  Term :  Second Term"));
+            Assert.DoesNotContain("A*  A  B  C  D  E  U", ReportRun.Exam(lines, "G.R # :  GR-0102  Term :  First Term"));
         }
 
         [Fact]

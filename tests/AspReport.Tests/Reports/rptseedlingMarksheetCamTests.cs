@@ -6,16 +6,11 @@ namespace AspReport.Tests
     public class rptseedlingMarksheetCamTests
     {
         static readonly string Data = ReportRun.Data("api/reports/rptseedlingMarksheetCam");
-        static string[] Lines(string json) => ReportRun.Text("rptseedlingMarksheetCam", json).Split('\n');
-
-        /// <summary>The lines of one student's exam, from its heading to the next student's or the page's end.</summary>
-        static string[] Exam(string[] lines, string heading) =>
-            lines.SkipWhile(l => l != heading).TakeWhile((l, i) => i == 0 || !l.StartsWith("G.R # :") && !l.StartsWith("Printed On")).ToArray();
 
         [Fact]
         public void Prints_a_students_subjects_with_assessment_marks_class_percentages_and_the_courses_grade_scale()
         {
-            var exam = Exam(Lines(Data), "G.R # :  GR-0201  Term :  Mid Term");
+            var exam = ReportRun.Exam(ReportRun.Lines("rptseedlingMarksheetCam", Data), "G.R # :  GR-0201  Term :  Mid Term");
             Assert.Equal(new[] { "Marks  Exam Marks  Assessment Marks", "S#  Subject  Percentage  Grade",
                 "1  English  100  66  16  82  82.00%  A", "2  Mathematics  100  ABSENT  12  12  12.00%  U",
                 "3  Science  50  30  8  38  76.00%  B" }, exam.Skip(7).Take(5));
@@ -27,7 +22,7 @@ namespace AspReport.Tests
         [Fact]
         public void An_exam_without_assessment_marks_drops_the_assessment_column_and_its_serials_run_on_across_the_report()
         {
-            var exam = Exam(Lines(Data), "G.R # :  GR-0201  Term :  Final Term");
+            var exam = ReportRun.Exam(ReportRun.Lines("rptseedlingMarksheetCam", Data), "G.R # :  GR-0201  Term :  Final Term");
             Assert.Equal(new[] { "Marks  Exam Marks  Percentage", "S#  Subject  Grade",
                 "4  English  100  58  58  58.00%  D", "5  Mathematics  100  47  47  47.00%  E" }, exam.Skip(7).Take(4));
         }
@@ -35,13 +30,13 @@ namespace AspReport.Tests
         [Fact]
         public void A_class_percentage_of_zero_prints_a_bare_zero()
         {
-            Assert.Contains("0  0  Grade :  B:  0", Exam(Lines(Data), "G.R # :  GR-0201  Term :  Final Term"));
+            Assert.Contains("0  0  Grade :  B:  0", ReportRun.Exam(ReportRun.Lines("rptseedlingMarksheetCam", Data), "G.R # :  GR-0201  Term :  Final Term"));
         }
 
         [Fact]
         public void Grade_keys_and_class_figures_come_only_from_the_first_row_that_carries_them()
         {
-            var exam = Exam(Lines(Data), "G.R # :  GR-0202  Term :  Mid Term");
+            var exam = ReportRun.Exam(ReportRun.Lines("rptseedlingMarksheetCam", Data), "G.R # :  GR-0202  Term :  Mid Term");
             Assert.DoesNotContain(exam, l => l.Contains("33 - 100") || l.Contains("97.00%"));
             Assert.Contains("Grade :  B:  1", exam);
         }

@@ -11,16 +11,13 @@ namespace AspReport.Tests
     {
         static readonly string Data = ReportRun.Data("api/reports/rptshamsifinalmarksheet2");
 
-        static string[][] Pages(string json) =>
-            ReportRun.Text("rptshamsifinalmarksheet2", json).Split('\f').Select(p => p.Trim('\n').Split('\n')).ToArray();
-
         static string Html(XtraReport report) =>
             ((XRRichText)report.GetType().GetField("txthtml", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(report)).Html;
 
         [Fact]
         public void Prints_a_students_questionnaire_remarks_and_html_under_the_overall_result()
         {
-            var page = Pages(Data)[0];
+            var page = ReportRun.Pages(ReportRun.Text("rptshamsifinalmarksheet2", Data))[0];
             Assert.Equal(new[] { "TOTAL  250  123", "Overall Percentage :  82.33 %  Overall Grade :  A", "Teacher Feedback Form",
                 "Hamza reads widely and writes neatly." }, page.SkipWhile(l => !l.StartsWith("TOTAL")).Take(4));
         }
@@ -28,7 +25,7 @@ namespace AspReport.Tests
         [Fact]
         public void Serial_numbers_keep_rising_from_one_student_to_the_next()
         {
-            var pages = Pages(Data);
+            var pages = ReportRun.Pages(ReportRun.Text("rptshamsifinalmarksheet2", Data));
             Assert.Equal(new[] { "4", "5", "6" }, pages.Skip(1).SelectMany(p => p.SkipWhile(l => !l.StartsWith("S#")).Skip(1).TakeWhile(l => !l.StartsWith("TOTAL")))
                 .Select(l => l.Split(' ')[0]));
         }

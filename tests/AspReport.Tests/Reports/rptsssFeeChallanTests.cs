@@ -10,8 +10,6 @@ namespace AspReport.Tests
 
         static string Data() => ReportRun.Data("api/reports/rptsssFeeChallan");
 
-        static string[] Lines(string json) => ReportRun.Text("rptsssFeeChallan", json).Split('\n');
-
         /// <summary>The lines of one challan: from its header lines to its printed-on line.</summary>
         static string[] Challan(string[] lines, string challanno)
         {
@@ -23,7 +21,7 @@ namespace AspReport.Tests
         [Fact]
         public void Prints_both_copies_with_the_fee_total_and_the_amount_after_the_due_date()
         {
-            var first = Challan(Lines(Data()), "CH-701");
+            var first = Challan(ReportRun.Lines("rptsssFeeChallan", Data()), "CH-701");
             Assert.Contains("1  Tuition Fees  7,500  1  Tuition Fees  7,500", first);
             Assert.Contains(After + "  21,200  " + After + "  21,200", first);
             Assert.Contains("Transport Fee  800  Transport Fee  800", first);
@@ -33,7 +31,7 @@ namespace AspReport.Tests
         [Fact]
         public void Arrears_list_the_students_earlier_dated_and_type_two_challans_and_are_hidden_when_there_are_none()
         {
-            var lines = Lines(Data());
+            var lines = ReportRun.Lines("rptsssFeeChallan", Data());
             var arrears = Challan(lines, "CH-701").SkipWhile(l => !l.StartsWith("Arear's")).Skip(2).TakeWhile(l => l.Contains("  CH-")).ToArray();
             Assert.Equal(new[] { "640  CH-640", "670  CH-670", "705  CH-705" }, arrears.Select(l => l.Substring(0, 11)));
             Assert.DoesNotContain(Challan(lines, "CH-702"), l => l.StartsWith("Arear's") || l.Contains("CH-660") || l.Contains("CH-720"));
@@ -42,7 +40,7 @@ namespace AspReport.Tests
         [Fact]
         public void Empty_columns_hide_their_lines_while_a_stored_zero_and_a_missing_fine_still_print()
         {
-            var lines = Lines(Data());
+            var lines = ReportRun.Lines("rptsssFeeChallan", Data());
             var first = Challan(lines, "CH-701");
             Assert.Contains("Library Fee  0  Library Fee  0", first);
             Assert.DoesNotContain(first, l => l.Contains("Sports Fee"));
@@ -57,13 +55,13 @@ namespace AspReport.Tests
         [Fact]
         public void Pay_number_and_watermark_come_from_the_first_rows_that_carry_them_for_every_challan()
         {
-            var lines = Lines(Data());
+            var lines = ReportRun.Lines("rptsssFeeChallan", Data());
             Assert.Contains("Payment # :  CP-5500  Payment #:  CP-5500", Challan(lines, "CH-702"));
             Assert.Equal(2, lines.Count(l => l == "CP-9911  CP-9911"));
             Assert.Equal(2, lines.Count(l => l == "UNPAID  UNPAID"));
             var rows = JArray.Parse(Data());
             foreach (var r in rows) { r["bankaccount"] = ""; r["watermark"] = " "; }
-            lines = Lines(rows.ToString());
+            lines = ReportRun.Lines("rptsssFeeChallan", rows.ToString());
             Assert.DoesNotContain(lines, l => l.StartsWith("Bank Account #") || l.StartsWith("UNPAID"));
         }
     }

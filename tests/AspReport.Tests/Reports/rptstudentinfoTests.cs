@@ -5,12 +5,10 @@ namespace AspReport.Tests
 {
     public class rptstudentinfoTests
     {
-        static string[] Lines(string json) => ReportRun.Text("rptstudentinfo", json).Split('\n');
-
         [Fact]
         public void Each_student_prints_with_own_gender_guardian_and_photo_and_fee_totals_and_keeps_the_last_logo()
         {
-            var lines = Lines(ReportRun.Data("api/reports/rptstudentinfo")).ToList();
+            var lines = ReportRun.Lines("rptstudentinfo", ReportRun.Data("api/reports/rptstudentinfo")).ToList();
             int ali = lines.IndexOf("Campus :  Main Campus  Student ID :  101"), sara = lines.IndexOf("Campus :  Main Campus  Student ID :  102");
             Assert.True(ali > 0 && sara > ali);
             Assert.Equal("[image http://127.0.0.1:5181/images/logo.png]  Green Valley School  [image http://127.0.0.1:5181/images/ali.jpg]", lines[ali - 2]);
@@ -29,7 +27,7 @@ namespace AspReport.Tests
         [Fact]
         public void A_null_gender_keeps_the_previous_boxes_and_an_unknown_code_clears_both()
         {
-            var lines = Lines("[{\"studentid\":1,\"genderid\":337,\"guardiangender\":44}," +
+            var lines = ReportRun.Lines("rptstudentinfo", "[{\"studentid\":1,\"genderid\":337,\"guardiangender\":44}," +
                 "{\"studentid\":2,\"genderid\":null,\"guardiangender\":null}," +
                 "{\"studentid\":3,\"genderid\":\"999\",\"guardiangender\":46}]");
             Assert.Equal(new[] { "Gender :  [x] Boy  [ ] Girl", "Gender :  [x] Boy  [ ] Girl", "Gender :  [ ] Boy  [ ] Girl" },
