@@ -27,7 +27,8 @@ namespace DevExpress.XtraPivotGrid
         readonly List<object> rows;
         internal PivotDrillDownDataSource(List<object> rows) { this.rows = rows; }
         public int RowCount => rows.Count;
-        public PivotDrillDownDataRow this[int index] => new PivotDrillDownDataRow(rows[index]);
+        /// <summary>The row at index; past the last row (as in an empty cell) null.</summary>
+        public PivotDrillDownDataRow this[int index] => index < rows.Count ? new PivotDrillDownDataRow(rows[index]) : null;
     }
 
     public class PivotDrillDownDataRow

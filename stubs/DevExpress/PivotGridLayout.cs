@@ -181,7 +181,9 @@ namespace DevExpress.XtraReports.UI.PivotGrid
 
         PivotGridCell Cell(PivotAxisSlot row, PivotAxisSlot column, XRPivotGridField d)
         {
-            if (RowFields.Count > 0 && row.Type != PivotGridValueType.Value && !Shown(d, row.Type))
+            // The data fields' options pick the columns they stand in (DataFor); with no column fields there are none to
+            // pick, and the options blank their cells in the rows' totals instead.
+            if (ColumnFields.Count == 0 && RowFields.Count > 0 && row.Type != PivotGridValueType.Value && !Shown(d, row.Type))
                 return new PivotGridCell();
             var cell = new PivotGridCell { Grid = this, Row = row, Column = column, DataField = d };
             cell.Rows = row.Rows.Where(column.RowSet.Contains).Select(i => source[i]).ToList();

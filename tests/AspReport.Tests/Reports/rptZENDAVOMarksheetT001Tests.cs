@@ -18,8 +18,8 @@ namespace AspReport.Tests
         {
             var ali = Page(Lines(Data), "Ali Raza");
             Assert.Contains("2  2  Mathematics  100  79.5  18  100  79.5  79.50  A", ali);
-            // The grand total row sums the marks and takes the percent from the class's brilliant-student line.
-            Assert.Contains("ACADEMIC TOTAL  240  194.50  81.25%  A", ali);
+            // The grand total row sums each exam's marks and all of them, and takes the percent from the class's brilliant-student line.
+            Assert.Contains("ACADEMIC TOTAL  200  160.50  34.00  240  194.50  81.25%  A", ali);
             Assert.Contains("Grade :  A  Rank :  Second", ali);
             Assert.Contains("Remarks :  Keep working on handwriting.", ali);
         }
@@ -34,7 +34,7 @@ namespace AspReport.Tests
         public void Without_a_brilliant_student_line_rank_or_remarks_the_percent_is_the_first_lines_and_the_rest_blank()
         {
             var sara = Page(Lines(Data), "Sara Khan");
-            Assert.Contains("ACADEMIC TOTAL  240  162.00  70.00  B", sara);
+            Assert.Contains("ACADEMIC TOTAL  200  136.00  26.00  240  162.00  70.00  B", sara);
             Assert.Contains("Grade :  B  Rank :", sara);
             Assert.Contains("Remarks :", sara);
         }

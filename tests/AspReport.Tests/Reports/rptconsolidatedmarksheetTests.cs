@@ -32,6 +32,16 @@ namespace AspReport.Tests
         }
 
         [Fact]
+        public void A_subject_without_marks_in_one_exam_prints_with_that_exams_cells_empty()
+        {
+            var rows = ReportRun.Example("rptconsolidatedmarksheet");
+            rows[0]["StudentList"].First(m => (string)m["subjectstxt"] == "Mathematics" && (string)m["Examtypestxt"] == "Monthly 3 Test").Remove();
+            var lines = ReportRun.Lines("rptconsolidatedmarksheet", rows.ToString());
+            Assert.Contains(lines, l => l.StartsWith("2  2  Mathematics  100  91  "));
+            Assert.Contains(lines, l => l.StartsWith("3  3  Urdu  100  58  19  25  19  "));
+        }
+
+        [Fact]
         public void Attendance_comes_from_the_students_record_with_present_days_and_total_from_the_attendance_list()
         {
             // Present 181 from the attendance list replaces the record's 170.
