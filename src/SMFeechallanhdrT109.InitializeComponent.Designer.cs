@@ -314,6 +314,14 @@ namespace SM.Reporting
             ((System.ComponentModel.ISupportInitialize)(this.txtinstruction2)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtinstruction1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
+            // 
+            // PageHeaderBase
+            // 
+            this.PageHeaderBase.Visible = false;
+            // 
+            // PageFooterBase
+            // 
+            this.PageFooterBase.Visible = false;
         }
 
         private void InitializeComponentPart2()

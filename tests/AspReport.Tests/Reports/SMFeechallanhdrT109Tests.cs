@@ -88,5 +88,12 @@ namespace AspReport.Tests
             foreach (var start in new[] { "Connect Pay", "LATE PAYMENT", "Two months", "Pay at any" })
                 Assert.Single(lines, l => l.StartsWith(start));
         }
+
+        [Fact]
+        public void Prints_no_page_header_or_page_footer()
+        {
+            var lines = ReportRun.Lines("SMFeechallanhdrT109", Data);
+            Assert.DoesNotContain(lines, l => l.Contains("Email :") || Regex.IsMatch(l, @"Page \d+ of \d+"));
+        }
     }
 }
