@@ -336,6 +336,8 @@ namespace SM.Reporting
             this.xrPivotGridField2.FieldName = "transid";
             this.xrPivotGridField2.MinWidth = 0;
             this.xrPivotGridField2.Name = "xrPivotGridField2";
+            this.xrPivotGridField2.SortMode = DevExpress.XtraPivotGrid.PivotSortMode.Custom;
+            this.xrPivotGridField2.SortOrder = DevExpress.XtraPivotGrid.PivotSortOrder.Descending;
             this.xrPivotGridField2.Width = 0;
             // 
             // lblpaymenthistory

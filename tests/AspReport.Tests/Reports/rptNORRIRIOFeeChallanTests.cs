@@ -72,5 +72,12 @@ namespace AspReport.Tests
             var lines = Lines(rows);
             Assert.DoesNotContain(lines, l => l.Contains("HBL-7788") || l.Contains("NBP") || l.Contains("National Bank of"));
         }
+
+        [Fact]
+        public void Payment_history_lists_the_newest_transaction_first()
+        {
+            var first = Lines(ReportRun.Example("rptNORRIRIOFeeChallan")).TakeWhile(l => !l.StartsWith("PRINTED ON"));
+            Assert.Equal(new[] { "12  RC-12  20-Jul-2024  Online  1,500", "9  RC-9  15-Jun-2024  Cash  3,000" }, first.Where(l => l.Contains("  RC-")));
+        }
     }
 }
