@@ -57,5 +57,18 @@ namespace AspReport.Tests
             Assert.Contains(ReportRun.Copies("Customer Code: ", 3).TrimEnd(), lines.Select(l => l.TrimEnd()));
             Assert.DoesNotContain(lines, l => l.Contains("Arrears") || l.Contains("Scholarship") || l.Contains("Advance") || l.Contains("Installment"));
         }
+
+        [Fact]
+        public void Each_challan_closes_with_its_own_signature_line_printed_on_and_transno_barcode()
+        {
+            var lines = ReportRun.Lines("rptRENLEVOFeeChallan", Row(1, new { transno = "T-0001" }), Row(2, new { transno = "T-0002" }));
+            int second = System.Array.FindLastIndex(lines, l => l.StartsWith("STUDENT COPY"));
+            foreach (var (challan, transno) in new[] { (lines.Take(second).ToArray(), "T-0001"), (lines.Skip(second).ToArray(), "T-0002") })
+            {
+                Assert.Contains(ReportRun.Copies("Depositor  Cashier  Officer", 3), challan);
+                Assert.Contains(ReportRun.Copies(transno, 3), challan);
+                Assert.Contains(challan, l => l.StartsWith("Printed On"));
+            }
+        }
     }
 }
