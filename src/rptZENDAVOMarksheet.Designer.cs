@@ -300,7 +300,7 @@ namespace SM.Reporting
             // ColsubjectId
             // 
             this.ColsubjectId.Area = DevExpress.XtraPivotGrid.PivotArea.RowArea;
-            this.ColsubjectId.AreaIndex = 0;
+            this.ColsubjectId.AreaIndex = 1;
             this.ColsubjectId.Caption = "Subject ID";
             this.ColsubjectId.FieldName = "subjectid";
             this.ColsubjectId.Name = "ColsubjectId";
@@ -309,8 +309,9 @@ namespace SM.Reporting
             // Colsno
             // 
             this.Colsno.Area = DevExpress.XtraPivotGrid.PivotArea.RowArea;
-            this.Colsno.AreaIndex = 1;
+            this.Colsno.AreaIndex = 0;
             this.Colsno.Caption = "S #";
+            this.Colsno.FieldName = "subjectid";
             this.Colsno.Name = "Colsno";
             // 
             // Colsubjectstxt

@@ -140,7 +140,7 @@ namespace SM.Reporting
             this.xrLabel53.Name = "xrLabel53";
             this.xrLabel53.NullValueText = "-";
             this.xrLabel53.SizeF = new System.Drawing.SizeF(74.32999F, 14F);
-            this.xrLabel53.Text = "[total]";
+            this.xrLabel53.Text = "[totalmark]";
             // 
             // obtdtl
             // 
@@ -633,11 +633,11 @@ namespace SM.Reporting
             // txttotalmarks
             // 
             this.txttotalmarks.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumRunningSum([total])")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumRunningSum([totalmark])")});
             this.txttotalmarks.LocationFloat = new DevExpress.Utils.PointFloat(666.9606F, 293.9591F);
             this.txttotalmarks.Name = "txttotalmarks";
             this.txttotalmarks.SizeF = new System.Drawing.SizeF(83.0394F, 22F);
-            this.txttotalmarks.Text = "[total]";
+            this.txttotalmarks.Text = "[totalmark]";
             // 
             // txtobtainmarks
             // 
@@ -748,11 +748,11 @@ namespace SM.Reporting
             // xrLabel54
             // 
             this.xrLabel54.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
-            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumRunningSum([total])")});
+            new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumRunningSum([totalmark])")});
             this.xrLabel54.LocationFloat = new DevExpress.Utils.PointFloat(258.5006F, 9.000015F);
             this.xrLabel54.Name = "xrLabel54";
             this.xrLabel54.SizeF = new System.Drawing.SizeF(74.32999F, 14F);
-            this.xrLabel54.Text = "[total]";
+            this.xrLabel54.Text = "[totalmark]";
             this.xrLabel54.Visible = false;
             // 
             // obtsummary

@@ -674,7 +674,6 @@ namespace SM.Reporting
             this.grdPTM2.OptionsView.ShowDataHeaders = false;
             this.grdPTM2.OptionsView.ShowFilterHeaders = false;
             this.grdPTM2.OptionsView.ShowColumnGrandTotalHeader = false;
-            this.grdPTM2.OptionsView.ShowRowGrandTotals = false;
             this.grdPTM2.SizeF = new System.Drawing.SizeF(750F, 45F);
             this.grdPTM2.Fields.AddRange(new DevExpress.XtraReports.UI.PivotGrid.XRPivotGridField[] {
             this.xrPivotGridField1,

@@ -133,9 +133,10 @@ namespace SM.Reporting
         public rptmarksheetseedling()
         {
             InitializeComponent();
-            // The serial number counts a student's subjects and restarts at each group.
+            // The serial number counts records across the whole report, so it does not restart at
+            // each group.
             lblserial.Summary.Func = DevExpress.XtraReports.UI.SummaryFunc.RecordNumber;
-            lblserial.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            lblserial.Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
         }
 
         private void rptmarksheet_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)

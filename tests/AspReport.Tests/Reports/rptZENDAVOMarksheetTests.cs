@@ -44,6 +44,16 @@ namespace AspReport.Tests
         }
 
         [Fact]
+        public void A_subject_in_two_parts_takes_one_serial_and_its_academic_total_none()
+        {
+            var ali = Page(Lines(Data.Replace("\"subjectid\": 3,", "\"subjectid\": 0,")), "Ali Raza");
+            // S# before the subject's id: Science (id 0) is 1, English 2, Mathematics 3.
+            Assert.Contains("ACADEMIC TOTAL  100  82.00  8.00  120  90.00  78.25  A", ali);
+            Assert.Contains("2  1  English  100  81  16  80.83  A", ali);
+            Assert.Contains("3  2  Mathematics  100  ABSENT  18  15.00  F", ali);
+        }
+
+        [Fact]
         public void A_section_total_of_zero_prints_blank()
         {
             var lines = Lines(Data.Replace("\"obtained\": \"8\"", "\"obtained\": \"ABSENT\""));

@@ -1,4 +1,5 @@
 using System.Linq;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace AspReport.Tests
@@ -20,6 +21,15 @@ namespace AspReport.Tests
             Assert.Contains("Class Percentage  Total Marks :  50", test);
             Assert.Contains("92.40%  61.33%  B:  Percentage :  40.00%", test);
             Assert.Contains("0  Result :  Fail", test);
+        }
+
+        [Fact]
+        public void Total_marks_come_from_totalmark_the_field_the_percentage_reads()
+        {
+            var test = ReportRun.Exam(ReportRun.Lines("rptakpsunitmark", rows => { foreach (JObject row in rows) row.Remove("total"); }),
+                "G.R # :  GR-0301  Term :  Unit Test 1");
+            Assert.Contains("1  English  25  20  A", test);
+            Assert.Contains("Class Percentage  Total Marks :  50", test);
         }
 
         [Fact]

@@ -34,6 +34,15 @@ namespace AspReport.Tests
         }
 
         [Fact]
+        public void Meeting_serials_start_again_at_one_for_each_student()
+        {
+            var data = ReportRun.Data("api/reports/rptmarksheet").Replace("\"PTMList\": []",
+                "\"PTMList\": [{\"ptmid\": 5, \"ptmdate\": \"2026-03-01T00:00:00\", \"ptmtitle\": \"Spring meeting\", \"attendedby\": \"Mother\", \"status\": \"Attended\"}]");
+            var pages = ReportRun.Text("rptmarksheet", data).Split('\f');
+            Assert.Contains("5  1.  01-Mar-2026  Spring meeting  Mother  Attended", pages[1].Split('\n'));
+        }
+
+        [Fact]
         public void The_cumulative_sheet_takes_percentage_grade_and_result_from_the_final_exam_line_else_from_the_last_line()
         {
             var lines = ReportRun.Text("rptmarksheet", "[" +

@@ -20,13 +20,13 @@ namespace AspReport.Tests
         }
 
         [Fact]
-        public void An_exam_without_assessment_marks_drops_the_assessment_column_and_numbers_its_subjects_from_one()
+        public void An_exam_without_assessment_marks_drops_the_assessment_column_and_serials_count_across_the_report()
         {
             var lines = ReportRun.Lines("rptmarksheetseedling", Data);
             var second = ReportRun.Exam(lines, "G.R # :  GR-0101  Term :  Second Term");
             Assert.Equal(new[] { "Marks  Exam Marks  Obtained Marks  Percentage", "S#  Subject  Grade",
-                "1  English  100  64  64  64.00%  C", "2  Mathematics  100  75  75  75.00%  B" }, second.Skip(6).Take(4));
-            Assert.Contains("1  Urdu  100  95  95  95.00%  A*", ReportRun.Exam(lines, "G.R # :  GR-0102  Term :  First Term"));
+                "4  English  100  64  64  64.00%  C", "5  Mathematics  100  75  75  75.00%  B" }, second.Skip(6).Take(4));
+            Assert.Contains("6  Urdu  100  95  95  95.00%  A*", ReportRun.Exam(lines, "G.R # :  GR-0102  Term :  First Term"));
         }
 
         [Fact]
