@@ -272,6 +272,8 @@ namespace SM.Reporting
             this.Max.FieldName = "totalmark";
             this.Max.Name = "Max";
             this.Max.EmptyCellText = "-";
+            this.Max.Options.ShowGrandTotal = false;
+            this.Max.Options.ShowTotals = false;
             // 
             // Obtained
             // 
@@ -281,6 +283,9 @@ namespace SM.Reporting
             this.Obtained.FieldName = "obtainedmark";
             this.Obtained.Name = "Obtained";
             this.Obtained.EmptyCellText = "-";
+            this.Obtained.Options.ShowCustomTotals = false;
+            this.Obtained.Options.ShowGrandTotal = false;
+            this.Obtained.Options.ShowTotals = false;
             // 
             // Maxmark
             // 

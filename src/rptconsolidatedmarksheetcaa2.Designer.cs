@@ -3,6 +3,7 @@ namespace SM.Reporting
     public partial class rptconsolidatedmarksheetcaa2
     {
         private DevExpress.XtraReports.UI.GroupHeaderBand grpheader;
+        private DevExpress.XtraReports.UI.PivotGrid.XRPivotGridField Studentstxt;
 
         /// <summary>
         /// Creates the report's controls and bands: grpheader prints one student's heading, the marks grid of subjects by exam
@@ -18,6 +19,7 @@ namespace SM.Reporting
             this.GroupFooter1 = new DevExpress.XtraReports.UI.GroupFooterBand();
             this.picstudent = new DevExpress.XtraReports.UI.XRPictureBox();
             this.grdassessment = new DevExpress.XtraReports.UI.XRPivotGrid();
+            this.Studentstxt = new DevExpress.XtraReports.UI.PivotGrid.XRPivotGridField();
             this.SubjectId = new DevExpress.XtraReports.UI.PivotGrid.XRPivotGridField();
             this.Sno = new DevExpress.XtraReports.UI.PivotGrid.XRPivotGridField();
             this.Subjectstxt = new DevExpress.XtraReports.UI.PivotGrid.XRPivotGridField();
@@ -196,6 +198,7 @@ namespace SM.Reporting
             // grdassessment
             // 
             this.grdassessment.Fields.AddRange(new DevExpress.XtraReports.UI.PivotGrid.XRPivotGridField[] {
+            this.Studentstxt,
             this.SubjectId,
             this.Sno,
             this.Subjectstxt,
@@ -213,15 +216,24 @@ namespace SM.Reporting
             this.grdassessment.OptionsView.ShowColumnHeaders = false;
             this.grdassessment.OptionsView.ShowDataHeaders = false;
             this.grdassessment.OptionsView.ShowFilterHeaders = false;
+            this.grdassessment.OptionsView.ShowRowGrandTotals = false;
             this.grdassessment.CustomFieldValueCells += new System.EventHandler<DevExpress.XtraReports.UI.PivotGrid.PivotCustomFieldValueCellsEventArgs>(this.grdassessment_CustomFieldValueCells_1);
             this.grdassessment.CustomCellDisplayText += new System.EventHandler<DevExpress.XtraReports.UI.PivotGrid.PivotCellDisplayTextEventArgs>(this.grdassessment_CustomCellDisplayText_1);
             this.grdassessment.FieldValueDisplayText += new System.EventHandler<DevExpress.XtraReports.UI.PivotGrid.PivotFieldDisplayTextEventArgs>(this.grdassessment_FieldValueDisplayText_1);
             this.grdassessment.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.grdassessment_BeforePrint_1);
             // 
+            // Studentstxt
+            // 
+            this.Studentstxt.Area = DevExpress.XtraPivotGrid.PivotArea.RowArea;
+            this.Studentstxt.AreaIndex = 0;
+            this.Studentstxt.Caption = "Student";
+            this.Studentstxt.FieldName = "studentstxt";
+            this.Studentstxt.Name = "Studentstxt";
+            // 
             // SubjectId
             // 
             this.SubjectId.Area = DevExpress.XtraPivotGrid.PivotArea.RowArea;
-            this.SubjectId.AreaIndex = 0;
+            this.SubjectId.AreaIndex = 1;
             this.SubjectId.Caption = "Subject ID";
             this.SubjectId.FieldName = "subjectid";
             this.SubjectId.Name = "SubjectId";
@@ -229,14 +241,14 @@ namespace SM.Reporting
             // Sno
             // 
             this.Sno.Area = DevExpress.XtraPivotGrid.PivotArea.RowArea;
-            this.Sno.AreaIndex = 1;
+            this.Sno.AreaIndex = 2;
             this.Sno.Caption = "S #";
             this.Sno.Name = "Sno";
             // 
             // Subjectstxt
             // 
             this.Subjectstxt.Area = DevExpress.XtraPivotGrid.PivotArea.RowArea;
-            this.Subjectstxt.AreaIndex = 2;
+            this.Subjectstxt.AreaIndex = 3;
             this.Subjectstxt.Caption = "Subjects";
             this.Subjectstxt.FieldName = "subjectstxt";
             this.Subjectstxt.Name = "Subjectstxt";
@@ -274,6 +286,8 @@ namespace SM.Reporting
             this.Max.FieldName = "totalmark";
             this.Max.Name = "Max";
             this.Max.EmptyCellText = "-";
+            this.Max.Options.ShowGrandTotal = false;
+            this.Max.Options.ShowTotals = false;
             // 
             // Obtained
             // 
@@ -283,6 +297,9 @@ namespace SM.Reporting
             this.Obtained.FieldName = "obtainedmark";
             this.Obtained.Name = "Obtained";
             this.Obtained.EmptyCellText = "-";
+            this.Obtained.Options.ShowCustomTotals = false;
+            this.Obtained.Options.ShowGrandTotal = false;
+            this.Obtained.Options.ShowTotals = false;
             // 
             // Maxmark
             // 

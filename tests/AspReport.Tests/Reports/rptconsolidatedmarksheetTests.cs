@@ -18,17 +18,27 @@ namespace AspReport.Tests
             Assert.Equal("Consolidated Result Of Annual Examination 2024", hina[3]);
             // An exam whose name's second word is 3 loses its total marks column.
             Assert.Equal("Mid Term Exam  Monthly 3 Test  Grand Total", hina[4]);
-            Assert.Equal("1  1  English  100  78  21  25  21  125  79.2  B", hina[6]);
+            Assert.Equal("1  1  English  100  78  21  125  79.2  B", hina[6]);
             // Sums per exam; then 375 + 25 activity marks, 291 + 20.5, and 291 * 100 / 375.
-            Assert.Equal("Grand Total  300  227  64  375  291  400  311.50  77.60%  A", hina[9]);
+            Assert.Equal("Grand Total  300  227  64  400  311.50  77.60%  A", hina[9]);
         }
 
         [Fact]
         public void An_absent_mark_is_left_out_and_without_activity_sums_or_a_total_the_class_marks_and_stored_percent_print()
         {
             var omar = Sheet("Omar Shah");
-            Assert.Equal("3  3  Urdu  100  10  25  10", omar[8]);
-            Assert.Equal("Grand Total  300  59  31  375  90  375  90.00  24%  F", omar[9]);
+            Assert.Equal("3  3  Urdu  100  10", omar[8]);
+            Assert.Equal("Grand Total  300  59  31  375  90.00  24%  F", omar[9]);
+        }
+
+        [Theory]
+        [InlineData("rptconsolidatedmarksheet")]
+        [InlineData("rptconsolidatedmarksheetcaa1")]
+        [InlineData("rptconsolidatedmarksheetcaa2")]
+        public void The_grand_total_column_of_a_subject_shows_its_max_marks_percent_and_grade_not_its_first_exams_marks(string report)
+        {
+            // English: Monthly 3 Test 25 / 21 and Mid Term Exam 100 / 78, of 125 in all.
+            Assert.Contains("1  1  English  100  78  21  125  79.2  B", ReportRun.Lines(report));
         }
 
         [Fact]
@@ -38,7 +48,7 @@ namespace AspReport.Tests
             rows[0]["StudentList"].First(m => (string)m["subjectstxt"] == "Mathematics" && (string)m["Examtypestxt"] == "Monthly 3 Test").Remove();
             var lines = ReportRun.Lines("rptconsolidatedmarksheet", rows.ToString());
             Assert.Contains(lines, l => l.StartsWith("2  2  Mathematics  100  91  "));
-            Assert.Contains(lines, l => l.StartsWith("3  3  Urdu  100  58  19  25  19  "));
+            Assert.Contains(lines, l => l.StartsWith("3  3  Urdu  100  58  19  125  "));
         }
 
         [Fact]
