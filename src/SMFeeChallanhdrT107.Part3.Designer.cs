@@ -4,8 +4,8 @@ namespace SM.Reporting
     {
         /// <summary>
         /// The third part of the designer code: the rest of the report's header (second and third copies' student and
-        /// challan lines, the first logo, the copy captions and bank lines) and the GroupFooter3 band with the second
-        /// bank and the signature lines of each copy.
+        /// challan lines, the first logo, the copy captions and bank lines), the GroupFooter3 band with the second
+        /// bank and the signature lines of each copy, and its group header, GroupHeader3.
         /// </summary>
         private void InitializeComponentPart3()
         {
@@ -401,7 +401,19 @@ namespace SM.Reporting
             this.xrLabel62.Name = "xrLabel62";
             this.xrLabel62.SizeF = new System.Drawing.SizeF(97.2499F, 14F);
             this.xrLabel62.Text = "Officer";
-            this.GroupHeader1.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.GroupHeader3_BeforePrint);
+            // 
+            // GroupHeader3
+            // 
+            this.GroupHeader3 = new DevExpress.XtraReports.UI.GroupHeaderBand();
+            this.GroupHeader3.GroupFields.AddRange(new DevExpress.XtraReports.UI.GroupField[] { new DevExpress.XtraReports.UI.GroupField("challanid", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending), new DevExpress.XtraReports.UI.GroupField("studentid", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending) });
+            this.GroupHeader3.HeightF = 0F;
+            this.GroupHeader3.Level = 2;
+            this.GroupHeader3.Name = "GroupHeader3";
+            this.GroupHeader3.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.GroupHeader3_BeforePrint);
+            this.Bands.Add(this.GroupHeader3);
         }
+
+        /// <summary>The challan's outer group, whose handler keeps the challan's keys and whose footer is GroupFooter3.</summary>
+        private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeader3;
     }
 }

@@ -55,7 +55,20 @@ namespace AspReport.Tests
             var lines = ReportRun.Lines("SMFeeChallanhdrT107", rows.ToString());
             Assert.Contains(ReportRun.Copies("All Allied branches", 3), lines);
             Assert.DoesNotContain(lines, l => l.Contains("GVS Collection"));
-            Assert.Equal(new[] { ReportRun.Copies("A/C # : 5566-7788", 3) }, lines.Where(l => l.Contains("A/C #")));
+            Assert.Equal(new[] { ReportRun.Copies("A/C # : 5566-7788", 3), ReportRun.Copies("A/C # : 5566-7788", 3) }, lines.Where(l => l.Contains("A/C #")));
+        }
+
+        [Fact]
+        public void Each_challan_closes_with_its_own_second_bank_signature_line_and_printed_on()
+        {
+            var lines = ReportRun.Lines("SMFeeChallanhdrT107", Data());
+            int second = System.Array.FindIndex(lines, l => l.Contains("GR-1002"));
+            foreach (var challan in new[] { lines.Take(second).ToArray(), SecondChallan(lines) })
+            {
+                Assert.Contains(ReportRun.Copies("A/C # : 5566-7788", 3), challan);
+                Assert.Contains(ReportRun.Copies("Depositor  Cashier  Officer", 3), challan);
+                Assert.Contains(challan, l => l.StartsWith("Printed On"));
+            }
         }
     }
 }
