@@ -6,7 +6,7 @@ namespace SM.Models
     /// (FeeDetails) or a monthly payment (MonthlyDetails) of one.</summary>
     public class DTOSMFeechallanhdr
     {
-        public int studentid { get; set; }
+        public int? studentid { get; set; }
         public string grno { get; set; }
         public string studentno { get; set; }
         public string name { get; set; }
@@ -15,13 +15,13 @@ namespace SM.Models
         public int? acdyearid { get; set; }
         public string challanno { get; set; }
         public string feecycle { get; set; }
-        public decimal balanceamount { get; set; }
-        public int challanid { get; set; }
+        public decimal? balanceamount { get; set; }
+        public int? challanid { get; set; }
         public string connectpayno { get; set; }
         public string challandate { get; set; }
         public int transid { get; set; }
         public string feetype { get; set; }
-        public decimal amount { get; set; }
+        public decimal? amount { get; set; }
         public decimal paidamount { get; set; }
         public string transdate { get; set; }
         public List<DTOSMFeechallanhdr> FeeDetails { get; set; }

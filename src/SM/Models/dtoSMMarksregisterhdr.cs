@@ -48,7 +48,8 @@ namespace SM.Models
         public double? totalmark { get; set; }
         public double? examtotalmark { get; set; }
         public double? cpmarktotal { get; set; }
-        public decimal? obtainedmark { get; set; }
+        /// <summary>Obtained marks as a number, or "ABSENT".</summary>
+        public object obtainedmark { get; set; }
         public double? total { get; set; }
         public double? TOTAL { get; set; }
         public double? OBTAINED { get; set; }
@@ -72,7 +73,7 @@ namespace SM.Models
         /// improvement, and the student's overall percentage, grade and result.</summary>
         public List<dtoSMMarksregisterhdr> SMMarksregistersubdtls { get; set; }
         public List<DTOPTM> PTMList { get; set; }
-        public dtoSMMarksregisterhdr ClassBrilliantStudent { get; set; }
+        public dtoSMMarksregisterbrilliant ClassBrilliantStudent { get; set; }
         public List<dtoSMMarksregisterhdr> BrilliantStudents { get; set; }
         public List<dtoSMMarksregisterhdr> GradeKeys { get; set; }
         public List<dtoSMMarksregisterhdr> ClassInformationList { get; set; }
@@ -160,5 +161,11 @@ namespace SM.Models
         public double? dtloverallpercentage { get; set; }
         /// <summary>A subject line's percentage in one exam, as text.</summary>
         public string dtlpercentage { get; set; }
+    }
+
+    /// <summary>A class's brilliant student: its obtained marks are a number.</summary>
+    public class dtoSMMarksregisterbrilliant : dtoSMMarksregisterhdr
+    {
+        public new decimal? obtainedmark { get; set; }
     }
 }

@@ -43,6 +43,15 @@ namespace AspReport.Tests
         }
 
         [Fact]
+        public void A_fee_line_without_amount_or_balance_prints_the_null_text_and_leaves_the_other_challan_as_it_was()
+        {
+            var lines = ReportRun.Lines(Name, rows => { rows.Last["amount"] = null; rows.Last["balanceamount"] = null; });
+            Assert.Contains(ReportRun.Copies("Total :  7,500", 3), First(lines));
+            Assert.Contains(ReportRun.Copies("Adjusted Amount  0  Balance  -", 3), Second(lines));
+            Assert.Contains(ReportRun.Copies("Total :  0", 3), Second(lines));
+        }
+
+        [Fact]
         public void Arrears_history_keeps_the_students_earlier_vouchers_of_the_year_balance_brought_forward_and_type_two()
         {
             var rows = JArray.Parse(ReportRun.Data("api/reports/" + Name));

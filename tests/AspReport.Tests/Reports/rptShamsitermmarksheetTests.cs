@@ -30,5 +30,13 @@ namespace AspReport.Tests
             // Missing overall remarks print as a dash.
             Assert.Equal("-", lines[lines.IndexOf("Grade :  F") + 1]);
         }
+
+        [Fact]
+        public void An_absent_mark_leaves_its_cell_blank_and_the_class_marks_still_add_the_students_own_sum()
+        {
+            var lines = ReportRun.Lines("rptShamsitermmarksheet", rows => rows[0]["StudentList"][1]["obtainedmark"] = "ABSENT");
+            Assert.Contains("1  1  English  100  78  620  465.00  75.00%  A", lines);
+            Assert.Contains("2  2  Mathematics  100  91  24  620  465.00  75.00%  A", lines);
+        }
     }
 }
