@@ -1,5 +1,6 @@
 // Stand-in for the reporting suite's PDF export: writes text lines as a small valid PDF (Helvetica, WinAnsi), one page per
-// page break or per 64 lines.
+// page break or per 64 lines, each line narrowed where it is wider than the page.
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -10,6 +11,15 @@ namespace DevExpress.XtraReports.UI
     internal static class PdfText
     {
         const int LinesPerPage = 64;
+
+        // Helvetica's glyph widths, in thousandths of the font size, of the characters 32 to 126; any other counts as 556.
+        static readonly int[] Widths =
+        {
+            278, 278, 355, 556, 556, 889, 667, 191, 333, 333, 389, 584, 278, 333, 278, 278, 556, 556, 556, 556, 556, 556, 556, 556,
+            556, 556, 278, 278, 584, 584, 584, 556, 1015, 667, 667, 722, 722, 667, 611, 778, 722, 278, 500, 667, 556, 833, 722, 778,
+            667, 778, 722, 667, 611, 722, 667, 944, 667, 667, 611, 278, 278, 278, 469, 556, 333, 556, 556, 500, 556, 556, 278, 556,
+            556, 222, 222, 500, 222, 833, 556, 556, 556, 556, 333, 500, 278, 556, 500, 722, 500, 500, 500, 334, 260, 334, 584,
+        };
 
         public static void Write(Stream stream, IList<string> lines)
         {
@@ -28,7 +38,7 @@ namespace DevExpress.XtraReports.UI
             for (int i = 0; i < pages.Count; i++)
             {
                 var content = new StringBuilder("BT /F1 9 Tf 11 TL 36 806 Td\n");
-                foreach (var l in pages[i]) content.Append('(').Append(Escape(l)).Append(") Tj T*\n");
+                foreach (var l in pages[i]) content.Append(Scale(l)).Append(" Tz (").Append(Escape(l)).Append(") Tj T*\n");
                 content.Append("ET");
                 objects.Add("<< /Type /Page /Parent 2 0 R /MediaBox [0 0 595 842] /Resources << /Font << /F1 3 0 R >> >> /Contents " + (5 + 2 * i) + " 0 R >>");
                 objects.Add("<< /Length " + Latin(content.ToString()).Length + " >>\nstream\n" + content + "\nendstream");
@@ -47,6 +57,9 @@ namespace DevExpress.XtraReports.UI
             Put("trailer\n<< /Size " + (objects.Count + 1) + " /Root 1 0 R >>\nstartxref\n" + xref + "\n%%EOF\n");
             pdf.WriteTo(stream);
         }
+
+        /// <summary>The horizontal scale, in percent, that keeps a line of 9 pt text within the page less its 36 pt margins.</summary>
+        static int Scale(string line) => (int)Math.Min(100, 100 * (595 - 2 * 36) / (line.Sum(c => c >= 32 && c < 127 ? Widths[c - 32] : 556) * 9 / 1000.0));
 
         static byte[] Latin(string s) => Encoding.GetEncoding(1252).GetBytes(s);
 

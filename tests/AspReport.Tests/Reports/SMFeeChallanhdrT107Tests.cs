@@ -23,6 +23,14 @@ namespace AspReport.Tests
         }
 
         [Fact]
+        public void Pdf_shows_each_copy_of_a_line_wider_than_the_page_to_its_end()
+        {
+            var report = ReportRun.Create("SMFeeChallanhdrT107");
+            report.DataSource = ReportRun.Rows(Data());
+            Assert.Contains(string.Join(" ", Enumerable.Repeat("Issue Date : 01-Mar-2024 Fee Month : March 2024", 3)), ReportRun.PdfLines(report));
+        }
+
+        [Fact]
         public void Without_arrears_the_fine_is_dropped_and_an_advance_above_the_amount_prints_in_parentheses()
         {
             var second = SecondChallan(ReportRun.Lines("SMFeeChallanhdrT107", Data()));
