@@ -273,8 +273,8 @@ namespace SM.Reporting
             double total = 0;
             PivotDrillDownDataSource drillDownDS1 = e.CreateDrillDownDataSource();
 
-            // drillDownDS1[0] is read before RowCount is checked. A cell with no underlying rows
-            // therefore faults on the index before the count test runs.
+            // drillDownDS1[0] is read before RowCount is checked; a cell with no underlying rows
+            // reads it as null, so the count test is not reached.
             if (drillDownDS1 != null && drillDownDS1[0] != null && drillDownDS1.RowCount > 0)
             {
                 e.DisplayText = string.Format("{0}", drillDownDS1[0][e.DataField]);
