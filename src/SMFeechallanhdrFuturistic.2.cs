@@ -154,7 +154,6 @@ namespace SM.Reporting
 
         private void grpstudentinfo_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            bool showstudentno = false;
             // Stored values are refreshed only when student, challan or challan date differ from
             // the last group printed.
             if ((studentid != Convert.ToInt32(this.GetCurrentColumnValue("studentid") == null ? 0 : this.GetCurrentColumnValue("studentid"))) ||
@@ -166,11 +165,10 @@ namespace SM.Reporting
                 this.challandate = this.GetCurrentColumnValue("challandate") == null ? (DateTime?)null : this.GetCurrentColumnValue("challandate").ToDateN();
                 this.academicyearid = Convert.ToInt32(this.GetCurrentColumnValue("academicyearid") == null ? 0 : this.GetCurrentColumnValue("academicyearid"));
                 this.connectpayno = (this.GetCurrentColumnValue("connectpayno") == null ? 0 : this.GetCurrentColumnValue("connectpayno")).ToString();
-
-                // The student number shows only when the caption lacks "Student " with its
-                // trailing space. A null caption becomes "0", so the number shows.
-                showstudentno = !(this.GetCurrentColumnValue("studentnocaption") == null ? 0 : this.GetCurrentColumnValue("studentnocaption")).ToString().Contains("Student ");
             }
+            // The student number shows only when the caption lacks "Student " with its
+            // trailing space. A null caption becomes "0", so the number shows.
+            bool showstudentno = !(this.GetCurrentColumnValue("studentnocaption") == null ? 0 : this.GetCurrentColumnValue("studentnocaption")).ToString().Contains("Student ");
 
             this.lblstudentid3.Visible = this.txtstudentid3.Visible = this.txtstudentid2.Visible = this.txtstudentid1.Visible = this.lblstudentid2.Visible = this.lblstudentid1.Visible = showstudentno;
             // The same account text goes to all three copies. It may be empty if no row supplied
