@@ -173,7 +173,6 @@ namespace SM.Reporting
 
         private void grpstudentinfo_BeforePrint(object sender, PrintEventArgs e)
         {
-            bool showStudentId = false;
             // Header values are reread only when the student, challan or challan date changes.
             // Otherwise the cached values from the previous record stay in use.
             if (studentid != Convert.ToInt32(GetCurrentColumnValue("studentid") == null ? 0 : GetCurrentColumnValue("studentid")) ||
@@ -185,10 +184,10 @@ namespace SM.Reporting
                 challandate = GetCurrentColumnValue("challandate") == null ? new DateTime?() : GetCurrentColumnValue("challandate").ToDateN();
                 academicyearid = Convert.ToInt32(GetCurrentColumnValue("academicyearid") == null ? 0 : GetCurrentColumnValue("academicyearid"));
                 connectpayno = (GetCurrentColumnValue("connectpayno") == null ? 0 : GetCurrentColumnValue("connectpayno")).ToString();
-                // The student number is shown only when the caption does not contain "Student ". A
-                // missing caption becomes "0", so the number is shown.
-                showStudentId = !(GetCurrentColumnValue("studentnocaption") == null ? 0 : GetCurrentColumnValue("studentnocaption")).ToString().Contains("Student ");
             }
+            // The student number is shown only when the caption does not contain "Student ". A
+            // missing caption becomes "0", so the number is shown.
+            bool showStudentId = !(GetCurrentColumnValue("studentnocaption") == null ? 0 : GetCurrentColumnValue("studentnocaption")).ToString().Contains("Student ");
 
             // Student Information
             lblstudentid1.Visible = lblstudentid2.Visible = lblstudentid3.Visible

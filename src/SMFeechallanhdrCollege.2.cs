@@ -173,10 +173,8 @@ namespace SM.Reporting
 
         private void grpstudentinfo_BeforePrint(object sender, PrintEventArgs e)
         {
-            bool isShow = false;
             // The cached keys are refreshed only when student, challan or challan date differs
-            // from the previous band. isShow stays false unless this band starts a new
-            // combination.
+            // from the previous band.
             if (studentid != Convert.ToInt32(GetCurrentColumnValue("studentid") == null ? 0 : GetCurrentColumnValue("studentid"))
               || challanid != Convert.ToInt32(GetCurrentColumnValue("challanid") == null ? 0 : GetCurrentColumnValue("challanid"))
               || challandate != GetCurrentColumnValue("challandate")?.ToDateN())
@@ -188,10 +186,10 @@ namespace SM.Reporting
                 // A null value becomes "0", which is neither blank nor "NULL", so the reference
                 // row still prints.
                 connectpayno = ((GetCurrentColumnValue("connectpayno") == null ? 0 : GetCurrentColumnValue("connectpayno"))).ToString();
-                // Student number labels are shown only when the caption text does not contain
-                // "Student ". A null caption becomes "0", so they are shown.
-                isShow = !(GetCurrentColumnValue("studentnocaption") == null ? 0 : GetCurrentColumnValue("studentnocaption")).ToString().Contains("Student ");
             }
+            // Student number labels are shown only when the caption text does not contain
+            // "Student ". A null caption becomes "0", so they are shown.
+            bool isShow = !(GetCurrentColumnValue("studentnocaption") == null ? 0 : GetCurrentColumnValue("studentnocaption")).ToString().Contains("Student ");
             lblstudentid1.Visible = lblstudentid2.Visible = lblstudentid3.Visible = txtstudentid1.Visible = txtstudentid2.Visible = txtstudentid3.Visible = isShow;
 
             // bankaccount comes from the report-level BeforePrint. An empty value hides the

@@ -144,7 +144,6 @@ namespace SM.Reporting
         }
         private void grpstudentinfo_BeforePrint(object sender, PrintEventArgs e)
         { 
-            bool visible = false;
             // The slip's fields are read again only when the student, challan or challan date
             // changes.
             if (studentid != Convert.ToInt32(GetCurrentColumnValue("studentid") == null ? 0 : GetCurrentColumnValue("studentid")) || challanid != Convert.ToInt32(GetCurrentColumnValue("challanid") == null ? 0 : GetCurrentColumnValue("challanid")) || challandate != (GetCurrentColumnValue("challandate") == null ? null : GetCurrentColumnValue("challandate").ToDateN()))
@@ -154,12 +153,10 @@ namespace SM.Reporting
                 challandate = (GetCurrentColumnValue("challandate") == null ? null : GetCurrentColumnValue("challandate").ToDateN());
                 academicyearid = Convert.ToInt32(GetCurrentColumnValue("academicyearid") == null ? 0 : GetCurrentColumnValue("academicyearid"));
                 connectpayno = (GetCurrentColumnValue("connectpayno") == null ? 0 : GetCurrentColumnValue("connectpayno")).ToString();
-                // A missing caption becomes "0", which lacks "Student ", so the student number is
-                // shown.
-                visible = (GetCurrentColumnValue("studentnocaption") == null ? 0 : GetCurrentColumnValue("studentnocaption")).ToString().Contains("Student ") == false;
             }
-            // visible stays false unless the key changed on this row and the caption lacks
-            // "Student ".
+            // A missing caption becomes "0", which lacks "Student ", so the student number is
+            // shown.
+            bool visible = (GetCurrentColumnValue("studentnocaption") == null ? 0 : GetCurrentColumnValue("studentnocaption")).ToString().Contains("Student ") == false;
             lblstudentid1.Visible= lblstudentid2.Visible= lblstudentid3.Visible= txtstudentid1.Visible= txtstudentid2.Visible= txtstudentid3.Visible = visible;
             txtbankaccount1.Text = txtbankaccount2.Text = txtbankaccount3.Text = bankaccount;
             lblbankaccount1.Visible = lblbankaccount2.Visible = lblbankaccount3.Visible = txtbankaccount1.Visible = txtbankaccount2.Visible = txtbankaccount3.Visible = !string.IsNullOrWhiteSpace(bankaccount);

@@ -175,7 +175,6 @@ namespace SM.Reporting
 
         private void grpstudentinfo_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            bool isnouse = false;
             // The cached student, challan and date values are reloaded only when one of these
             // three keys changes.
             if (studentid != Convert.ToInt32(GetCurrentColumnValue("studentid") == null ? 0 : GetCurrentColumnValue("studentid"))
@@ -187,10 +186,10 @@ namespace SM.Reporting
                 challandate = (GetCurrentColumnValue("challandate") == null ? (DateTime?)null : GetCurrentColumnValue("challandate").ToDateN());
                 academicyearid = Convert.ToInt32(GetCurrentColumnValue("academicyearid") == null ? 0 : GetCurrentColumnValue("academicyearid"));
                 connectpayno = (GetCurrentColumnValue("connectpayno") == null ? 0 : GetCurrentColumnValue("connectpayno")).ToString();
-                // The student number is shown when the caption does not contain "Student " with
-                // the trailing space.
-                isnouse = !(GetCurrentColumnValue("studentnocaption") == null ? 0 : GetCurrentColumnValue("studentnocaption")).ToString().Contains("Student ");
             }
+            // The student number is shown when the caption does not contain "Student " with
+            // the trailing space.
+            bool isnouse = !(GetCurrentColumnValue("studentnocaption") == null ? 0 : GetCurrentColumnValue("studentnocaption")).ToString().Contains("Student ");
 
             lblstudentid1.Visible = lblstudentid2.Visible = lblstudentid3.Visible = 
                 txtstudentid1.Visible = txtstudentid2.Visible = txtstudentid3.Visible = isnouse;

@@ -142,7 +142,6 @@ namespace SM.Reporting {
         private void grdarears1_CustomRowHeight(object sender, DevExpress.XtraReports.UI.PivotGrid.PivotCustomRowHeightEventArgs e) { e.RowHeight = 14; }
 
         private void grpstudentinfo_BeforePrint(object sender, PrintEventArgs e) {
-            bool check = false;
             // The key fields are read again only when the student, challan or challan date differs
             // from the previous print.
             if (studentid != Convert.ToInt32(GetCurrentColumnValue("studentid") == null ? 0 : GetCurrentColumnValue("studentid"))
@@ -156,9 +155,9 @@ namespace SM.Reporting {
                 academicyearid = Convert.ToInt32(GetCurrentColumnValue("academicyearid") == null ? 0 : GetCurrentColumnValue("academicyearid"));
                 // A null payment reference becomes "0".
                 connectpayno = (GetCurrentColumnValue("connectpayno") == null ? (Object)0 : (GetCurrentColumnValue("connectpayno"))).ToString();
-                // Student number controls show only when the caption does not contain "Student ".
-                check = !(GetCurrentColumnValue("studentnocaption") == null ? (object)0 : GetCurrentColumnValue("studentnocaption")).ToString().Contains("Student ");
             }
+            // Student number controls show only when the caption does not contain "Student ".
+            bool check = !(GetCurrentColumnValue("studentnocaption") == null ? (object)0 : GetCurrentColumnValue("studentnocaption")).ToString().Contains("Student ");
             this.txtstudentid1.Visible = (this.txtstudentid2.Visible = (this.txtstudentid3.Visible = (this.lblstudentid1.Visible = (this.lblstudentid2.Visible = (this.lblstudentid3.Visible = check)))));
             this.txtbankaccount1.Text = (this.txtbankaccount2.Text = (this.txtbankaccount3.Text = bankaccount));
             // Account controls hide when no row supplied an account.
