@@ -33,12 +33,12 @@ namespace SM.Reporting
             // The cached keys change only when student, challan or challan date differs from the
             // previous row. academicyearid is refreshed only then, so it always belongs to the
             // current key.
-            if (studentid != Convert.ToInt32(GetCurrentColumnValue("studentid") == null ? (object)0 : GetCurrentColumnValue("studentid")) || challanid != Convert.ToInt32(GetCurrentColumnValue("challanid") == null ? (object)0 : GetCurrentColumnValue("challanid")) || challandate != GetCurrentColumnValue("challandate")?.ToDateN())
+            if (studentid != Convert.ToInt32(GetCurrentColumnValue("studentid") == null ? 0 : GetCurrentColumnValue("studentid")) || challanid != Convert.ToInt32(GetCurrentColumnValue("challanid") == null ? 0 : GetCurrentColumnValue("challanid")) || challandate != GetCurrentColumnValue("challandate")?.ToDateN())
             {
-                studentid = Convert.ToInt32(GetCurrentColumnValue("studentid") == null ? (object)0 : GetCurrentColumnValue("studentid"));
-                challanid = Convert.ToInt32(GetCurrentColumnValue("challanid") == null ? (object)0 : GetCurrentColumnValue("challanid"));
+                studentid = Convert.ToInt32(GetCurrentColumnValue("studentid") == null ? 0 : GetCurrentColumnValue("studentid"));
+                challanid = Convert.ToInt32(GetCurrentColumnValue("challanid") == null ? 0 : GetCurrentColumnValue("challanid"));
                 challandate = GetCurrentColumnValue("challandate")?.ToDateN();
-                academicyearid = Convert.ToInt32(GetCurrentColumnValue("academicyearid") == null ? (object)0 : GetCurrentColumnValue("academicyearid"));
+                academicyearid = Convert.ToInt32(GetCurrentColumnValue("academicyearid") == null ? 0 : GetCurrentColumnValue("academicyearid"));
             }
         }
 

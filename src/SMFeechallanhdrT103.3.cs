@@ -20,7 +20,7 @@ namespace SM.Reporting {
 
 			double paybleamount = Convert.ToDouble(GetCurrentColumnValue("diramountbeforduedate") == null ? 0 : GetCurrentColumnValue("diramountbeforduedate"));
 			double installmentamount = Convert.ToDouble(GetCurrentColumnValue("installmentamount") == null ? 0 : GetCurrentColumnValue("installmentamount"));
-			arearsamount = Convert.ToDouble(GetCurrentColumnValue("arearsamount") == null ? (object)0 : GetCurrentColumnValue("arearsamount"));
+			arearsamount = Convert.ToDouble(GetCurrentColumnValue("arearsamount") == null ? 0 : GetCurrentColumnValue("arearsamount"));
 			double discount = Convert.ToDouble(GetCurrentColumnValue("discountamount") == null ? 0 : GetCurrentColumnValue("discountamount"));
 			double paycharges = Convert.ToDouble(GetCurrentColumnValue("paycharges") == null ? 0 : GetCurrentColumnValue("paycharges"));
 			double advance = Convert.ToDouble(GetCurrentColumnValue("advance") == null ? 0 : GetCurrentColumnValue("advance"));

@@ -330,7 +330,7 @@ namespace SM.Reporting
                     .Select(s => s.SMFeechallaninstdtls).FirstOrDefault();
                 // The header value is the period detail id, converted to int for comparison with
                 // perioddtlid.
-                int perioddtlid = ((object) e.Value).ToInt();
+                int perioddtlid = e.Value.ToInt();
                 if (challanInstallmentdtls != null && challanInstallmentdtls.Count > 0)
                 {
                     bool exists = challanInstallmentdtls.Exists(w => w.perioddtlid == perioddtlid);
@@ -359,7 +359,7 @@ namespace SM.Reporting
             {
                 List<SMFeechallaninstdtl> challanInstallmentdtls = ChallanInstallment.Where(w => w.challanid == challanid)
                     .Select(s => s.SMFeechallaninstdtls).FirstOrDefault();
-                int perioddtlid = ((object) e.Value).ToInt();
+                int perioddtlid = e.Value.ToInt();
                 if (challanInstallmentdtls != null && challanInstallmentdtls.Count > 0)
                 {
                     bool exists = challanInstallmentdtls.Exists(w => w.perioddtlid == perioddtlid);
@@ -384,7 +384,7 @@ namespace SM.Reporting
             {
                 List<SMFeechallaninstdtl> challanInstallmentdtls = ChallanInstallment.Where(w => w.challanid == challanid)
                     .Select(s => s.SMFeechallaninstdtls).FirstOrDefault();
-                int perioddtlid = ((object) e.Value).ToInt();
+                int perioddtlid = e.Value.ToInt();
                 if (challanInstallmentdtls != null && challanInstallmentdtls.Count > 0)
                 {
                     bool exists = challanInstallmentdtls.Exists(w => w.perioddtlid == perioddtlid);

@@ -154,10 +154,10 @@ namespace SM.Reporting {
                     GetCurrentColumnValue("challandate").ToDateN() : (DateTime?)null;
                 academicyearid = Convert.ToInt32(GetCurrentColumnValue("academicyearid") == null ? 0 : GetCurrentColumnValue("academicyearid"));
                 // A null payment reference becomes "0".
-                connectpayno = (GetCurrentColumnValue("connectpayno") == null ? (Object)0 : (GetCurrentColumnValue("connectpayno"))).ToString();
+                connectpayno = (GetCurrentColumnValue("connectpayno") == null ? 0 : (GetCurrentColumnValue("connectpayno"))).ToString();
             }
             // Student number controls show only when the caption does not contain "Student ".
-            bool check = !(GetCurrentColumnValue("studentnocaption") == null ? (object)0 : GetCurrentColumnValue("studentnocaption")).ToString().Contains("Student ");
+            bool check = !(GetCurrentColumnValue("studentnocaption") == null ? 0 : GetCurrentColumnValue("studentnocaption")).ToString().Contains("Student ");
             this.txtstudentid1.Visible = (this.txtstudentid2.Visible = (this.txtstudentid3.Visible = (this.lblstudentid1.Visible = (this.lblstudentid2.Visible = (this.lblstudentid3.Visible = check)))));
             this.txtbankaccount1.Text = (this.txtbankaccount2.Text = (this.txtbankaccount3.Text = bankaccount));
             // Account controls hide when no row supplied an account.

@@ -261,7 +261,7 @@ namespace SM.Reporting
                 // Only the installment plan whose challanid equals this report's challanid field
                 // counts. If there is no match, installment is null.
                 var installment = ChallanInstallment.FirstOrDefault(w => w.challanid == challanid)?.SMFeechallaninstdtls;
-                var perioddtlid = ((object)e.Value).ToInt();
+                var perioddtlid = e.Value.ToInt();
                 // LightGray marks a period that appears in the matched installment plan, and
                 // Transparent marks any other period.
                 var color1 = (installment != null && installment.Exists(w => w.perioddtlid == perioddtlid)) ? Color.LightGray : Color.Transparent;

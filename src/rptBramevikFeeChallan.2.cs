@@ -36,7 +36,7 @@ namespace SM.Reporting
             {
                 studentid = Convert.ToInt32(GetCurrentColumnValue("studentid") == null ? 0 : GetCurrentColumnValue("studentid"));
                 challanid = Convert.ToInt32(GetCurrentColumnValue("challanid") == null ? 0 : GetCurrentColumnValue("challanid"));
-                challandate = GetCurrentColumnValue("challandate") != null ? ((object)GetCurrentColumnValue("challandate")).ToDateN() : null;
+                challandate = GetCurrentColumnValue("challandate") != null ? GetCurrentColumnValue("challandate").ToDateN() : null;
                 perioddtlid = Convert.ToInt32(GetCurrentColumnValue("perioddtlid") == null ? 0 : GetCurrentColumnValue("perioddtlid"));
                 academicyearid = Convert.ToInt32(GetCurrentColumnValue("academicyearid") == null ? 0 : GetCurrentColumnValue("academicyearid"));
             }

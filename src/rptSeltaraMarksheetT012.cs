@@ -133,7 +133,7 @@ namespace SM.Reporting
                 {
                     // Each visible row field gets its own name, pushed down one line, as its
                     // caption. str ends up holding only the last one.
-                    str = Environment.NewLine + ((object)f).ToString();
+                    str = Environment.NewLine + f.ToString();
                     f.Caption = str;
                 }
             }

@@ -124,7 +124,7 @@ namespace SM.Reporting
         private void lbldtlgrade_BeforePrint(object sender, PrintEventArgs e)
         {
             // A null or blank dtlgrade prints as "-".
-            lbldtlgrade.Text = this == null ? "-" : GetCurrentColumnValue("dtlgrade") == null || ((string)GetCurrentColumnValue("dtlgrade").ToString()).IsNullOrWhiteSpace() ? "-" : ((string)GetCurrentColumnValue("dtlgrade").ToString()).IsNullOrWhiteSpace() ? "-" : GetCurrentColumnValue("dtlgrade").ToString();
+            lbldtlgrade.Text = this == null ? "-" : GetCurrentColumnValue("dtlgrade") == null || GetCurrentColumnValue("dtlgrade").ToString().IsNullOrWhiteSpace() ? "-" : GetCurrentColumnValue("dtlgrade").ToString().IsNullOrWhiteSpace() ? "-" : GetCurrentColumnValue("dtlgrade").ToString();
         }
 
         protected override void Dispose(bool disposing)
