@@ -23,9 +23,9 @@ namespace SM.Reporting
                     // Relies on challanid as last set by grpstudentinfo_BeforePrint, so the
                     // shading follows the slip currently printing. Only the first matching
                     // challan's instalment list is checked.
-                    List<SMFeechallaninstdtl> obj = ChallanInstallment.Where(w => w.challanid == challanid).Select(s => s.SMFeechallaninstdtls).FirstOrDefault();
+                    List<SMFeechallaninstdtl> installmentdtls = ChallanInstallment.Where(w => w.challanid == challanid).Select(s => s.SMFeechallaninstdtls).FirstOrDefault();
                     int perioddtlid = ExtensionConversion.ToInt(e.Value);
-                    if (obj != null && obj.Count > 0 && obj.Exists(w => w.perioddtlid == perioddtlid))
+                    if (installmentdtls != null && installmentdtls.Count > 0 && installmentdtls.Exists(w => w.perioddtlid == perioddtlid))
                     {
                         // Colours are set on grid fields 0 to 5 as a whole, not on a single cell.
                         // The grid must keep at least six fields, or these indexes throw.
@@ -63,9 +63,9 @@ namespace SM.Reporting
                 {
                     // Same rule as the second grid. The two handlers must stay in step so every
                     // copy of the slip shades the same periods.
-                    List<SMFeechallaninstdtl> obj = ChallanInstallment.Where(w => w.challanid == challanid).Select(s => s.SMFeechallaninstdtls).FirstOrDefault();
+                    List<SMFeechallaninstdtl> installmentdtls = ChallanInstallment.Where(w => w.challanid == challanid).Select(s => s.SMFeechallaninstdtls).FirstOrDefault();
                     int perioddtlid = ExtensionConversion.ToInt(e.Value);
-                    if (obj != null && obj.Count > 0 && obj.Exists(w => w.perioddtlid == perioddtlid))
+                    if (installmentdtls != null && installmentdtls.Count > 0 && installmentdtls.Exists(w => w.perioddtlid == perioddtlid))
                     {
                         grdarears1.Fields[0].Appearance.FieldValue.BackColor = Color.LightGray;
                         grdarears1.Fields[1].Appearance.FieldValue.BackColor = Color.LightGray;

@@ -344,12 +344,12 @@ namespace SM.Reporting
             {
                 // Uses the instalment details of the first entry whose challanid matches the
                 // current challan. If several entries share that id, the later ones are ignored.
-                // If none match, t2 is null and the row falls through to the transparent branch.
-                var t2 = ChallanInstallment.Where(w => w.challanid == challanid)
+                // If none match, installmentdtls is null and the row falls through to the transparent branch.
+                var installmentdtls = ChallanInstallment.Where(w => w.challanid == challanid)
                    .Select(s => s.SMFeechallaninstdtls).FirstOrDefault();
                 // The displayed value is compared as an int against each instalment's perioddtlid.
                 int perioddtlid = ExtensionConversion.ToInt(e.Value);
-                if (t2 != null && t2.Count > 0 && t2.Exists(w => w.perioddtlid == perioddtlid))
+                if (installmentdtls != null && installmentdtls.Count > 0 && installmentdtls.Exists(w => w.perioddtlid == perioddtlid))
                 {
                     // Fields are addressed by position, so this depends on the order of
                     // grdarears3.Fields. Fewer than six fields would throw, and fields after index

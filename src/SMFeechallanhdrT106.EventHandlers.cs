@@ -189,10 +189,10 @@ namespace SM.Reporting
             }
             // The student number is shown when the caption does not contain "Student " with
             // the trailing space.
-            bool isnouse = !(GetCurrentColumnValue("studentnocaption") == null ? 0 : GetCurrentColumnValue("studentnocaption")).ToString().Contains("Student ");
+            bool showstudentno = !(GetCurrentColumnValue("studentnocaption") == null ? 0 : GetCurrentColumnValue("studentnocaption")).ToString().Contains("Student ");
 
             lblstudentid1.Visible = lblstudentid2.Visible = lblstudentid3.Visible = 
-                txtstudentid1.Visible = txtstudentid2.Visible = txtstudentid3.Visible = isnouse;
+                txtstudentid1.Visible = txtstudentid2.Visible = txtstudentid3.Visible = showstudentno;
 
             // When no row had both bank fields, the label and value are hidden on all three
             // copies.

@@ -157,8 +157,8 @@ namespace SM.Reporting {
                 connectpayno = (GetCurrentColumnValue("connectpayno") == null ? 0 : (GetCurrentColumnValue("connectpayno"))).ToString();
             }
             // Student number controls show only when the caption does not contain "Student ".
-            bool check = !(GetCurrentColumnValue("studentnocaption") == null ? 0 : GetCurrentColumnValue("studentnocaption")).ToString().Contains("Student ");
-            this.txtstudentid1.Visible = (this.txtstudentid2.Visible = (this.txtstudentid3.Visible = (this.lblstudentid1.Visible = (this.lblstudentid2.Visible = (this.lblstudentid3.Visible = check)))));
+            bool showstudentno = !(GetCurrentColumnValue("studentnocaption") == null ? 0 : GetCurrentColumnValue("studentnocaption")).ToString().Contains("Student ");
+            this.txtstudentid1.Visible = (this.txtstudentid2.Visible = (this.txtstudentid3.Visible = (this.lblstudentid1.Visible = (this.lblstudentid2.Visible = (this.lblstudentid3.Visible = showstudentno)))));
             this.txtbankaccount1.Text = (this.txtbankaccount2.Text = (this.txtbankaccount3.Text = bankaccount));
             // Account controls hide when no row supplied an account.
             this.txtbankaccount1.Visible = (this.txtbankaccount2.Visible = (this.txtbankaccount3.Visible = (this.lblbankaccount1.Visible = (this.lblbankaccount2.Visible = (this.lblbankaccount3.Visible = !string.IsNullOrWhiteSpace(bankaccount))))));

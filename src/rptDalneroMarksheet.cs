@@ -240,14 +240,14 @@ namespace SM.Reporting
 
             if (GradeKey != null && GradeKey.Count > 0)
             {
-                var list3 = GradeKey.Where(w => w.courseid == courseid).ToList();
-                if (list3 != null && list3.Count > 0)
+                var gradekeys = GradeKey.Where(w => w.courseid == courseid).ToList();
+                if (gradekeys != null && gradekeys.Count > 0)
                 {
-                    this.grdgradescale.DataSource = list3;
+                    this.grdgradescale.DataSource = gradekeys;
                 }
                 // The grid is hidden when this course has no grade keys. When GradeKey is empty,
                 // the grid's visibility and data are left as they were.
-                grdgradescale.Visible = list3 != null && list3.Count > 0;
+                grdgradescale.Visible = gradekeys != null && gradekeys.Count > 0;
             }
         }
 

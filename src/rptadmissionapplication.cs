@@ -81,11 +81,11 @@ namespace SM.Reporting
             // missing date keeps the period labels visible.
             if ((this.GetCurrentColumnValue("fromdate") != null) && (this.GetCurrentColumnValue("tilldate") != null))
             {
-                string str = (this.GetCurrentColumnValue("fromdate") == null) ? "" : this.GetCurrentColumnValue("fromdate").ToString();
-                string str2 = (this.GetCurrentColumnValue("tilldate") == null) ? "" : this.GetCurrentColumnValue("tilldate").ToString();
+                string fromdate = (this.GetCurrentColumnValue("fromdate") == null) ? "" : this.GetCurrentColumnValue("fromdate").ToString();
+                string tilldate = (this.GetCurrentColumnValue("tilldate") == null) ? "" : this.GetCurrentColumnValue("tilldate").ToString();
                 // All four period controls are hidden only when both dates are empty; one empty
                 // date still shows the whole "For the period ... To ..." line.
-                if (string.IsNullOrEmpty(str) && string.IsNullOrEmpty(str2))
+                if (string.IsNullOrEmpty(fromdate) && string.IsNullOrEmpty(tilldate))
                 {
                     this.lblfromdate.Visible = false;
                     this.txtfromdate.Visible = false;

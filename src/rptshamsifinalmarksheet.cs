@@ -391,8 +391,8 @@ namespace SM.Reporting
                         // obtained of 500 gives 82.50. When both are 0, 0/0 is NaN, which the next
                         // lines show as blank.
                         percentage = (obtainedmarks * 100) / totalmarks;
-                        string a = string.Format("{0:n2}", percentage);
-                        e.DisplayText = a != "NaN" ? a : string.Empty;
+                        string percentagetext = string.Format("{0:n2}", percentage);
+                        e.DisplayText = percentagetext != "NaN" ? percentagetext : string.Empty;
                     }
                     else if (e.DataField.FieldName == "dtlgrade")
                     {
@@ -401,11 +401,11 @@ namespace SM.Reporting
                         // converted by ToInt. It reuses the percentage from the dtlpercentage
                         // cell, so that cell must be drawn before this one. No matching band gives
                         // an empty string.
-                        string a = GradeKey.Where(w => w.courseid == courseid && percentage.ToInt() >= w.lowerper && percentage.ToInt() <= w.upperper)
+                        string gradetext = GradeKey.Where(w => w.courseid == courseid && percentage.ToInt() >= w.lowerper && percentage.ToInt() <= w.upperper)
                                     .Select(s => s.gradescale.IsNullOrWhiteSpace() ? "" : s.gradescale).FirstOrDefault() != null ?
                                     GradeKey.Where(w => w.courseid == courseid && percentage.ToInt() >= w.lowerper && percentage.ToInt() <= w.upperper)
                                     .Select(s => s.gradescale.IsNullOrWhiteSpace() ? "" : s.gradescale).FirstOrDefault() : string.Empty;
-                        e.DisplayText = a;
+                        e.DisplayText = gradetext;
                     }
                     else
                     {

@@ -102,12 +102,12 @@ namespace BRITEVEX.Reporting
         {
             // A null column value is turned into an empty string, so null and empty are treated
             // the same.
-            string f = GetCurrentColumnValue("fromdate") == null ? "" : GetCurrentColumnValue("fromdate").ToString();
-            string a = GetCurrentColumnValue("tilldate") == null ? "" : GetCurrentColumnValue("tilldate").ToString();
+            string fromdate = GetCurrentColumnValue("fromdate") == null ? "" : GetCurrentColumnValue("fromdate").ToString();
+            string tilldate = GetCurrentColumnValue("tilldate") == null ? "" : GetCurrentColumnValue("tilldate").ToString();
             // The four range controls are hidden only when both dates are missing. If either date
             // is given, all four are shown, and a null date label prints "-" through its
             // NullValueText.
-            if(string.IsNullOrEmpty(f) && string.IsNullOrEmpty(a))
+            if(string.IsNullOrEmpty(fromdate) && string.IsNullOrEmpty(tilldate))
             {
                 lblfromdate.Visible = false;
                 txtfromdate.Visible = false;
