@@ -32,19 +32,24 @@ namespace SM.Reporting
             client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
         }
 
+        private HttpRequestMessage CreateGetRequest(string path, string bearer)
+        {
+            HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Get, path);
+            request.Headers.Authorization = new AuthenticationHeaderValue("Bearer", bearer);
+            return request;
+        }
+
         /// <summary>
         /// Blocks on .Result for the response and body. Any status other than 200 or 401 returns an
         /// empty DataTransferObject instead of throwing.
         /// </summary>
         public DataTransferObject<object> GetAsync(string path)
         {
-            // This header is set on the shared client, so it applies to every request this
-            // instance sends, including overlapping calls.
-            client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
-
+            // The bearer header is set on this request only, so overlapping calls on this
+            // instance do not share it.
             DataTransferObject<object> result = new DataTransferObject<object>();
 
-            HttpResponseMessage response = client.GetAsync(path).Result;
+            HttpResponseMessage response = client.SendAsync(CreateGetRequest(path, token)).Result;
             if (response.StatusCode == HttpStatusCode.OK)
             {
                 result = JsonConvert.DeserializeObject<DataTransferObject<object>>(response.Content.ReadAsStringAsync().Result);
@@ -54,10 +59,12 @@ namespace SM.Reporting
                 //token-н тус жлийн хугацаа дуусч байна. Шинээр оноогоод бичил урьдын WS буцааж ажиллуулна.
                 token = getToken();
 
-                // Retries with the new token through recursion. If the login keeps failing and
-                // returns an empty token, each retry gets another 401 and the recursion never
-                // stops.
-                result = GetAsync(path);
+                // Retries with the new token through recursion only when the login returned one,
+                // so a failing login ends the retries.
+                if (!string.IsNullOrEmpty(token))
+                {
+                    result = GetAsync(path);
+                }
             }
             return result;
         }
@@ -69,12 +76,10 @@ namespace SM.Reporting
         /// </summary>
         public async Task<IList> GetAsyncV2(string path)
         {
-            client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
-
             DataTransferObject<IList> result = new DataTransferObject<IList>();
 
             // The send blocks on .Result, even though the body read below is awaited.
-            HttpResponseMessage response = client.GetAsync(path).Result;
+            HttpResponseMessage response = client.SendAsync(CreateGetRequest(path, token)).Result;
             if (response.StatusCode == HttpStatusCode.OK)
             {
                 string content = await response.Content.ReadAsStringAsync();
@@ -87,7 +92,10 @@ namespace SM.Reporting
 
                 // Only Data is copied from the retry, and the rest of result stays at its default
                 // values.
-                result.Data = await GetAsyncV2(path);
+                if (!string.IsNullOrEmpty(token))
+                {
+                    result.Data = await GetAsyncV2(path);
+                }
             }
             return result.Data;
         }
@@ -98,11 +106,9 @@ namespace SM.Reporting
         /// </summary>
         public async Task<IList> GetAsyncV2(string path, string tokenparam)
         {
-            client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", tokenparam);
-
             DataTransferObject<IList> result = new DataTransferObject<IList>();
 
-            HttpResponseMessage response = client.GetAsync(path).Result;
+            HttpResponseMessage response = client.SendAsync(CreateGetRequest(path, tokenparam)).Result;
             if (response.StatusCode == HttpStatusCode.OK)
             {
                 string content = await response.Content.ReadAsStringAsync();
@@ -117,16 +123,18 @@ namespace SM.Reporting
         /// </summary>
         public async Task<HttpResponseMessage> GetAsyncV2String(string path)
         {
-            client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
-
-            HttpResponseMessage response = await client.GetAsync(path);
+            HttpResponseMessage response = await client.SendAsync(CreateGetRequest(path, token));
 
             if (response.StatusCode == HttpStatusCode.Unauthorized)
             {
                 //token-н тус жлийн хугацаа дуусч байна. Шинээр оноогоод бичил урьдын WS буцааж ажиллуулна.
                 token = await getTokenV2();
 
-                response = await GetAsyncV2String(path);
+                if (!string.IsNullOrEmpty(token))
+                {
+                    response.Dispose();
+                    response = await GetAsyncV2String(path);
+                }
             }
             
             return response;
@@ -139,14 +147,13 @@ namespace SM.Reporting
         /// </summary>
         public async Task<HttpResponseMessage> GetAsyncV2String(string path, string paramstoken)
         {
-            client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", paramstoken);
-
-            HttpResponseMessage response = await client.GetAsync(path);
+            HttpResponseMessage response = await client.SendAsync(CreateGetRequest(path, paramstoken));
             if (response.StatusCode == HttpStatusCode.Unauthorized)
             {
                 //token-н тус жлийн хугацаа дуусч байна. Шинээр оноогоод бичил урьдын WS буцааж ажиллуулна.
                 token = await getTokenV2();
 
+                response.Dispose();
                 response = await GetAsyncV2String(path);
             }
 
