@@ -99,7 +99,7 @@ namespace SM.Reporting
             }
             else
             {
-                txtinstruction1.Text = "";
+                txtinstruction1.Text = txtinstruction2.Text = txtinstruction3.Text = "";
             }
         }
 
