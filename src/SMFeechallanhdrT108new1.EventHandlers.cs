@@ -82,7 +82,7 @@ namespace SM.Reporting
 
             if (MonthlyFeeChallan.Count > 0)
             {
-                var studentInstallment = MonthlyFeeChallan.Where(w => (w.studentid == studentid && w.challandate.ToDate().Date < challandate.Value.Date && (w.academicyearid == academicyearid || w.challandate.ToString() == "Balance B/F") || w.typeid == 2 && w.studentid == studentid)).Select(s => s).OrderBy(O => O.challanid).ToList();
+                var studentInstallment = MonthlyFeeChallan.Where(w => (w.studentid == studentid && challandate.HasValue && w.challandate.ToDate().Date < challandate.Value.Date && (w.academicyearid == academicyearid || w.challandate.ToString() == "Balance B/F") || w.typeid == 2 && w.studentid == studentid)).Select(s => s).OrderBy(O => O.challanid).ToList();
             }
             // Installment and advance rows appear only for amounts above zero. Zero or negative
             // values hide the label and the value together.
