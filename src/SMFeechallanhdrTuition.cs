@@ -312,10 +312,10 @@ namespace SM.Reporting
         void grdarears3_FieldValueDisplayText(object sender, DevExpress.XtraReports.UI.PivotGrid.PivotFieldDisplayTextEventArgs e)
         {
 
-            // Only the data-area field named "perioddtlid" drives the shading. Every other field
+            // Only the row-area field named "perioddtlid" drives the shading. Every other field
             // and every header value passes through unchanged, so renaming that field silently
             // turns shading off.
-            if (e.Field != null && e.Field.Area == DevExpress.XtraPivotGrid.PivotArea.DataArea && e.Field.FieldName == "perioddtlid")
+            if (e.Field != null && e.Field.Area == DevExpress.XtraPivotGrid.PivotArea.RowArea && e.Field.FieldName == "perioddtlid")
             {
                 // When there is no installment data, the colours are left exactly as the previous
                 // call set them.
