@@ -23,7 +23,7 @@ namespace SM.Reporting.WebForms
         private ApiClient smHelper;
         private ApiClient utHelper;
 
-        private static List<LegalEntity> entities = new List<LegalEntity>();
+        private List<LegalEntity> entities = new List<LegalEntity>();
         string token = "";
 
         string apiUrl;
@@ -237,7 +237,7 @@ namespace SM.Reporting.WebForms
 
         public async Task<IList> getData(string url, string token)
         {
-            IList da = await smHelper.GetAsyncV2(url, token);
+            IList da = await smHelper.GetAsyncV2(url, token).ConfigureAwait(false);
             return da;
         }
         protected void ASPxDocumentViewer1_CacheReportDocument(object sender, DevExpress.XtraReports.Web.CacheReportDocumentEventArgs e)
