@@ -234,7 +234,7 @@ namespace SM.Reporting {
       foreach (var f in grdarears1.Fields) {
         var field = f as DevExpress.XtraReports.UI.PivotGrid.XRPivotGridField;
         if (field != null)
-          field.Appearance.FieldValue.BackColor = Color.LightGray;
+          field.Appearance.FieldValue.BackColor = bgcolor;
       }
 
     }
