@@ -274,7 +274,7 @@ namespace SM.Reporting
                     if (fl != null)
                     {
 
-                        fl.Appearance.FieldValue.BackColor = Color.LightGray;
+                        fl.Appearance.FieldValue.BackColor = color1;
                     }
                 }
             }
