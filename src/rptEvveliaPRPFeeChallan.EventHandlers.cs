@@ -130,7 +130,7 @@ namespace SM.Reporting
             // Arrears rows belong to this student. A row qualifies if it is dated before this
             // challan and is in the same academic year or reads "Balance B/F", or if it has typeid
             // 2 regardless of date or year. Rows are ordered by challanid.
-            var monthly = MonthlyFeeChallan.Where(w => (w.studentid == studentid && w.challandate.ToDate().Date < challandate.Value.Date && (w.academicyearid == academicyearid || w.challandate.ToString() == "Balance B/F")) || (w.typeid == 2 && w.studentid == studentid)).Select(s => s).OrderBy(O => O.challanid).ToList();
+            var monthly = MonthlyFeeChallan.Where(w => (w.studentid == studentid && challandate.HasValue && w.challandate.ToDate().Date < challandate.Value.Date && (w.academicyearid == academicyearid || w.challandate.ToString() == "Balance B/F")) || (w.typeid == 2 && w.studentid == studentid)).Select(s => s).OrderBy(O => O.challanid).ToList();
             grdarears1.DataSource = grdarears.DataSource = grdarears2.DataSource = monthly;
             lblarear.Visible = lblarear1.Visible = lblarear2.Visible = grdarears1.Visible = grdarears2.Visible = grdarears.Visible = monthly != null && monthly.Count > 0;
          }
