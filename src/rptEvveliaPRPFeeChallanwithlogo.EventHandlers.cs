@@ -126,7 +126,7 @@ namespace SM.Reporting
                 // && binds tighter than ||, so this keeps the student's earlier-dated rows from
                 // the same academic year or marked "Balance B/F", plus every typeid 2 row for the
                 // student whatever its date or year. Ordered by challanid.
-                var lst2 = MonthlyFeeChallan.Where(w => w.studentid == studentid && w.challandate.ToDate().Date < this.challandate.Value.Date && (w.academicyearid == academicyearid || w.challandate.ToString() == "Balance B/F") || (w.typeid == 2 && w.studentid == studentid)).Select(s => s).OrderBy(O => O.challanid).ToList();
+                var lst2 = MonthlyFeeChallan.Where(w => w.studentid == studentid && this.challandate.HasValue && w.challandate.ToDate().Date < this.challandate.Value.Date && (w.academicyearid == academicyearid || w.challandate.ToString() == "Balance B/F") || (w.typeid == 2 && w.studentid == studentid)).Select(s => s).OrderBy(O => O.challanid).ToList();
                 grdarears.DataSource = grdarears1.DataSource = grdarears2.DataSource = lst2;
                 // The arrears labels are shown or hidden together with their grids.
                 grdarears.Visible = grdarears1.Visible = grdarears2.Visible = lblarear.Visible = lblarear1.Visible = lblarear2.Visible = lst2 != null && lst2.Count > 0;
