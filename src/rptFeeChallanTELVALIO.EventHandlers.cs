@@ -219,7 +219,7 @@ namespace SM.Reporting
                 // && binds tighter than ||, so rows with typeid 2 for this student are always
                 // kept, whatever their date or year. Other rows must be dated before this challan
                 // and be either in the same academic year or marked "Balance B/F".
-                financials = MonthlyFeeChallan.Where(w => w.studentid == studentid && w.challandate.ToDate().Date < challandate.Value.Date && ((w.academicyearid == academicyearid) || w.challandate.ToString() == "Balance B/F") || w.typeid == 2 && w.studentid == studentid)
+                financials = MonthlyFeeChallan.Where(w => w.studentid == studentid && challandate.HasValue && w.challandate.ToDate().Date < challandate.Value.Date && ((w.academicyearid == academicyearid) || w.challandate.ToString() == "Balance B/F") || w.typeid == 2 && w.studentid == studentid)
                                                .Select(s => s)
                                                .OrderBy(O => O.challanid)
                                                .ToList();
