@@ -216,7 +216,7 @@ namespace SM.Reporting
                 // same academic year or on the "Balance B/F" row, plus every typeid 2 row for the
                 // student whatever its date. The rows are sorted by challanid.
                 entities = MonthlyFeeChallan
-                               .Where(w => (w.studentid == studentid && w.challandate.ToDate().Date <
+                               .Where(w => (challandate.HasValue && w.studentid == studentid && w.challandate.ToDate().Date <
                               challandate.Value.Date && (w.academicyearid == academicyearid || w.challandate.ToString() == "Balance B/F")) || (w.typeid == 2 && w.studentid == studentid)
                 ).Select(s => s).OrderBy(O => O.challanid).ToList();
             }
