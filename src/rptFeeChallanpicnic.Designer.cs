@@ -95,7 +95,7 @@ namespace SM.Reporting
         private void rpheader_BeforePrint(object sender, PrintEventArgs e) {
 
 			List<DTOFeePayment> transaction = new List<DTOFeePayment>();
-			if (PaymentHistory != null && PaymentHistory.Count > 0) {
+			if (PaymentHistory != null && PaymentHistory.Count > 0 && challandate.HasValue) {
 				transaction = PaymentHistory.Where(w => w.studentid == studentid && ExtensionConversion.ToDate(w.transdate) < challandate.Value.Date).Select(s => s).OrderByDescending(O => O.transid).ToList();
 			}
 		}
