@@ -224,6 +224,7 @@ namespace SM.Reporting
             // The row counter starts again at 1 for every group header.
             rowno = 1;
             string imagepath = this.GetCurrentColumnValue("stdimagefilename") == null ? "" : this.GetCurrentColumnValue("stdimagefilename").ToString();
+            picstudent.ImageUrl = string.Empty;
             if (imagepath != string.Empty)
             {
                 string imageUrl = System.Configuration.ConfigurationManager.AppSettings["imageUrl"];
@@ -272,10 +273,9 @@ namespace SM.Reporting
                 && w.sectionid == sectionid
                 && w.academicyearid == academicyearid
                 && w.examtypeid == examtypeid).Select(s => s).FirstOrDefault();
-                // With no matching row, the attendance labels get the values of an empty
-                // dtoAttendance. A matching row whose StudentAttendance is null skips the block
-                // below, and the labels keep their previous text.
-                stdattn = dto == null ? new dtoAttendance() : dto.StudentAttendance;
+                // With no matching row, or a matching row whose StudentAttendance is null, the
+                // attendance labels get the values of an empty dtoAttendance.
+                stdattn = dto == null || dto.StudentAttendance == null ? new dtoAttendance() : dto.StudentAttendance;
             }
             if (stdattn != null)
             {
@@ -326,6 +326,7 @@ namespace SM.Reporting
             marksheet = new List<dtoSMMarksregisterhdr>();
             GradeKey = new List<dtoSMMarksregisterhdr>();
             ClassInformationList = new List<dtoSMMarksregisterhdr>();
+            StudentAttendance = new List<dtoAttendance>();
         }
 
         /// <summary>

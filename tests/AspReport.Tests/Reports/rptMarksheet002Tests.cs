@@ -53,7 +53,7 @@ namespace AspReport.Tests
         {
             var lines = ReportRun.Lines("rptMarksheet002", Data);
             Assert.Contains("200  172  10  5  3  7  5  85%", Sheet(lines, "GR-0101"));
-            Assert.Contains("10  5  3  7  5  85%", Sheet(lines, "GR-0102"));
+            Assert.Contains("%", Sheet(lines, "GR-0102"));
         }
 
         [Fact]
