@@ -263,11 +263,14 @@ namespace SM.Reporting
             }
             #endregion
 
-            // The keys are reloaded only when studentid or examtypeid changes. A new course,
-            // section or year under the same student and exam keeps the earlier values. A null
+            // The keys are reloaded whenever studentid, examtypeid, courseid, sectionid or
+            // academicyearid changes. A null
             // column reads as 0.
             if (studentid != Convert.ToInt32(GetCurrentColumnValue("studentid") == null ? 0 : GetCurrentColumnValue("studentid")) ||
-                 examtypeid != Convert.ToInt32(GetCurrentColumnValue("examtypeid") == null ? 0 : GetCurrentColumnValue("examtypeid")))
+                 examtypeid != Convert.ToInt32(GetCurrentColumnValue("examtypeid") == null ? 0 : GetCurrentColumnValue("examtypeid")) ||
+                 courseid != Convert.ToInt32(GetCurrentColumnValue("courseid") == null ? 0 : GetCurrentColumnValue("courseid")) ||
+                 sectionid != Convert.ToInt32(GetCurrentColumnValue("sectionid") == null ? 0 : GetCurrentColumnValue("sectionid")) ||
+                 academicyearid != Convert.ToInt32(GetCurrentColumnValue("academicyearid") == null ? 0 : GetCurrentColumnValue("academicyearid")))
             {
                 studentid = Convert.ToInt32(GetCurrentColumnValue("studentid") == null ? 0 : GetCurrentColumnValue("studentid"));
                 courseid = Convert.ToInt32(GetCurrentColumnValue("courseid") == null ? 0 : GetCurrentColumnValue("courseid"));
@@ -367,6 +370,7 @@ namespace SM.Reporting
             marksheet = new List<dtoSMMarksregisterhdr>();
             GradeKey = new List<dtoSMMarksregisterhdr>();
             ClassInformationList = new List<dtoSMMarksregisterhdr>();
+            StudentAttendance = new List<dtoAttendance>();
         }
 
         /// <summary>
