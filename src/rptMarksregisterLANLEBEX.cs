@@ -541,12 +541,14 @@ namespace SM.Reporting
 
         /// <summary>
         /// Fills the summary footer from the first brilliant-student entry matching the current
-        /// group keys. Only the picture is cleared up front; the labels are written only when a
+        /// group keys. The picture and labels are cleared up front; the labels are filled only when a
         /// match with ClassBrilliantStudent exists.
         /// </summary>
         private void GroupFooter2_BeforePrint(object sender, PrintEventArgs e)
         {
             picstudent.ImageUrl = string.Empty;
+            txtbrilliantstudent.Text = txtfathername.Text = txttotalmarks.Text = txtobtainedmarks.Text = string.Empty;
+            txtgrade.Text = txtpercentage.Text = txthighestper.Text = txtlowestper.Text = txtaverageper.Text = string.Empty;
             dtoSMMarksregisterhdr results = new dtoSMMarksregisterhdr();
             if (BrillaintStudents != null && BrillaintStudents.Count > 0)
             {
