@@ -15,6 +15,7 @@ namespace SM.Reporting
         private void Details_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
             picstudent.ImageUrl = string.Empty;
+            picstudent2.ImageUrl = string.Empty;
             dtoSMMarksregisterhdr brillaint = new dtoSMMarksregisterhdr();
             if (BrillaintStudents != null && BrillaintStudents.Count > 0)
             {
