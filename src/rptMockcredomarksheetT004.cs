@@ -221,6 +221,7 @@ namespace SM.Reporting
 
         private void rptcredomarksheet_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
+            this.Watermark.Text = string.Empty;
             System.Collections.IList data = (System.Collections.IList)this.DataSource;
             if (data != null && data.Count > 0)
             {
@@ -298,6 +299,8 @@ namespace SM.Reporting
             GradeKey = new List<Models.dtoSMMarksregisterhdr>();
             StudentAttendance = new List<Models.dtoAttendance>();
             AssessmentList = new List<Models.dtoSMMarksregisterhdr>();
+            duplicate = string.Empty;
+            resultdate = null;
         }
 
         private void ftrheader_BeforePrint(object sender, PrintEventArgs e)
