@@ -1271,7 +1271,7 @@ namespace SM.Reporting
             this.xrLine1});
             this.GroupFooter1.HeightF = 19.08333F;
             this.GroupFooter1.Name = "GroupFooter1";
-            this.GroupFooter1.PageBreak = DevExpress.XtraReports.UI.PageBreak.BeforeBandExceptFirstEntry;
+            this.GroupFooter1.PageBreak = DevExpress.XtraReports.UI.PageBreak.AfterBandExceptLastEntry;
             // 
             // xrLabel34
             // 
