@@ -110,6 +110,7 @@ namespace SM.Reporting
             // typeid 2 selects the category-driven layouts below. Every other typeid, including 0
             // when no row supplied one, falls through to the plain subject layout in the else
             // branch.
+            this.grdassessment.Fields.Clear();
             if (typeid == 2)
             {
                 // Marks-only layout. It is used for category 589, or for any category when cpcount
