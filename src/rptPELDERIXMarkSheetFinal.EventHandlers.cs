@@ -18,7 +18,7 @@ namespace SM.Reporting
             {
                 var test = studentresults.Where(w => w.courseid == courseid && w.sectionid == sectionid && w.academicyearid == academicyearid && w.studentid == studentid).ToList();
 
-                if (test != null && test.Count() > 0)
+                if (test != null)
                 {
                     grdassessment.DataSource = test;
                 }
