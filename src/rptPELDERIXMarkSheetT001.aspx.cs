@@ -25,12 +25,16 @@ namespace SM.Reporting
 			if (studentresults != null && studentresults.Count() > 0)
 			{
 				// The filter uses the ids last read in GroupHeader2_BeforePrint. When no rows
-				// match, the grid keeps its earlier data source.
+				// match, the grid gets the empty list.
 				var dataitem = studentresults.Where(w => w.courseid == courseid && w.sectionid == sectionid && w.academicyearid == academicyearid && w.studentid == studentid).ToList();
 				if (dataitem != null &&  dataitem.Count() > 0)
 				{
 					grdassessment.DataSource = dataitem;
-				}			
+				}
+				else
+				{
+					grdassessment.DataSource = dataitem;
+				}
 			}
 		}
 
@@ -91,6 +95,7 @@ namespace SM.Reporting
 		private void GroupHeader2_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
 		{
 			txtsummarypercentage.Text = string.Empty;
+			txtoverallpercentage.Text = string.Empty;
 
 			lblphysicalprogress.Visible = grdquestions.Visible = false;
 			lblacademicprogress.Visible = grdacademicquestion.Visible = false;
