@@ -264,7 +264,7 @@ namespace SM.Reporting
                             Area = DevExpress.XtraPivotGrid.PivotArea.RowArea,
                             AreaIndex = 4,
                             Caption = "Assessments",
-                            FieldName = "total",
+                            FieldName = "assessmentmarks",
                             Name = "colcpavtmarks",
                             Width = 85
                         };

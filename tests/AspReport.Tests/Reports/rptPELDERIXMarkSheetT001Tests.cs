@@ -46,7 +46,7 @@ namespace AspReport.Tests
         {
             var page = Pages(Data.Replace("\"typeid\": 2", "\"typeid\": 1").Replace("\"lovcategoryid\": 590", "\"lovcategoryid\": 589"))[0];
             Assert.Contains("Subjectid  S #  Subjects  Total Marks  Assessments  Exam Marks  Percentage  Grade  Remarks  Grand Total", page);
-            Assert.Contains("1  1  English  100  100  85  80.00  A  Reads fluently", page);
+            Assert.Contains("1  1  English  100  20  85  80.00  A  Reads fluently", page);
             Assert.Contains("77.5%  B  Pass", page);
             Assert.Contains("Series 1: English 86, English 86, Science 72, Science 72", page);
         }
