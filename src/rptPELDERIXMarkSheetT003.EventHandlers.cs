@@ -21,11 +21,15 @@ namespace SM.Reporting
             if (studentresults != null && studentresults.Count() > 0)
             {
                 // Only rows for the current student, course, section and academic year go to the
-                // assessment grid. When none match, the previous DataSource is kept.
+                // assessment grid. When none match, the grid is given the empty list.
                 var results = studentresults
                                 .Where(w => w.courseid == courseid && w.sectionid == sectionid &&
                                 w.academicyearid == academicyearid && w.studentid == studentid).ToList();
                 if (results != null && results.Count() > 0)
+                {
+                    grdassessment.DataSource = results;
+                }
+                else
                 {
                     grdassessment.DataSource = results;
                 }
