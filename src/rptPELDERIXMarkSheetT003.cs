@@ -127,6 +127,7 @@ namespace SM.Reporting
             // filled them. Type 1 and type 2 each have two layouts, and any other typeid falls to
             // the flat layout in the final else. The fields are added to grdassessment in code at
             // print time, so the grid shows only what the selected branch adds.
+            this.grdassessment.Fields.Clear();
             if (this.typeid == 1)
             {
           // Flat layout, one row per subject, used when the category is 589 or no assessment
