@@ -64,7 +64,7 @@ namespace SM.Reporting
             }
             else
             {
-                this.txtinstruction1.Text = "";
+                this.txtinstruction1.Text = this.txtinstruction2.Text = this.txtinstruction3.Text = "";
             }
         }
 
