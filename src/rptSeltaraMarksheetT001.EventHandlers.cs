@@ -178,6 +178,8 @@ namespace SM.Reporting
                     results.Update(u => u.stxt = "Consolidated Result Of " + examregisterstxt);
                     grdconsolidated.DataSource = results;
                 }
+
+                grdconsolidated.Visible = results != null && results.Count() > 0;
             }
             else
             {
