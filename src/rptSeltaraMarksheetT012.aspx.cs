@@ -181,6 +181,7 @@ namespace SM.Reporting
         private void grpconsolidated_BeforePrint(object sender, PrintEventArgs e)
         {
             var examregisterstxt = this.GetCurrentColumnValue("examregisterstxt") == null ? string.Empty : this.GetCurrentColumnValue("examregisterstxt");
+            this.grdconsolidated.Visible = false;
             if (this.ConsolidateResult != null)
             {
                 if (this.ConsolidateResult.Count() > 0)
@@ -205,6 +206,7 @@ namespace SM.Reporting
                             });
 
                             this.grdconsolidated.DataSource = consolidateResult;
+                            this.grdconsolidated.Visible = true;
                         }
                     }
                 }
