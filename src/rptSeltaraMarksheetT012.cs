@@ -169,7 +169,7 @@ namespace SM.Reporting
         {
             double ClosedTotal = 0;
             PivotDrillDownDataSource ds = e.CreateDrillDownDataSource();
-            if (ds.RowCount > 0)
+            if (ds.RowCount > 0 && e.RowValueType == PivotGridValueType.Value)
             {
                 // Shows the first underlying record's raw value instead of the pivot's aggregated
                 // summary.
