@@ -44,15 +44,14 @@ namespace SM.Reporting
             {
                 System.Collections.Generic.List<dtoSMMarksregisterhdr> reports = new System.Collections.Generic.List<dtoSMMarksregisterhdr>();
                 var  rep = Student.Where(o => o.studentid == studentid).FirstOrDefault();
-                // If no cached record matches the student, the grid keeps whatever data source it
-                // had before.
+                // If no cached record matches the student, the grid is bound to an empty list.
                 if (rep != null && rep.StudentList != null)
                 {
                     reports.AddRange(rep.StudentList);
-                    grdassessment.DataSource = reports;
 
 
                 }
+                grdassessment.DataSource = reports;
             }
 
             // Missing overall remarks print as a dash.
@@ -160,7 +159,7 @@ namespace SM.Reporting
                     total = 0;
                     var rep = Student.Where(w => w.studentid == studentid).FirstOrDefault();
 
-                    var reports = rep == null ? null : rep.StudentList.FirstOrDefault();
+                    var reports = rep == null || rep.StudentList == null ? null : rep.StudentList.FirstOrDefault();
                     var monthsta = e.CreateDrillDownDataSource();
                     for (int i = 0; i < monthsta.RowCount; i++)
                     {
@@ -198,7 +197,7 @@ namespace SM.Reporting
                     var rep1 = Student.Where(w => w.studentid == studentid).FirstOrDefault();
                     if (rep1 != null)
                     {
-                        var reports1 = rep1.StudentList.FirstOrDefault();
+                        var reports1 = rep1.StudentList == null ? null : rep1.StudentList.FirstOrDefault();
                         if (rep1 != null)
                         {
                             // The row total for maximum marks is the stored class total plus the
@@ -206,32 +205,32 @@ namespace SM.Reporting
                             // total is shown.
                             if (e.DataField.FieldName == "Totalmarkes")
                             {
-                                if (reports1.acttotalmarkssum != null)
+                                if (reports1 != null && reports1.acttotalmarkssum != null)
                                 {
-                                    if (rep1.ClassBrilliantStudent.total != null)
+                                    if (rep1.ClassBrilliantStudent != null && rep1.ClassBrilliantStudent.total != null)
                                     {
                                         e.DisplayText = string.Format("{0:0}", rep1.ClassBrilliantStudent.total + reports1.acttotalmarkssum);
                                     }
                                     else
-                                        e.DisplayText = string.Format("{0:0}", rep1.ClassBrilliantStudent.total);
+                                        e.DisplayText = string.Format("{0:0}", rep1.ClassBrilliantStudent?.total);
                                 }
                                 else
-                                    e.DisplayText = string.Format("{0:0}", rep1.ClassBrilliantStudent.total);
+                                    e.DisplayText = string.Format("{0:0}", rep1.ClassBrilliantStudent?.total);
                             }
 
                             else if (e.DataField.FieldName == "Obtainedmarkes")
                             {
-                                if (reports1.actobtainedsum != null)
+                                if (reports1 != null && reports1.actobtainedsum != null)
                                 {
-                                    if (rep1.ClassBrilliantStudent.obtainedmark != null)
+                                    if (rep1.ClassBrilliantStudent != null && rep1.ClassBrilliantStudent.obtainedmark != null)
                                     {
                                         e.DisplayText = string.Format("{0:0.00}", rep1.ClassBrilliantStudent.obtainedmark + reports1.actobtainedsum);
                                     }
                                     else
-                                        e.DisplayText = string.Format("{0:0.00}", rep1.ClassBrilliantStudent.obtainedmark);
+                                        e.DisplayText = string.Format("{0:0.00}", rep1.ClassBrilliantStudent?.obtainedmark);
                                 }
                                 else
-                                    e.DisplayText = string.Format("{0:0.00}", rep1.ClassBrilliantStudent.obtainedmark);
+                                    e.DisplayText = string.Format("{0:0.00}", rep1.ClassBrilliantStudent?.obtainedmark);
 
                             }
                             else if (e.DataField.FieldName == "percent")
@@ -250,7 +249,7 @@ namespace SM.Reporting
                                     else
                                         e.DisplayText = string.Empty;
                                 }
-                                else if (rep1.ClassBrilliantStudent.percent != null)
+                                else if (rep1.ClassBrilliantStudent?.percent != null)
                                 {
                                     e.DisplayText = string.Format("{0:0.00}%", rep1.ClassBrilliantStudent.percent);
                                 }
