@@ -42,6 +42,7 @@ namespace SM.Reporting
 
         private void rptStudentWiseOutstanding_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
+            StudentList.Clear();
             var list = (System.Collections.IList)this.DataSource;
 
             if (list != null && list.Count > 0)
