@@ -198,11 +198,14 @@ namespace SM.Reporting
 
         private void grpheader_BeforePrint(object sender, PrintEventArgs e)
         {
-            // The ids are reloaded only when the student or the exam type changes. Course, section
+            // The ids are reloaded whenever any of the five keys changes. Course, section
             // and year are read in the same step, so they always belong to the same record as
             // studentid. A null column becomes 0, and a non-numeric value makes Convert.ToInt32
             // throw.
             if (studentid != Convert.ToInt32(GetCurrentColumnValue("studentid") == null ? 0 : GetCurrentColumnValue("studentid")) ||
+                courseid != Convert.ToInt32(GetCurrentColumnValue("courseid") == null ? 0 : GetCurrentColumnValue("courseid")) ||
+                sectionid != Convert.ToInt32(GetCurrentColumnValue("sectionid") == null ? 0 : GetCurrentColumnValue("sectionid")) ||
+                academicyearid != Convert.ToInt32(GetCurrentColumnValue("academicyearid") == null ? 0 : GetCurrentColumnValue("academicyearid")) ||
                 examtypeid != Convert.ToInt32(GetCurrentColumnValue("examtypeid") == null ? 0 : GetCurrentColumnValue("examtypeid")))
             {
                 studentid = Convert.ToInt32(GetCurrentColumnValue("studentid") == null ? 0 : GetCurrentColumnValue("studentid"));
@@ -270,6 +273,7 @@ namespace SM.Reporting
             marksheet = new List<dtoSMMarksregisterhdr>();
             GradeKey = new List<dtoSMMarksregisterhdr>();
             ClassInformationList = new List<dtoSMMarksregisterhdr>();
+            StudentAttendance = new List<dtoAttendance>();
         }
 
         private void grdgradescale_CustomCellDisplayText(object sender, DevExpress.XtraReports.UI.PivotGrid.PivotCellDisplayTextEventArgs e)
