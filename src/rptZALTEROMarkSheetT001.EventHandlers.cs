@@ -27,6 +27,10 @@ namespace SM.Reporting
                 {
                     grdassessment.DataSource = studentresults1;
                 }
+                else
+                {
+                    grdassessment.DataSource = new List<dtoSMMarksregisterhdr>();
+                }
 
             }
 
@@ -156,6 +160,7 @@ namespace SM.Reporting
                 txtattendance.Text = string.Empty;
             }
 
+            txtreamarks.Text = string.Empty;
             if (ResultSummary != null && ResultSummary.Count > 0)
             {
                 dtoSMMarksregisterhdr summary = ResultSummary.Where(w => w.courseid == courseid && w.studentid == studentid && w.sectionid == sectionid).FirstOrDefault();
