@@ -965,6 +965,7 @@ namespace SM.Reporting
                     this.Coldtlpercentage.Options.ShowGrandTotal = false;
                     this.Coldtlpercentage.Options.ShowTotals = false;
                     this.Coldtlpercentage.Width = 70;
+                    this.grdassessment.Fields.Add(this.Coldtlpercentage);
 
                     //
                     // Coldtlgrade
@@ -992,6 +993,7 @@ namespace SM.Reporting
                     this.Coldtlgrade.Options.ShowGrandTotal = false;
                     this.Coldtlgrade.Options.ShowTotals = false;
                     this.Coldtlgrade.Width = 35;
+                    this.grdassessment.Fields.Add(this.Coldtlgrade);
 
                     //
                     // Colcpmarktotal
