@@ -257,6 +257,10 @@ namespace SM.Reporting
                     filename
                 );
             }
+            else
+            {
+                picstudent.ImageUrl = string.Empty;
+            }
             // The key ids are re-read only when the student or exam type changes. Course, section
             // and year therefore come from the first row of that student and exam pair. A null
             // column reads as 0.
@@ -396,6 +400,7 @@ namespace SM.Reporting
             marksheet = new List<dtoSMMarksregisterhdr>();
             GradeKey = new List<dtoSMMarksregisterhdr>();
             ClassInformationList = new List<dtoSMMarksregisterhdr>();
+            StudentAttendance = new List<dtoAttendance>();
         }
 
         /// <summary>
