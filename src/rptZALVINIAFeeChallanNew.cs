@@ -208,6 +208,7 @@ namespace SM.Reporting
         private void rptdsfeechallan_AfterPrint(object sender, EventArgs e)
         {
             ChallanList = new List<DTOSMFeechallanhdr>();
+            banckaccountno = "";
         }
 
         protected override void Dispose(bool disposing)
