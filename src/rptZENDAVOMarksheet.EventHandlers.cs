@@ -62,7 +62,7 @@ namespace SM.Reporting
 			}
 			if (e.RowValueType == DevExpress.XtraPivotGrid.PivotGridValueType.GrandTotal || e.RowValueType == DevExpress.XtraPivotGrid.PivotGridValueType.Total)
 			{
-				if (e.RowValueType == DevExpress.XtraPivotGrid.PivotGridValueType.GrandTotal)
+				if (e.RowValueType == DevExpress.XtraPivotGrid.PivotGridValueType.GrandTotal || e.RowValueType == DevExpress.XtraPivotGrid.PivotGridValueType.Total)
 				{
 					tempsumdouble = 0;
 					var datasource2 = e.CreateDrillDownDataSource();
@@ -100,7 +100,7 @@ namespace SM.Reporting
 					else if (e.DataField.FieldName == "percent")
 					{
 						// Uses summaryobtained and summarytotal saved by the earlier "obtained"
-						// and "total" grand-total cells, so the percent cell must be formatted
+						// and "total" cells of the same total row, so the percent cell must be formatted
 						// after them. If the total is zero, the double division gives Infinity or
 						// NaN.
 						e.DisplayText = string.Format("{0:0.00}%", summaryobtained * 100 / summarytotal);
