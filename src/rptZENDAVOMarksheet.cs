@@ -139,11 +139,14 @@ namespace SM.Reporting
                 // examscheduleid is read above but is not part of this filter.
                 List<dtoSMMarksregisterhdr> _result = studentresults.Where(w => w.courseid == courseid && w.sectionid == sectionid && w.academicyearid == academicyearid && w.studentid == studentid).ToList();
 
-                // With no match the grid keeps its earlier DataSource, so it may show the last
-                // student's marks.
+                // With no match the grid gets the empty list, so no earlier student's marks show.
                 if (_result != null && _result.Count() > 0)
                 {
                     this.grdassessment.DataSource = _result;
+                }
+                else
+                {
+                    this.grdassessment.DataSource = new List<dtoSMMarksregisterhdr>();
                 }
             }
         }
