@@ -42,7 +42,7 @@ namespace SM.Reporting
                     {
                         if (e.DataField != null && e.DataField.FieldName == "total")
                         {
-                            var loStr = drilldown[i][e.DataField].ToString();
+                            var loStr = Convert.ToString(drilldown[i][e.DataField]);
                             // Blank source values are skipped rather than parsed, so an empty mark
                             // adds nothing to the sum.
                             if (loStr != null && !string.IsNullOrWhiteSpace(loStr))
@@ -52,7 +52,7 @@ namespace SM.Reporting
                         }
                         else if (e.DataField != null && e.DataField.FieldName == "obtained")
                         {
-                            string loStr = drilldown[i][e.DataField].ToString();
+                            string loStr = Convert.ToString(drilldown[i][e.DataField]);
 
                             if (loStr != null && !string.IsNullOrWhiteSpace(loStr))
                             {
