@@ -698,7 +698,7 @@ namespace SM.Reporting
         /// <summary>
         /// Binds the marks pivot to the current student's rows. The exam schedule is not part of
         /// the filter, so every exam for that course, section and year appears. When there are no
-        /// rows, the previous data source stays bound.
+        /// rows, an empty list is bound.
         /// </summary>
         private void GroupHeader1_BeforePrint(object sender, PrintEventArgs e)
         {
@@ -709,6 +709,10 @@ namespace SM.Reporting
                 if (result != null && result.Count() > 0)
                 {
                     grdSubjectAssessment.DataSource = result;
+                }
+                else
+                {
+                    grdSubjectAssessment.DataSource = new List<dtoSMMarksregisterhdr>();
                 }
             }
         }
