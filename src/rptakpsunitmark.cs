@@ -263,12 +263,17 @@ namespace SM.Reporting
                     }
                     txtpercentage.Text = string.Empty;
                     txtgpercentage.Text = string.Empty;
+                    txtgpercentage2.Text = string.Empty;
                     return;
                 }
                 txtpercentage.Text = string.Empty;
+                txtgpercentage.Text = string.Empty;
+                txtgpercentage2.Text = string.Empty;
                 return;
             }
             txtpercentage.Text = string.Empty;
+            txtgpercentage.Text = string.Empty;
+            txtgpercentage2.Text = string.Empty;
         }
 
         private void Detail_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
