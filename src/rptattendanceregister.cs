@@ -87,11 +87,11 @@ namespace SM.Reporting
 
         private void gridattendanceregister_FieldValueDisplayText(object sender, DevExpress.XtraReports.UI.PivotGrid.PivotFieldDisplayTextEventArgs e)
         {
-            // Colsno has no FieldName; its row values are filled here with a running counter, one
-            // per printed row value.
+            // Colsno has no FieldName; its row values are filled here from the row's position in
+            // this grid, starting at 1.
             if (e.IsColumn == false && e.Field != null && e.Field.Name == "Colsno")
             {
-                e.DisplayText = (sno++).ToString();
+                e.DisplayText = (e.MinIndex + 1).ToString();
             }
         }
 

@@ -208,6 +208,8 @@ namespace DevExpress.XtraReports.UI.PivotGrid
         public object Value { get; }
         public PivotGridValueType ValueType { get; }
         public string DisplayText { get; set; }
+        /// <summary>The index of the first row or column of the axis that this header covers.</summary>
+        public int MinIndex { get; internal set; }
         internal List<XRPivotGridField> PathFields;
         internal object[] PathValues;
         /// <summary>The value of a field of this header's axis on the way to it, its own field included; null for any other.</summary>

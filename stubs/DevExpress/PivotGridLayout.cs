@@ -57,6 +57,7 @@ namespace DevExpress.XtraReports.UI.PivotGrid
         readonly List<object> source;
         public readonly List<XRPivotGridField> RowFields, ColumnFields, DataFields;
         readonly List<(int level, string text, object value)> pending = new List<(int, string, object)>();
+        List<PivotAxisSlot> axis;
 
         public PivotGridLayout(XRPivotGrid grid, List<object> rows)
         {
@@ -225,7 +226,7 @@ namespace DevExpress.XtraReports.UI.PivotGrid
         /// and the grand total, raising FieldValueDisplayText for each header in print order.</summary>
         List<PivotAxisSlot> Slots(List<XRPivotGridField> fields, bool isColumn, bool showTotals, bool showGrandTotal)
         {
-            var slots = new List<PivotAxisSlot>();
+            var slots = axis = new List<PivotAxisSlot>();
             var all = Enumerable.Range(0, source.Count).ToList();
             if (fields.Count > 0) Walk(Group(fields, 0, all), fields, new object[0], isColumn, showTotals, slots);
             if (fields.Count == 0 || showGrandTotal)
@@ -265,7 +266,7 @@ namespace DevExpress.XtraReports.UI.PivotGrid
         void Header(XRPivotGridField field, bool isColumn, int level, object value, PivotGridValueType type, string text,
             List<XRPivotGridField> fields = null, object[] path = null)
         {
-            var e = new PivotFieldDisplayTextEventArgs(field, isColumn, value, type, text) { PathFields = fields, PathValues = path };
+            var e = new PivotFieldDisplayTextEventArgs(field, isColumn, value, type, text) { PathFields = fields, PathValues = path, MinIndex = axis.Count };
             grid.OnFieldValueDisplayText(e);
             pending.Add((level, e.DisplayText, value));
         }
