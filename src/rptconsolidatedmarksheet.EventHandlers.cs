@@ -20,7 +20,7 @@ namespace SM.Reporting
         {
             double? sum = 0;
             var source = e.CreateDrillDownDataSource();
-            if (source != null && source[0] != null && source.RowCount > 0)
+            if (source != null && source.RowCount > 0 && source[0] != null)
             {
                 e.DisplayText = string.Format("{0}", source[0][e.DataField]);
             }
@@ -80,7 +80,7 @@ namespace SM.Reporting
                             // added. For example, 600 + 50 shows 650.
                             if (e.DataField.FieldName == "Totalmarkes")
                             {
-                                if (marks.acttotalmarkssum != null && markinfo.ClassBrilliantStudent.total != null)
+                                if (marks != null && marks.acttotalmarkssum != null && markinfo.ClassBrilliantStudent.total != null)
                                 {
                                     e.DisplayText = string.Format("{0:0}", markinfo.ClassBrilliantStudent.total + marks.acttotalmarkssum);
 
@@ -94,7 +94,7 @@ namespace SM.Reporting
                             {
                                 // Same rule as the total above, shown with two decimals. For
                                 // example, 450 + 40.5 shows 490.50.
-                                if (marks.actobtainedsum != null && markinfo.ClassBrilliantStudent.obtainedmark != null)
+                                if (marks != null && marks.actobtainedsum != null && markinfo.ClassBrilliantStudent.obtainedmark != null)
                                 {
                                     e.DisplayText = string.Format("{0:0.00}", markinfo.ClassBrilliantStudent.obtainedmark + marks.actobtainedsum);
 
