@@ -192,8 +192,7 @@ namespace SM.Reporting
                 }
 
                 // The grid is bound to a copy of the StudentList from the first Student record
-                // with this studentid. When none matches, the grid keeps the data source bound for
-                // the previous group.
+                // with this studentid. When none matches, the grid is bound to an empty list.
                 if (studentresults != null && studentresults.Count() > 0)
                 {
                     List<dtoSMMarksregisterhdr> _suj = new List<dtoSMMarksregisterhdr>();
@@ -201,9 +200,8 @@ namespace SM.Reporting
                     if (sub != null && sub.StudentList != null)
                     {
                         _suj.AddRange(sub.StudentList);
-
-                        grdassessment.DataSource = _suj;
                     }
+                    grdassessment.DataSource = _suj;
                 }
 
                 dtoSMMarksregisterhdr student = new dtoSMMarksregisterhdr();
@@ -243,7 +241,7 @@ namespace SM.Reporting
                     {
                         var Student1 = singlemonth.SMMarksregistersubdtls ?? new List<dtoSMMarksregisterhdr>();
                         var classInformationList = singlemonth.ClassInformation ?? new dtoSMMarksregisterhdr();
-                        attendance = singlemonth.StudentAttendance;
+                        attendance = singlemonth.StudentAttendance ?? new dtoAttendance();
 
 
                     }
