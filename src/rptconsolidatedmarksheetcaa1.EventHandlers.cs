@@ -21,7 +21,7 @@ namespace SM.Reporting
 
             PivotDrillDownDataSource drillDown = e.CreateDrillDownDataSource();
 
-            if (drillDown != null && drillDown[0] != null && drillDown.RowCount > 0)
+            if (drillDown != null && drillDown.RowCount > 0 && drillDown[0] != null)
             {
                 // By default a cell shows the first drill-down record's raw value. Grand-total
                 // cells are overwritten below.
@@ -95,7 +95,7 @@ namespace SM.Reporting
                             {
                                 // Activity marks are added only when both sums are present.
                                 // Otherwise the class total is shown alone.
-                                if (subject.acttotalmarkssum != null && m.ClassBrilliantStudent.total != null)
+                                if (subject != null && subject.acttotalmarkssum != null && m.ClassBrilliantStudent != null && m.ClassBrilliantStudent.total != null)
                                 {
                                     // The {0:0} format rounds to a whole number, so 452.6 shows as
                                     // 453.
@@ -103,20 +103,20 @@ namespace SM.Reporting
                                 }
                                 else
                                 {
-                                    e.DisplayText = string.Format("{0:0}", m.ClassBrilliantStudent.total);
+                                    e.DisplayText = string.Format("{0:0}", m.ClassBrilliantStudent?.total);
                                 }
 
                             }
                             else if (e.DataField.FieldName == "Obtainedmarkes")
                             {
 
-                                if (subject.actobtainedsum != null && m.ClassBrilliantStudent.obtainedmark != null)
+                                if (subject != null && subject.actobtainedsum != null && m.ClassBrilliantStudent != null && m.ClassBrilliantStudent.obtainedmark != null)
                                 {
                                     e.DisplayText = string.Format("{0:0.00}", m.ClassBrilliantStudent.obtainedmark + subject.actobtainedsum);
                                 }
                                 else
                                 {
-                                    e.DisplayText = string.Format("{0:0.00}", m.ClassBrilliantStudent.obtainedmark);
+                                    e.DisplayText = string.Format("{0:0.00}", m.ClassBrilliantStudent?.obtainedmark);
                                 }
 
                             }
@@ -142,7 +142,7 @@ namespace SM.Reporting
                                 {
                                     // The 0.00 specifier has no effect on a string, so the stored
                                     // percent text is shown unchanged with % added.
-                                    string percnt = m.ClassBrilliantStudent.percent;
+                                    string percnt = m.ClassBrilliantStudent?.percent;
 
                                     if (percnt != null)
                                     {
