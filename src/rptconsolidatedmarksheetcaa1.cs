@@ -233,13 +233,12 @@ namespace SM.Reporting
                         && w.examtypeid == examtypeid
                         ).Select(s => s).FirstOrDefault(); ;
 
-                attendance = marksheets == null ? new dtoAttendance() : marksheets.StudentAttendance;
+                attendance = marksheets == null || marksheets.StudentAttendance == null ? new dtoAttendance() : marksheets.StudentAttendance;
             }
 
 
-            // A matched marksheet with a null StudentAttendance leaves these labels holding the
-            // previous group's text. With no match, or an empty marksheet list, a new
-            // dtoAttendance is used, which gives its default values.
+            // With no match, a matched marksheet with a null StudentAttendance, or an empty
+            // marksheet list, a new dtoAttendance is used, which gives its default values.
             if (attendance != null)
             {
                 txtpresenaa.Text = attendance.persentCount;
