@@ -23,7 +23,7 @@ namespace SM.Reporting
             var dataSource = e.CreateDrillDownDataSource();
             if (dataSource != null)
             {
-                if (dataSource[0] != null)
+                if (dataSource.RowCount > 0 && dataSource[0] != null)
                 {
                     if (dataSource.RowCount > 0)
                     {
@@ -99,9 +99,9 @@ namespace SM.Reporting
                         {
                             if (e.DataField.FieldName == "Totalmarkes")
                             {
-                                if (item.acttotalmarkssum != null)
+                                if (item != null && item.acttotalmarkssum != null)
                                 {
-                                    if (dt1.ClassBrilliantStudent.total != null)
+                                    if (dt1.ClassBrilliantStudent != null && dt1.ClassBrilliantStudent.total != null)
                                     {
                                         // Combined total is the class total plus acttotalmarkssum,
                                         // e.g. 400 + 100 shows "500". The {0:0} format rounds to a
@@ -110,14 +110,14 @@ namespace SM.Reporting
                                         return;
                                     }
                                 }
-                                e.DisplayText = string.Format("{0:0}", dt1.ClassBrilliantStudent.total);
+                                e.DisplayText = string.Format("{0:0}", dt1.ClassBrilliantStudent?.total);
                                 return;
                             }
                             else if (e.DataField.FieldName == "Obtainedmarkes")
                             {
-                                if (item.actobtainedsum != null)
+                                if (item != null && item.actobtainedsum != null)
                                 {
-                                    if (dt1.ClassBrilliantStudent.obtainedmark != null)
+                                    if (dt1.ClassBrilliantStudent != null && dt1.ClassBrilliantStudent.obtainedmark != null)
                                     {
                                         // Combined obtained marks are shown with two decimals,
                                         // e.g. 380.5 + 90 shows "470.50".
@@ -125,7 +125,7 @@ namespace SM.Reporting
                                         return;
                                     }
                                 }
-                                e.DisplayText = string.Format("{0:0.00}", dt1.ClassBrilliantStudent.obtainedmark);
+                                e.DisplayText = string.Format("{0:0.00}", dt1.ClassBrilliantStudent?.obtainedmark);
                                 return;
                             }
                             else if (e.DataField.FieldName == "percent")
@@ -153,7 +153,7 @@ namespace SM.Reporting
                                         }
                                     }
                                 }
-                                var results = dt1.ClassBrilliantStudent.percent;
+                                var results = dt1.ClassBrilliantStudent?.percent;
                                 if (results != null)
                                 {
                                     e.DisplayText = string.Format("{0:0.00}%", results);
