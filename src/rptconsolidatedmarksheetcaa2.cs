@@ -174,8 +174,8 @@ namespace SM.Reporting
                 examtypeid = GetCurrentColumnValue("examtypeid") == null ? 0 : Convert.ToInt32(GetCurrentColumnValue("examtypeid"));
             }
 
-            // studentresults only gates the binding. If no Student record matches, the grid keeps
-            // its previous DataSource.
+            // studentresults only gates the binding. If no Student record matches, the grid is
+            // bound to an empty list.
             if (studentresults != null && studentresults.Count() > 0)
             {
                 var list = new List<dtoSMMarksregisterhdr>();
@@ -184,9 +184,9 @@ namespace SM.Reporting
                 if (Data != null && Data.StudentList != null)
                 {
                     list.AddRange(Data.StudentList);
-                    grdassessment.DataSource = list;
 
                 }
+                grdassessment.DataSource = list;
 
             }
 
@@ -220,9 +220,8 @@ namespace SM.Reporting
                     .Select(s => s).FirstOrDefault();
 
                 // With no matching marksheet row an empty dtoAttendance is used, so the labels are
-                // still overwritten. A matching row whose StudentAttendance is null leaves them
-                // unchanged.
-                _studentwiseAttendance = data1 != null ? data1.StudentAttendance : new dtoAttendance();
+                // still overwritten. A matching row whose StudentAttendance is null does the same.
+                _studentwiseAttendance = data1 != null && data1.StudentAttendance != null ? data1.StudentAttendance : new dtoAttendance();
             }
 
             if (_studentwiseAttendance != null)
@@ -344,14 +343,19 @@ namespace SM.Reporting
         }
 
         /// <summary>
-        /// Only these two lists are rebuilt. marksheet keeps growing, and GradeKey,
-        /// ClassInformationList and StudentAttendance skip reloading because of their
-        /// only-when-empty guards.
+        /// Clears the shared lists and the first-record values so that the next generation
+        /// reloads them.
         /// </summary>
         private void rptconsolidatedmarksheetcaa2_AfterPrint(object sender, EventArgs e)
         {
             studentresults = new List<dtoSMMarksregisterhdr>();
             Student = new List<dtoSMMarksregisterhdr>();
+            marksheet = new List<dtoSMMarksregisterhdr>();
+            GradeKey = new List<dtoSMMarksregisterhdr>();
+            ClassInformationList = new List<dtoSMMarksregisterhdr>();
+            StudentAttendance = new List<dtoAttendance>();
+            typeid = 0;
+            resultdate = null;
         }
 
         private void PageHeaderBase_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
