@@ -223,6 +223,11 @@ namespace SM.Reporting
 				if (gradelist != null && gradelist.Count > 0)
 				{
 					grdgradescale.DataSource = gradelist;
+					grdgradescale.Visible = true;
+				}
+				else
+				{
+					grdgradescale.Visible = false;
 				}
 			}
 		}
