@@ -90,14 +90,15 @@ namespace SM.Reporting
             if (!html.IsNullOrWhiteSpace())
             {
                 // Splitting on "<head>" and dropping empty pieces leaves the text before the tag
-                // first and the rest second, so the style block below lands right after a re-added
-                // "<head>".
+                // first and the rest second (only the rest when the HTML starts with "<head>"), so
+                // the style block below lands right after a re-added "<head>".
                 string[] bodyContent = Regex.Split(html, "<head>").Where(l => l != string.Empty).ToArray();
-                string bodyContent1 = bodyContent[0].ToString();
+                bool startsWithHead = html.StartsWith("<head>", StringComparison.Ordinal);
+                string bodyContent1 = startsWithHead ? string.Empty : bodyContent.ElementAtOrDefault(0);
                 bodyContent1 += "<head>";
                 bodyContent1 += " <style> table { padding-bottom: 0px !important; margin-bottom: 0px !important }  " +
                     ".csB75D9066 {height: 90px !important; } .csB75D9066 > div {height: 90px !important; }  </style>";
-                bodyContent1 += bodyContent[1].ToString();
+                bodyContent1 += startsWithHead ? bodyContent.ElementAtOrDefault(0) : bodyContent.ElementAtOrDefault(1);
                 txthtml.Html = bodyContent1;
             }
             else
