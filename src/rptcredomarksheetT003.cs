@@ -387,7 +387,7 @@ namespace SM.Reporting
                     {
                         // ABSENT entries are left out of the obtained total, so they add nothing
                         // instead of being converted.
-                        if (e.DataField != null && e.DataField.FieldName == "obtained" && ds1[i][e.DataField].ToString() == "ABSENT")
+                        if (e.DataField != null && e.DataField.FieldName == "obtained" && (ds1[i][e.DataField] == null || ds1[i][e.DataField].ToString() == "ABSENT"))
                         {
                             continue;
                         }
@@ -416,7 +416,7 @@ namespace SM.Reporting
                         }
                         else if (e.DataField != null && e.DataField.FieldName == "gobtained")
                         {
-                            if (ds1[i]["obtained"].ToString() != null && !ExtensionMethodsUtils.IsNullOrWhiteSpace(ds1[i]["obtained"].ToString()))
+                            if (ds1[i]["obtained"] != null && !ExtensionMethodsUtils.IsNullOrWhiteSpace(ds1[i]["obtained"].ToString()))
                             {
                                 count = count + ExtensionConversion.ToDouble(ds1[i]["obtained"].ToString());
                             }
