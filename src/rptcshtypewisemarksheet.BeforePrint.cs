@@ -182,7 +182,7 @@ namespace SM.Reporting
                     this.colcpavtmarks.Area = DevExpress.XtraPivotGrid.PivotArea.RowArea;
                     this.colcpavtmarks.AreaIndex = 4;
                     this.colcpavtmarks.Caption = "Assessments";
-                    this.colcpavtmarks.FieldName = "total";
+                    this.colcpavtmarks.FieldName = "assessmentmarks";
                     this.colcpavtmarks.Name = "colcpavtmarks";
                     this.colcpavtmarks.Width = 85;
                     // 

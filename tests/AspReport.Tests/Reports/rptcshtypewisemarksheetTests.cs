@@ -52,7 +52,7 @@ namespace AspReport.Tests
         {
             var page = Pages(Data.Replace("\"lovcategoryid\": 590", "\"lovcategoryid\": 589"))[0];
             Assert.Contains("Subjectid  Subjects  Total Marks  Assessments  Exam Marks  Percentage  Grade  Grand Total", page);
-            Assert.Contains("1  English  100  100  85  80.00  A", page);
+            Assert.Contains("1  English  100  20  85  80.00  A", page);
             Assert.DoesNotContain(page, l => l.Contains("TOTAL"));
         }
 
