@@ -25,6 +25,7 @@ namespace SM.Reporting
                 {
                     this.grdassessment.DataSource = studentgradedetails;
                 }
+                this.grdassessment.Visible = studentgradedetails != null && studentgradedetails.Count() > 0;
             }
         }
 
@@ -152,6 +153,14 @@ namespace SM.Reporting
                     this.txtleave.Text = att.leaveCount;
                     this.txtpresnt.Text = att.persentCount.ToString();
                     this.txttotal.Text = att.total.ToString();
+                }
+                else
+                {
+                    this.txtabsent.Text = string.Empty;
+                    this.txtlate.Text = string.Empty;
+                    this.txtleave.Text = string.Empty;
+                    this.txtpresnt.Text = string.Empty;
+                    this.txttotal.Text = string.Empty;
                 }
             }
             else
