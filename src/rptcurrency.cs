@@ -33,7 +33,7 @@ namespace SM.Reporting
         private XRLabel xrLabel28;
         /// <summary>
         /// The footer has zero height and exists only to carry the page break that separates
-        /// groups, skipped for the first entry.
+        /// groups, skipped for the last entry.
         /// </summary>
         private GroupFooterBand GroupFooter1;
 
@@ -281,7 +281,7 @@ namespace SM.Reporting
             ((XRControl)this.xrLabel28).TextAlignment = TextAlignment.MiddleLeft;
             ((XRControl)this.GroupFooter1).HeightF = 0f;
             ((XRControl)this.GroupFooter1).Name = "GroupFooter1";
-            ((Band)this.GroupFooter1).PageBreak = PageBreak.BeforeBandExceptFirstEntry;
+            ((Band)this.GroupFooter1).PageBreak = PageBreak.AfterBandExceptLastEntry;
             base.Bands.AddRange(new Band[] { base.PageHeaderBase, base.PageFooterBase, this.TopMargin, this.BottomMargin, this.Detail, this.GroupHeader1, this.GroupFooter1 });
             this.Font = new Font("Arial", 9.75f);
             base.Margins = new Margins(50, 0x19, 0x19, 0x19);
