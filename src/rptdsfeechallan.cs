@@ -339,6 +339,7 @@ namespace SM.Reporting
         {
             // Resets the rows so the next print run deserializes DataSource again.
             ChallanList = new List<DTOSMFeechallanhdr>();
+            banckaccountno = "";
         }
 
         protected override void Dispose(bool disposing)
