@@ -140,8 +140,8 @@ namespace SM.Reporting
             var response = GetCurrentColumnValue("response") != null && Convert.ToBoolean(GetCurrentColumnValue("response"));
             var answerinputid = GetCurrentColumnValue("answerinputid") == null ? 0 : Convert.ToInt32(GetCurrentColumnValue("answerinputid"));
 
-            if ((response && answerinputid == Convert.ToInt32(AnswerInput.MultipleChoice)) 
-                || answerinputid == Convert.ToInt32(AnswerInput.TrueorFalse))
+            if (response && (answerinputid == Convert.ToInt32(AnswerInput.MultipleChoice)
+                || answerinputid == Convert.ToInt32(AnswerInput.TrueorFalse)))
             {
                 chkresponse.Visible = true;
                 chkresponse.Checked = true;
@@ -561,6 +561,7 @@ namespace SM.Reporting
             lblserial2.StylePriority.UseFont = false;
             lblserial2.StylePriority.UsePadding = false;
             lblserial2.StylePriority.UseTextAlignment = false;
+            xrSummary1.Func = SummaryFunc.RecordNumber;
             xrSummary1.IgnoreNullValues = true;
             xrSummary1.Running = SummaryRunning.Group;
             lblserial2.Summary = xrSummary1;

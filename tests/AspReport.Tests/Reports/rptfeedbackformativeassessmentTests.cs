@@ -11,13 +11,13 @@ namespace AspReport.Tests
             var lines = ReportRun.Lines("rptfeedbackformativeassessment", ReportRun.Data("api/reports/rptfeedbackformativeassessment")).ToList();
             int sana = lines.IndexOf("Student's Name :  Sana Khan");
             // A question with no category prints its type heading with no category heading above it.
-            Assert.Equal(new[] { "True or False", "1  I feel safe at school  [x]", "Classroom Behaviour", "Multiple Choice",
+            Assert.Equal(new[] { "True or False", "1  I feel safe at school", "Classroom Behaviour", "Multiple Choice",
                 "1  Completes homework on time", "2  Participates in class discussions  [x]", "Short Answer",
                 "1  What did you enjoy most this term?  Science experiments in the lab", "2  Which subject needs more effort?",
                 "Reading", "Essay", "1  Describe your reading habits  I read two story books every week.",
                 "2  Write about your favourite book", "Student ID :  S-0502  G.R # :  G-502" }, lines.Skip(sana + 3).Take(14));
             // A right-to-left questionnaire prints its questions in the right-to-left label.
-            Assert.Contains("Helping my classmates  Aap school mein kya pasand karte hain?", lines);
+            Assert.Contains("Helping my classmates  Aap school mein kya pasand karte hain?  1", lines);
         }
 
         static string Row(int student, string answer) =>
