@@ -337,7 +337,7 @@ namespace SM.Reporting {
                         // This only works while the percent cell is drawn before the dtlgrade
                         // cell.
                         grade = GradeKey.Where(w => w.courseid == courseid && percentage.ToInt() >= w.lowerper && percentage.ToInt() <= w.upperper).Select(s => s.gradescale.IsNullOrWhiteSpace() ? "" : s.gradescale).FirstOrDefault() != null ?
-                            GradeKey.Where(w => percentage.ToInt() >= w.lowerper && percentage.ToInt() <= w.upperper).Select(s => s.gradescale.IsNullOrWhiteSpace() ? "" : s.gradescale).FirstOrDefault() : string.Empty;
+                            GradeKey.Where(w => w.courseid == courseid && percentage.ToInt() >= w.lowerper && percentage.ToInt() <= w.upperper).Select(s => s.gradescale.IsNullOrWhiteSpace() ? "" : s.gradescale).FirstOrDefault() : string.Empty;
                     }
                     if (percentage > 0) {
                         e.DisplayText = string.Format("{0:n2}%", percentage);
