@@ -112,7 +112,7 @@ namespace SM.Reporting
                         // percentage as converted by ToInt. Otherwise the cell is blank. An empty
                         // grade scale also shows blank.
                         var data = (GradeKey.Where(w => w.courseid == courseid && percentage.ToInt() >= w.lowerper && percentage.ToInt() <= w.upperper).Select(s => s.gradescale.IsNullOrWhiteSpace() ? "" : s.gradescale)).FirstOrDefault() != null ?
-                            (GradeKey.Where(w => percentage.ToInt() >= w.lowerper && percentage.ToInt() <= w.upperper).Select(s => s.gradescale.IsNullOrWhiteSpace() ? "" : s.gradescale)).FirstOrDefault()
+                            (GradeKey.Where(w => w.courseid == courseid && percentage.ToInt() >= w.lowerper && percentage.ToInt() <= w.upperper).Select(s => s.gradescale.IsNullOrWhiteSpace() ? "" : s.gradescale)).FirstOrDefault()
                             : string.Empty;
                         e.DisplayText = data;
                     }
