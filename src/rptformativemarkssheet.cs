@@ -257,6 +257,10 @@ namespace SM.Reporting {
 			}
 
 			private void rptcredomarksheet_BeforePrint(object sender, PrintEventArgs e) {
+				// A watermark left by an earlier run is cleared; this run's duplicate text sets it again.
+				if (!Watermark.Text.IsNullOrWhiteSpace()) {
+					Watermark.Text = string.Empty;
+				}
 				// Each record in the data source is a JSON string that is deserialized into
 				// dtoSMMarksregisterhdr.
 				var reportsource = (System.Collections.IList)this.DataSource;
@@ -319,6 +323,8 @@ namespace SM.Reporting {
 				StudentAttendance = new List<dtoAttendance>();
 				StudentSubjectAssessment = new List<dtoSMMarksregisterhdr>();
 				StudentFormativeAssessment = new List<dtoSMMarksregisterhdr>();
+				resultdate = null;
+				this.duplicate = string.Empty;
 			}
 
 			private void ftrheader_BeforePrint(object sender, PrintEventArgs e) {
