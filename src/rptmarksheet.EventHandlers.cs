@@ -88,7 +88,7 @@ namespace SM.Reporting
             {
 
                 var studlst = marksheet.Where(w => w.studentid == studentid && w.courseid == courseid && w.sectionid == sectionid && w.academicyearid == academicyearid && w.examtypeid == examtypeid).FirstOrDefault();
-                if (studlst != null)
+                if (studlst != null && studlst.SMMarksregistersubdtls != null)
                 {
                     // Totals sum every subject row. For example, totals 100 and 100 with obtained
                     // 80 and 65 print as 200 and 145.
