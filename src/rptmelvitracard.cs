@@ -87,6 +87,7 @@ namespace SM.Reporting
                 string contactno = "";
                 string barcode = "";
                 string rgbcode = "";
+                object currentItem = base.GetCurrentRow();
                 foreach (object item in datasource)
                 {
                     // Each item is turned to text with ToString and read as JSON. An item whose
@@ -95,12 +96,15 @@ namespace SM.Reporting
                     SM.Models.DTOStudentInfo info = Newtonsoft.Json.JsonConvert.DeserializeObject<SM.Models.DTOStudentInfo>(item.ToString());
                     if (info != null)
                     {
-                        // The first non-blank rgbcode wins. Every other field is overwritten on
-                        // each pass, so the QR code shows the values from the last row in the data
-                        // source, not the current group's row.
+                        // The first non-blank rgbcode wins. Every other field is taken only from
+                        // the current group's row, so the QR code shows that row's values.
                         if (rgbcode.IsNullOrWhiteSpace())
                         {
                             rgbcode = info.rgbcode;
+                        }
+                        if (!object.Equals(item, currentItem))
+                        {
+                            continue;
                         }
                         name = info.name ?? "";
                         if (info.dob != null)

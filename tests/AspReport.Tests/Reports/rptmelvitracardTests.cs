@@ -10,7 +10,7 @@ namespace AspReport.Tests
             ",\"stdimagefilename\":\"" + photo + "\",\"cnic\":\"C-" + id + "\",\"rgbcode\":" + rgb + "}";
 
         [Fact]
-        public void Each_card_prints_its_student_with_photo_and_a_qr_code_of_the_last_row()
+        public void Each_card_prints_its_student_with_photo_and_a_qr_code_of_its_own_row()
         {
             var lines = ReportRun.Lines("rptmelvitracard", ReportRun.Data("api/reports/rptmelvitracard")).ToList();
             int ali = lines.IndexOf("Ali Raza"), sara = lines.IndexOf("Sara Khan");
@@ -19,7 +19,9 @@ namespace AspReport.Tests
             Assert.Equal(new[] { "Name : Ali Raza", "DOB : 05/03/2010", "CNIC : 35202-1234567-1", "Designation : Class 5 - A", "Bloodgroup : B+",
                 "Contact Person : Raza Khan", "Relation : Father", "Contact No : 555-0112", "School : Green Valley School", "Address : 12 Park Road, Springfield" },
                 lines.Skip(ali + 3).Take(10));
-            Assert.Equal(lines.Skip(ali + 3).Take(10), lines.Skip(sara + 3).Take(10));
+            Assert.Equal(new[] { "Name : Sara Khan", "DOB : ", "CNIC : 35202-7654321-2", "Designation : Class 6 - B", "Bloodgroup : O-",
+                "Contact Person : Amina Khan", "Relation : Mother", "Contact No : 555-0122", "School : Green Valley School", "Address : 4 Lake View, Springfield" },
+                lines.Skip(sara + 3).Take(10));
             Assert.DoesNotContain(lines.Skip(ali + 1), l => l.StartsWith("[image"));
         }
 
