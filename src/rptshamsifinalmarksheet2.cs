@@ -371,11 +371,10 @@ namespace SM.Reporting {
                         e.DisplayText = percentageinstring != "NaN" ? percentageinstring : string.Empty;
                     } else if (e.DataField.FieldName == "dtlgrade") {
                         // Grade bands include both lowerper and upperper. The check for a match
-                        // uses only this course's keys, but the returned scale is the first band
-                        // among all keys that contains the percentage. The result is blank when
-                        // this course has no band containing the percentage.
+                        // and the returned scale both use only this course's keys. The result is
+                        // blank when this course has no band containing the percentage.
                         string dtlgrade = GradeKey.Where(w => w.courseid == this.courseid && percentage.ToInt() >= w.lowerper && percentage.ToInt() <= w.upperper).Select(s => s.gradescale.IsNullOrWhiteSpace() ? "" : s.gradescale).FirstOrDefault() != null
-                            ? GradeKey.Where(w => percentage.ToInt() >= w.lowerper && percentage.ToInt() <= w.upperper).Select(s => s.gradescale.IsNullOrWhiteSpace() ? "" : s.gradescale).FirstOrDefault()
+                            ? GradeKey.Where(w => w.courseid == this.courseid && percentage.ToInt() >= w.lowerper && percentage.ToInt() <= w.upperper).Select(s => s.gradescale.IsNullOrWhiteSpace() ? "" : s.gradescale).FirstOrDefault()
                             : string.Empty;
                         e.DisplayText = dtlgrade;
                     } else {
