@@ -154,8 +154,8 @@ namespace SM.Reporting
                        + ".csB75D9066 {height: 90px !important; } "
                        + ".csB75D9066 > div {height: 90px !important; } "
                        + " </style>";
-                html += splitstr[1].ToString();
-                txthtml.Html = html;
+                html += splitstr.Length > 1 ? splitstr[1].ToString() : string.Empty;
+                txthtml.Html = splitstr.Length > 1 ? html : data;
             }
             else
             {
