@@ -391,13 +391,13 @@ namespace SM.Reporting
                         {
                         // The ABSENT skip applies only to the obtained field. The totalmarks,
                         // gtotal and gobtained sums still read those rows.
-                        if (e.DataField != null && e.DataField.FieldName == "obtained" && subds[i][e.DataField].ToString() == "ABSENT")
+                        if (e.DataField != null && e.DataField.FieldName == "obtained" && Convert.ToString(subds[i][e.DataField]) == "ABSENT")
                             {
                             continue;
                             }
                         if (e.DataField != null && e.DataField.FieldName == "totalmarks")
                             {
-                            string totalmarks = subds[i][e.DataField].ToString();
+                            string totalmarks = Convert.ToString(subds[i][e.DataField]);
                             if (totalmarks != null && !totalmarks.IsNullOrWhiteSpace())
                                 {
                                 count = count + ExtensionConversion.ToDouble(totalmarks);
@@ -405,7 +405,7 @@ namespace SM.Reporting
                             }
                         else if (e.DataField != null && e.DataField.FieldName == "obtained")
                             {
-                            string obtained = subds[i][e.DataField].ToString();
+                            string obtained = Convert.ToString(subds[i][e.DataField]);
                             if (obtained != null && !obtained.IsNullOrWhiteSpace())
                                 {
                                 count = count + ExtensionConversion.ToDouble(obtained);
@@ -415,7 +415,7 @@ namespace SM.Reporting
                             {
                             // gtotal and gobtained sum the underlying totalmarks and obtained
                             // columns, not their own values.
-                            string totalmarks = subds[i]["totalmarks"].ToString();
+                            string totalmarks = Convert.ToString(subds[i]["totalmarks"]);
                             if (totalmarks != null && !totalmarks.IsNullOrWhiteSpace())
                                 {
                                 count = count + ExtensionConversion.ToDouble(totalmarks);
@@ -423,7 +423,7 @@ namespace SM.Reporting
                             }
                         else if (e.DataField != null && e.DataField.FieldName == "gobtained")
                             {
-                            string obtained = subds[i]["obtained"].ToString();
+                            string obtained = Convert.ToString(subds[i]["obtained"]);
                             if (obtained != null && !obtained.IsNullOrWhiteSpace())
                                 {
                                 count = count + ExtensionConversion.ToDouble(obtained);
