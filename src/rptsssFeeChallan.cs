@@ -258,20 +258,21 @@ namespace SM.Reporting
             // perioddtlid.
             int perioddtlid = e.Value.ToInt();
 
+            System.Drawing.Color customColor;
             if ((installments != null && installments.Exists(w => w.perioddtlid == perioddtlid)))
             {
-                var customColor = System.Drawing.Color.LightGray;
+                customColor = System.Drawing.Color.LightGray;
             }
             else
             {
-                var customColor = System.Drawing.Color.Transparent;
+                customColor = System.Drawing.Color.Transparent;
             }
 
             foreach (var item in grdarears1.Fields)
             {
                 var field = item as DevExpress.XtraReports.UI.PivotGrid.XRPivotGridField;
                 if (field != null)
-                    field.Appearance.FieldValue.BackColor = System.Drawing.Color.LightGray;
+                    field.Appearance.FieldValue.BackColor = customColor;
             }
         }
 
