@@ -419,8 +419,8 @@ namespace SM.Reporting
         /// </summary>
         private void GroupHeader4_BeforePrint(object sender, PrintEventArgs e)
         {
-            // When genderid is null, this whole block is skipped. Neither chkboy nor chkgirl is
-            // changed, so both keep whatever state they held when the band last printed.
+            // When genderid is null, both chkboy and chkgirl are cleared in the else branch, so
+            // neither keeps the state it held when the band last printed.
             if (GetCurrentColumnValue("genderid") != null)
             {
                 // Convert.ToInt32 accepts a boxed int or a numeric string. A value that is not
@@ -439,8 +439,13 @@ namespace SM.Reporting
                 else
                     chkgirl.Checked = false;
             }
+            else
+            {
+                chkboy.Checked = false;
+                chkgirl.Checked = false;
+            }
             // This is the same rule for the guardian, with its own column and codes. A null
-            // guardiangender leaves both guardian boxes as they were, and any code other than 44
+            // guardiangender clears both guardian boxes, and any code other than 44
             // or 45 clears both.
             if (GetCurrentColumnValue("guardiangender") != null)
             {
@@ -455,6 +460,11 @@ namespace SM.Reporting
                 else
                     chkguardianfemale.Checked = false;
 
+            }
+            else
+            {
+                chkguardianmale.Checked = false;
+                chkguardianfemale.Checked = false;
             }
 
             // A missing stdimagefilename column value becomes the empty string, so the branch

@@ -25,14 +25,14 @@ namespace AspReport.Tests
         }
 
         [Fact]
-        public void A_null_gender_keeps_the_previous_boxes_and_an_unknown_code_clears_both()
+        public void A_null_gender_or_an_unknown_code_clears_both_boxes()
         {
             var lines = ReportRun.Lines("rptstudentinfo", "[{\"studentid\":1,\"genderid\":337,\"guardiangender\":44}," +
                 "{\"studentid\":2,\"genderid\":null,\"guardiangender\":null}," +
                 "{\"studentid\":3,\"genderid\":\"999\",\"guardiangender\":46}]");
-            Assert.Equal(new[] { "Gender :  [x] Boy  [ ] Girl", "Gender :  [x] Boy  [ ] Girl", "Gender :  [ ] Boy  [ ] Girl" },
+            Assert.Equal(new[] { "Gender :  [x] Boy  [ ] Girl", "Gender :  [ ] Boy  [ ] Girl", "Gender :  [ ] Boy  [ ] Girl" },
                 lines.Where(l => l.StartsWith("Gender :")));
-            Assert.Equal(new[] { "Guardian Gender :  [x] Male  [ ] Female", "Guardian Gender :  [x] Male  [ ] Female", "Guardian Gender :  [ ] Male  [ ] Female" },
+            Assert.Equal(new[] { "Guardian Gender :  [x] Male  [ ] Female", "Guardian Gender :  [ ] Male  [ ] Female", "Guardian Gender :  [ ] Male  [ ] Female" },
                 lines.Where(l => l.StartsWith("Guardian Gender :")));
         }
     }
