@@ -43,7 +43,7 @@ namespace SM.Reporting
             // whatever its date, and the list is ordered by challanid.
             if(MonthlyFeeChallan.Count>0)
             AreasChallans = MonthlyFeeChallan.Where(w => (w.studentid == studentid && 
-            w.challandate.ToDate().Date < challandate.Value.Date && (w.academicyearid == academicyearid
+            challandate.HasValue && w.challandate.ToDate().Date < challandate.Value.Date && (w.academicyearid == academicyearid
             ||w.challandate.ToString()== "Balance B/F")) || (w.typeid == 2 && w.studentid == studentid)
             ).Select(s => s).OrderBy(O => O.challanid).ToList();
 
