@@ -81,7 +81,7 @@ namespace SM.Reporting
             List<DTOSMFeechallanhdr> lstchallans = new List<DTOSMFeechallanhdr>();
             if (MonthlyFeeChallan.Count > 0)
             {
-                lstchallans = MonthlyFeeChallan.Where(w => (w.studentid == studentid && w.challandate.ToDate().Date < challandate.Value.Date && (w.academicyearid == academicyearid || w.challandate.ToString() == "Balance B/F")) || (w.typeid == 2 && w.studentid == studentid)).Select(s => s).OrderBy(O => O.challanid).ToList();
+                lstchallans = MonthlyFeeChallan.Where(w => (w.studentid == studentid && challandate.HasValue && w.challandate.ToDate().Date < challandate.Value.Date && (w.academicyearid == academicyearid || w.challandate.ToString() == "Balance B/F")) || (w.typeid == 2 && w.studentid == studentid)).Select(s => s).OrderBy(O => O.challanid).ToList();
             }
             // The inner assignment yields the bool, and the chain copies it to all six controls.
             // Every copy's fine row shows or hides together.
