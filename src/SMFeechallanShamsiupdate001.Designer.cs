@@ -30,7 +30,7 @@ namespace SM.Reporting
             if (MonthlyFeeChallan.Count > 0)
                 TotalArears = MonthlyFeeChallan
                     .Where(w =>
-                        (w.studentid == studentid && ExtensionConversion.ToDate(w.challandate).Date < challandate.Value.Date && (w.academicyearid == academicyearid || w.challandate.ToString() == "Balance B/F")) ||
+                        (w.studentid == studentid && challandate.HasValue && ExtensionConversion.ToDate(w.challandate).Date < challandate.Value.Date && (w.academicyearid == academicyearid || w.challandate.ToString() == "Balance B/F")) ||
                         (w.typeid == 2 && w.studentid == studentid))
                     .Select(s => s)
                     .OrderBy(O => O.challanid)
