@@ -45,7 +45,7 @@ namespace SM.Reporting
                 // whatever their date or year. Other vouchers must be earlier and either from this
                 // academic year or "Balance B/F".
                 monthlyFC = MonthlyFeeChallan.Where(w => w.studentid == studentid
-                                                                                               && w.challandate.ToDate().Date < challandate.Value.Date
+                                                                                               && challandate.HasValue && w.challandate.ToDate().Date < challandate.Value.Date
                                                                                                && (w.academicyearid == academicyearid
                                                                                                ||
                                                                                                w.challandate.ToString() == "Balance B/F")
