@@ -40,7 +40,7 @@ namespace SM.Reporting
                 // same academic year or marked "Balance B/F". Rows with typeid 2 for the student
                 // are always included, whatever their date.
                 ArrearChallan = MonthlyFeeChallan
-                    .Where(w => (w.studentid == studentid && w.challandate.ToDate().Date < challandate.Value.Date && (w.academicyearid == academicyearid || w.challandate.ToString() == "Balance B/F")) || (w.typeid == 2 && w.studentid == studentid)).ToList()
+                    .Where(w => (w.studentid == studentid && challandate.HasValue && w.challandate.ToDate().Date < challandate.Value.Date && (w.academicyearid == academicyearid || w.challandate.ToString() == "Balance B/F")) || (w.typeid == 2 && w.studentid == studentid)).ToList()
                     .OrderBy(O => O.challanid).Select(s => s).ToList();
             }
             grdarears1.DataSource = grdarears2.DataSource = grdarears3.DataSource = ArrearChallan;
