@@ -36,8 +36,8 @@ namespace SM.Reporting
             {
                 // Earlier vouchers of this student, dated before this voucher, from the same
                 // academic year or marked "Balance B/F". Rows of type 2 for the student are also
-                // included whatever their date. challandate must have a value here.
-                dtapplicationdata = MonthlyFeeChallan.Where(w => (w.studentid == studentid && w.challandate.ToDate().Date < challandate.Value.Date && (w.academicyearid == academicyearid || w.challandate.ToString() == "Balance B/F")) || (w.typeid == 2 && w.studentid == studentid)).ToList().Select(s => s).OrderBy(O => O.challanid).ToList();
+                // included whatever their date, and they alone when challandate is null.
+                dtapplicationdata = MonthlyFeeChallan.Where(w => (w.studentid == studentid && challandate.HasValue && w.challandate.ToDate().Date < challandate.Value.Date && (w.academicyearid == academicyearid || w.challandate.ToString() == "Balance B/F")) || (w.typeid == 2 && w.studentid == studentid)).ToList().Select(s => s).OrderBy(O => O.challanid).ToList();
             }
 
 
