@@ -47,7 +47,7 @@ namespace SM.Reporting
                 // B/F" rows from any year and type 2 rows of any date. They are ordered by
                 // challanid.
                 arearsbilling = MonthlyFeeChallan.Where(w => (w.studentid == studentid &&
-                w.challandate.ToDate().Date < challandate.Value.Date &&
+                challandate.HasValue && w.challandate.ToDate().Date < challandate.Value.Date &&
                 (w.academicyearid == academicyearid || w.challandate.ToString() == "Balance B/F")) ||
                 (w.typeid == 2 && w.studentid == studentid)
                  ).Select(s => s).OrderBy(O => O.challanid).ToList();
