@@ -40,7 +40,7 @@ namespace SM.Reporting
             // their date or year. Other rows must be earlier than this voucher and in the same
             // academic year, or be the "Balance B/F" row.
             if (MonthlyFeeChallan.Count > 0)
-            {  Challanlist = MonthlyFeeChallan.Where(w => (w.studentid == this.studentid && w.challandate.ToDate().Date < this.challandate.Value.Date && (w.academicyearid == this.academicyearid || w.challandate.ToString() == "Balance B/F") || w.typeid == 2 && w.studentid == this.studentid)).Select(s => s).OrderBy(O => O.challanid).ToList();
+            {  Challanlist = MonthlyFeeChallan.Where(w => (w.studentid == this.studentid && this.challandate.HasValue && w.challandate.ToDate().Date < this.challandate.Value.Date && (w.academicyearid == this.academicyearid || w.challandate.ToString() == "Balance B/F") || w.typeid == 2 && w.studentid == this.studentid)).Select(s => s).OrderBy(O => O.challanid).ToList();
             }
             grdarears1.DataSource = grdarears2.DataSource = grdarears3.DataSource = Challanlist;
             lblarears1.Visible = lblarears2.Visible = lblarears3.Visible = grdarears1.Visible = grdarears2.Visible = grdarears3.Visible = Challanlist != null && Challanlist.Count > 0;
