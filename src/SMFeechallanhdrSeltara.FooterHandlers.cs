@@ -39,13 +39,13 @@ namespace SM.Reporting
             Arear = new List<DTOSMFeechallanhdr>();
             // This keeps the student's earlier vouchers from the same academic year or marked
             // "Balance B/F", plus every typeid 2 row for the student whatever its date.
-            // challandate must have a value here.
+            // Without a challandate only the typeid 2 rows are kept.
             if (MonthlyFeeChallan.Count > 0)
                 Arear = MonthlyFeeChallan.Where(w =>
                                                      (
                                                         w.studentid == studentid
                                                         &&
-                                                        w.challandate.ToDate().Date < challandate.Value.Date
+                                                        challandate.HasValue && w.challandate.ToDate().Date < challandate.Value.Date
                                                         &&
                                                         (
                                                             w.academicyearid == academicyearid
