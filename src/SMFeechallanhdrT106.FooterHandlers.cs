@@ -46,7 +46,7 @@ namespace SM.Reporting
                 // included, whatever their date or year.
                 arearsdtl = MonthlyFeeChallan
                     .Where(w => (w.studentid == studentid
-                                 && w.challandate.ToDate().Date < challandate.Value.Date
+                                 && challandate.HasValue && w.challandate.ToDate().Date < challandate.Value.Date
                                  && (w.academicyearid == academicyearid || w.challandate.ToString() == "Balance B/F"))
                                 || (w.typeid == 2 && w.studentid == studentid))
                     .Select(s => s)
