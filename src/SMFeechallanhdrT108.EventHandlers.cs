@@ -66,9 +66,9 @@ namespace SM.Reporting
             txtAdvance1.Text = txtAdvance2.Text = txtAdvance3.Text = string.Format("{0:n0}", adavance);
             List<DTOSMFeechallanhdr> OrderedChallanMonthly = new List<DTOSMFeechallanhdr>();
             // Takes this student's earlier challans in the same academic year or marked "Balance
-            // B/F", plus every typeid 2 row of the student whatever its date. Requires challandate
-            // to have a value.
-            if (MonthlyFeeChallan.Count > 0) OrderedChallanMonthly = MonthlyFeeChallan.Where(w => ((w.studentid == studentid && (w.challandate.ToDate().Date < challandate.Value.Date) && (w.academicyearid == academicyearid || w.challandate.ToString() == "Balance B/F") || ((w.typeid == 2) && (w.studentid == studentid)))) == true).Select(s => s).OrderBy(O => O.challanid).ToList();
+            // B/F", plus every typeid 2 row of the student whatever its date. Without a
+            // challandate only the typeid 2 rows are kept.
+            if (MonthlyFeeChallan.Count > 0) OrderedChallanMonthly = MonthlyFeeChallan.Where(w => ((w.studentid == studentid && (challandate.HasValue && w.challandate.ToDate().Date < challandate.Value.Date) && (w.academicyearid == academicyearid || w.challandate.ToString() == "Balance B/F") || ((w.typeid == 2) && (w.studentid == studentid)))) == true).Select(s => s).OrderBy(O => O.challanid).ToList();
             // Installment and advance lines appear only for amounts above zero.
             lblinstallment.Visible = lblinstallment2.Visible =lblinstallment3.Visible =  txtinstallment.Visible = txtinstallment2.Visible = txtinstallment3.Visible = (installmentamount > 0) ? true : false;
             lblAdvance1.Visible = lblAdvance2.Visible = lblAdvance3.Visible = txtAdvance1.Visible = txtAdvance2.Visible = txtAdvance3.Visible = (adavance > 0) ? true : false;
