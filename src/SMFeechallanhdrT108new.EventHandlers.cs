@@ -80,9 +80,9 @@ namespace SM.Reporting
             {
                 // This keeps the student's earlier challans from the same academic year or
                 // "Balance B/F" rows, plus every typeid 2 row for the student whatever its date.
-                // It needs challandate to be set.
+                // Without challandate only the typeid 2 rows are kept.
                 chinstallment = MonthlyFeeChallan.Where(w =>
-                    (w.studentid == studentid && w.challandate.ToDate().Date < challandate.Value.Date && (w.academicyearid == academicyearid || w.challandate.ToString() == "Balance B/F")) || (w.typeid == 2 && w.studentid == studentid)
+                    (w.studentid == studentid && challandate.HasValue && w.challandate.ToDate().Date < challandate.Value.Date && (w.academicyearid == academicyearid || w.challandate.ToString() == "Balance B/F")) || (w.typeid == 2 && w.studentid == studentid)
                     
                 ).Select(s => s).OrderBy(O => O.challanid).ToList();
             }
