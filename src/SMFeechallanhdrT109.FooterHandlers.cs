@@ -57,7 +57,7 @@ namespace SM.Reporting
                 // whatever its date or year. Other rows must be dated before this voucher and be
                 // in the same academic year or be a balance brought forward. Rows are ordered by
                 // challanid.
-                arears = MonthlyFeeChallan.Where(w => w.studentid == studentid && w.challandate.ToDate().Date < challandate.Value.Date &&
+                arears = MonthlyFeeChallan.Where(w => w.studentid == studentid && challandate.HasValue && w.challandate.ToDate().Date < challandate.Value.Date &&
                 (w.academicyearid == academicyearid || w.challandate.ToString() == "Balance B/F") || (w.typeid == 2 && w.studentid == studentid))
                 .Select(s => s).OrderBy(O => O.challanid).ToList();
             }
