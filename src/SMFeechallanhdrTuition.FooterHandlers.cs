@@ -42,7 +42,7 @@ namespace SM.Reporting
                 // && binds tighter than ||, so rows with typeid 2 for this student are kept
                 // whatever their date or academic year. Other rows must be dated before this
                 // challan and be in this academic year or read "Balance B/F".
-                Arrearschallan = MonthlyFeeChallan.Where(w => (w.studentid == studentid) && w.challandate.ToDate().Date < challandate.Value.Date && (w.academicyearid == academicyearid || w.challandate.ToString() == "Balance B/F") || (w.typeid == 2 && w.studentid== studentid)).Select(s => s).OrderBy(O => O.challanid).ToList();
+                Arrearschallan = MonthlyFeeChallan.Where(w => (w.studentid == studentid) && challandate.HasValue && w.challandate.ToDate().Date < challandate.Value.Date && (w.academicyearid == academicyearid || w.challandate.ToString() == "Balance B/F") || (w.typeid == 2 && w.studentid== studentid)).Select(s => s).OrderBy(O => O.challanid).ToList();
             }
             grdarears1.DataSource = grdarears2.DataSource = grdarears3.DataSource = Arrearschallan;
             lblarears1.Visible = lblarears2.Visible = lblarears3.Visible = grdarears1.Visible = grdarears2.Visible = grdarears3.Visible = Arrearschallan != null && Arrearschallan.Count > 0;
