@@ -63,8 +63,8 @@ namespace SM.Reporting
             {
                 // Earlier vouchers: same student, dated before this voucher and in the same
                 // academic year or marked "Balance B/F", plus every typeid 2 row for the student
-                // whatever its date, ordered by challanid. challandate must have a value here.
-                filtered = MonthlyFeeChallan.Where(w => ((w.studentid == studentid) && (w.challandate.ToDate().Date < challandate.Value.Date && (w.academicyearid == academicyearid || w.challandate.ToString() == "Balance B/F"))) || (w.typeid == 2 && w.studentid == studentid)).Select(s => s).OrderBy(O => O.challanid).ToList();
+                // whatever its date, ordered by challanid. Without challandate only typeid 2 rows.
+                filtered = MonthlyFeeChallan.Where(w => ((w.studentid == studentid) && (challandate.HasValue && w.challandate.ToDate().Date < challandate.Value.Date && (w.academicyearid == academicyearid || w.challandate.ToString() == "Balance B/F"))) || (w.typeid == 2 && w.studentid == studentid)).Select(s => s).OrderBy(O => O.challanid).ToList();
             }
             grdarears1.DataSource = grdarears2.DataSource = grdarears3.DataSource = filtered;
             // The grids, and the labels tied to them, are hidden when there are no earlier
