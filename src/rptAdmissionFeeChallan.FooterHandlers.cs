@@ -38,8 +38,8 @@ namespace SM.Reporting
             {
                 // Earlier unpaid slips are this student's slips dated before this one, in the same
                 // academic year or marked "Balance B/F". Every typeid 2 slip of the student is
-                // also listed, whatever its date. challandate must have a value here.
-                MonthlyFeeChallanList = MonthlyFeeChallan.Where(w => (w.studentid == studentid && w.challandate.ToDate().Date < challandate.Value.Date && (w.academicyearid == academicyearid || w.challandate.ToString() == "Balance B/F")) || (w.typeid == 2 && w.studentid == studentid)).Select(s => s).OrderBy(O => O.challanid).ToList();
+                // also listed, whatever its date. Without challandate only typeid 2 slips.
+                MonthlyFeeChallanList = MonthlyFeeChallan.Where(w => (w.studentid == studentid && challandate.HasValue && w.challandate.ToDate().Date < challandate.Value.Date && (w.academicyearid == academicyearid || w.challandate.ToString() == "Balance B/F")) || (w.typeid == 2 && w.studentid == studentid)).Select(s => s).OrderBy(O => O.challanid).ToList();
 
             }
 
