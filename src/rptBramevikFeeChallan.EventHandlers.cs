@@ -82,7 +82,7 @@ namespace SM.Reporting
                 // the current academic year or the "Balance B/F" row, plus every typeid 2 row of
                 // the student whatever its date.
                 FeeArears = (from record in ArearsHistory
-                             where (record.studentid == studentid && (record.challandate.ToDate()).Date < challandate.Value.Date && (record.academicyearid == academicyearid || record.challandate.ToString() == "Balance B/F") || record.typeid == 2 && record.studentid == studentid)
+                             where (record.studentid == studentid && challandate.HasValue && (record.challandate.ToDate()).Date < challandate.Value.Date && (record.academicyearid == academicyearid || record.challandate.ToString() == "Balance B/F") || record.typeid == 2 && record.studentid == studentid)
                              select record).OrderBy(O => O.challanid).ToList();
             }
 
