@@ -33,8 +33,8 @@ namespace SM.Reporting {
       // Earlier slips count when they are for this student, dated before this slip, and either in
       // the same academic year or with a challandate string equal to "Balance B/F". Rows with
       // typeid 2 for this student are always included, whatever their date, because of how the ||
-      // groups. challandate must have a value when the list is non-empty.
-      if (MonthlyFeeChallan.Count > 0) MonArrears = MonthlyFeeChallan.Where(w => w.studentid == studentid && (w.challandate.ToDate().Date < challandate.Value.Date && (w.academicyearid == academicyearid || w.challandate.ToString() == "Balance B/F")) || (w.typeid == 2 && w.studentid == studentid)).Select(s => s).OrderBy(O=>O.challanid).ToList();
+      // groups, and they alone when challandate is null.
+      if (MonthlyFeeChallan.Count > 0) MonArrears = MonthlyFeeChallan.Where(w => w.studentid == studentid && (challandate.HasValue && w.challandate.ToDate().Date < challandate.Value.Date && (w.academicyearid == academicyearid || w.challandate.ToString() == "Balance B/F")) || (w.typeid == 2 && w.studentid == studentid)).Select(s => s).OrderBy(O=>O.challanid).ToList();
       grdarears1.DataSource = grdarears2.DataSource = grdarears3.DataSource = MonArrears;
       // The arrears grids and their labels show only when earlier slips exist.
       grdarears2.Visible = grdarears3.Visible = grdarears1.Visible = lblarears3.Visible =  lblarears2.Visible = lblarears1.Visible = MonArrears != null && MonArrears.Count > 0;
