@@ -238,10 +238,10 @@ namespace SM.Reporting
                 // Because && binds tighter than ||, a row is kept in either of two cases. In the
                 // first, it is for this student, dated before the challan, and is in the same
                 // academic year or is the "Balance B/F" row. In the second, it is any typeid 2 row
-                // for this student, whatever its date or year. challandate must be non-null here,
-                // because .Value throws otherwise.
+                // for this student, whatever its date or year. Without challandate
+                // only the second case applies.
                 Monthlyfees = MonthlyFeeChallan.Where(w => w.studentid == studentid
-                && ExtensionConversion.ToDate(w.challandate).Date < challandate.Value.Date
+                && challandate.HasValue && ExtensionConversion.ToDate(w.challandate).Date < challandate.Value.Date
                 && (w.academicyearid == academicyearid || w.challandate.ToString() == "Balance B/F") || w.typeid == 2 && w.studentid == studentid).Select(s => s).OrderBy(O => O.challanid).ToList();
             }
             // All three copies bind to the same filtered list.
