@@ -162,7 +162,7 @@ namespace SM.Reporting
                  // Only payments made before the challan's day are listed, newest transaction id
                  // first.
                  Historylst = PaymentHistory.Where(w => w.studentid == studentid
-                && w.transdate.ToDate() < challandate.Value.Date).Select(s => s).OrderByDescending(O => O.transid).ToList();
+                && challandate.HasValue && w.transdate.ToDate() < challandate.Value.Date).Select(s => s).OrderByDescending(O => O.transid).ToList();
                 
                 grdpayment.DataSource = Historylst;
 
@@ -189,7 +189,7 @@ namespace SM.Reporting
                 // whatever their date. They are ordered by challan id.
                 monthlyduelst = MonthlyFeeChallan.Where(w =>
                  w.studentid == studentid
-                  && ((w.challandate.ToDate().Date < challandate.Value.Date && (w.academicyearid == academicyearid || w.challandate.ToString() == "Balance B/F")) || w.typeid == 2)
+                  && ((challandate.HasValue && w.challandate.ToDate().Date < challandate.Value.Date && (w.academicyearid == academicyearid || w.challandate.ToString() == "Balance B/F")) || w.typeid == 2)
                 ).Select(s => s).OrderBy(O => O.challanid).ToList();
             }
             grdarears1.DataSource = monthlyduelst;
