@@ -36,7 +36,7 @@ namespace SM.Reporting
             txtAdvance1.Text = txtAdvance2.Text = txtAdvance3.Text = string.Format("{0:n0}", advanceAmount);
             var arearChallans = new List<DTOSMFeechallanhdr>();
             if (this.MonthlyFeeChallan.Count > 0)
-                arearChallans = this.MonthlyFeeChallan.Where(w => (w.studentid == this.studentid && w.challandate.ToDate().Date < this.challandate.Value.Date && (w.academicyearid == academicyearid || w.challandate.ToString() == "Balance B/F")) || (w.typeid == 2 && w.studentid == this.studentid)).Select(s => s).OrderBy(O => O.challanid).ToList();
+                arearChallans = this.MonthlyFeeChallan.Where(w => (w.studentid == this.studentid && this.challandate.HasValue && w.challandate.ToDate().Date < this.challandate.Value.Date && (w.academicyearid == academicyearid || w.challandate.ToString() == "Balance B/F")) || (w.typeid == 2 && w.studentid == this.studentid)).Select(s => s).OrderBy(O => O.challanid).ToList();
             this.grdarears1.DataSource = this.grdarears2.DataSource = this.grdarears3.DataSource = arearChallans;
             lblarears1.Visible = lblarears2.Visible = lblarears3.Visible = grdarears1.Visible = grdarears2.Visible = grdarears3.Visible = arearChallans != null && arearChallans.Count > 0 ? true : false;
             // Rows for zero or negative amounts are hidden on every copy.
