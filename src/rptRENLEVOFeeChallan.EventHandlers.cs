@@ -41,7 +41,7 @@ namespace SM.Reporting
             if (MonthlyFeeChallan.Count > 0)
             {
                 abc = MonthlyFeeChallan.Where(w => (w.studentid == studentid
-                && (w.challandate.ToDate().Date < challandate.Value.Date)
+                && (challandate.HasValue && w.challandate.ToDate().Date < challandate.Value.Date)
                 && (w.academicyearid == academicyearid || w.challandate.ToString().Equals(Convert.ToString("Balance B/F"))))
                 || ((w.typeid == 2) && w.studentid == studentid)
                 ).Select(s => s).OrderBy(O => O.challanid).ToList();
