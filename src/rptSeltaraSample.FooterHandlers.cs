@@ -50,8 +50,8 @@ namespace SM.Reporting
             {
                 // Takes this student's vouchers dated before this voucher, from the same academic
                 // year or marked "Balance B/F", plus all of the student's OtherFee vouchers
-                // whatever their date. challandate must have a value here.
-                InstallmentAmounts = this.MonthlyFeeChallan.Where(w => ((w.studentid == this.studentid && w.challandate.ToDate().Date < this.challandate.Value.Date && (w.academicyearid == this.academicyearid || w.challandate.ToString() == "Balance B/F")) || w.typeid == (int)EnumCollection.ChallanTypes.OtherFee && w.studentid == this.studentid))
+                // whatever their date. Without challandate only OtherFee vouchers.
+                InstallmentAmounts = this.MonthlyFeeChallan.Where(w => ((w.studentid == this.studentid && this.challandate.HasValue && w.challandate.ToDate().Date < this.challandate.Value.Date && (w.academicyearid == this.academicyearid || w.challandate.ToString() == "Balance B/F")) || w.typeid == (int)EnumCollection.ChallanTypes.OtherFee && w.studentid == this.studentid))
                                .Select(s => s).OrderBy(O => O.challanid).ToList();
             }
             this.grdarears1.DataSource = this.grdarears2.DataSource = this.grdarears3.DataSource = InstallmentAmounts;
