@@ -201,7 +201,7 @@ namespace SM.Reporting
                 // taken, whatever their date or year. Other rows must fall before this challan's
                 // date and either belong to the same academic year or carry "Balance B/F" as their
                 // challan date.
-                monthlyhours = MonthlyFeeChallan.Where(w => w.studentid == studentid && w.challandate.ToDate().Date < challandate.Value.Date && (w.academicyearid == academicyearid || w.challandate.ToString() == "Balance B/F") || w.typeid == 2 && w.studentid == this.studentid).Select(s => s).OrderBy(O => O.challanid).ToList();
+                monthlyhours = MonthlyFeeChallan.Where(w => w.studentid == studentid && challandate.HasValue && w.challandate.ToDate().Date < challandate.Value.Date && (w.academicyearid == academicyearid || w.challandate.ToString() == "Balance B/F") || w.typeid == 2 && w.studentid == this.studentid).Select(s => s).OrderBy(O => O.challanid).ToList();
             }
 
             // All three copies share the same filtered list. When the list is empty, the grids and
