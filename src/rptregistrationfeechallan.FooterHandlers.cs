@@ -48,7 +48,7 @@ namespace SM.Reporting
                 // either in this academic year or dated "Balance B/F". Any typeid 2 slip for the
                 // student is listed whatever its date or year. Slips are ordered by challanid.
                 arearslist = MonthlyFeeChallan.Where(w =>
-                ((w.studentid == studentid) && (w.challandate.ToDate().Date < challandate.Value.Date)  && ((w.academicyearid == academicyearid) || (w.challandate.ToString() == "Balance B/F") ))
+                ((w.studentid == studentid) && (challandate.HasValue && w.challandate.ToDate().Date < challandate.Value.Date)  && ((w.academicyearid == academicyearid) || (w.challandate.ToString() == "Balance B/F") ))
                   || ((w.typeid == 2) && (w.studentid == studentid))).Select(s => s).OrderBy(O => O.challanid).ToList();
             }
 
