@@ -63,5 +63,17 @@ namespace AspReport.Tests
                 Assert.Equal(new[] { "BROUGHT-FORWARD", "SAME-YEAR", "TYPE-TWO" }, listed.Select(d => d.challanno));
             }
         }
+
+        [Fact]
+        public void AChallanWithoutADatePrintsAndListsOnlyTheTypeTwoArrears()
+        {
+            var details = string.Join(",", Earlier(701, "SAME-YEAR", "2024-03-01", 3), Earlier(901, "TYPE-TWO", "2024-06-01", 2, type: 2));
+            var report = ReportRun.Create("rptFeeChallanTELVALIO");
+            report.DataSource = ReportRun.Rows("[" + Row(",\"MonthlyDetails\":[" + details + "]").Replace("\"2024-04-01\"", "null") + "]");
+
+            Assert.Equal(1, ReportRun.Count(ReportRun.Text(report), "BANK COPY  SCHOOL COPY  STUDENT COPY"));
+            var listed = (List<DTOSMFeechallanhdr>)((XRPivotGrid)report.GetType().GetField("grdarears1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(report)).DataSource;
+            Assert.Equal(new[] { "TYPE-TWO" }, listed.Select(d => d.challanno));
+        }
     }
 }
