@@ -78,5 +78,13 @@ namespace AspReport.Tests
                 Assert.Contains(challan, l => l.StartsWith("Printed On"));
             }
         }
+
+        [Fact]
+        public void A_challan_without_instruction_leaves_it_off_every_copy()
+        {
+            var lines = ReportRun.Lines("SMFeeChallanhdrT107", Data());
+            Assert.Contains(ReportRun.Copies("Pay at any branch of the banks shown.", 3), lines);
+            Assert.DoesNotContain(SecondChallan(lines), l => l.Contains("Pay at any branch"));
+        }
     }
 }
