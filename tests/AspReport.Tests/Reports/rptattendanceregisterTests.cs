@@ -36,6 +36,14 @@ namespace AspReport.Tests
         }
 
         [Fact]
+        public void Each_section_numbers_its_students_from_one()
+        {
+            var lines = ReportRun.Lines("rptattendanceregister", "[" + Section(1, Day(1, "Ali", 4, 1)) + "," + Section(2, Day(2, "Sara", 4, 1)) + "]");
+            Assert.Contains("1  1  G-1  Ali  P  P  20  100  0", lines);
+            Assert.Contains("2  1  G-2  Sara  P  P  20  100  0", lines);
+        }
+
+        [Fact]
         public void A_day_with_two_rows_shows_the_code_of_its_first_row()
         {
             var lines = ReportRun.Lines("rptattendanceregister", "[" + Section(1, Day(1, "Ali", 4, 1), Day(1, "Ali", 4, 2)) + "]");
