@@ -279,7 +279,7 @@ namespace SM.Reporting
             foreach (object item in grdarears1.Fields)
             {
                 if (item is XRPivotGridField item2)
-                    item2.Appearance.FieldValue.BackColor = Color.LightGray;
+                    item2.Appearance.FieldValue.BackColor = color;
             }
 
         }
