@@ -129,6 +129,7 @@ namespace SM.Reporting
             MonthlyFeeChallan = new List<DTOSMFeechallanhdr>();
             DuesDetails = new List<DTOSMFeechallanhdr>();
             PaymentHistory = new List<DTOFeePayment>();
+            banckaccountno = "";
         }
     }
 }
