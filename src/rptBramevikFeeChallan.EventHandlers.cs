@@ -143,6 +143,7 @@ namespace SM.Reporting
             FeeDataSource = new List<DTOSMFeechallanhdr>();
             ChallanInstallment = new List<DTOSMFeechallanhdr>();
             ArearsHistory = new List<DTOSMFeechallanhdr>();
+            banckaccountno = "";
         }
 
         protected override void Dispose(bool disposing)
