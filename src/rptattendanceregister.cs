@@ -41,6 +41,7 @@ namespace SM.Reporting
         /// </summary>
         private void rptattendanceregister_BeforePrint(object sender, PrintEventArgs e)
         {
+            AttendanceList.Clear();
             if (AttendanceList != null || AttendanceList.Count > 0)
             {
                 System.Collections.IList DataSource = (System.Collections.IList)this.DataSource;
