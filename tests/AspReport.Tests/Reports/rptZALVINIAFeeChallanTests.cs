@@ -24,6 +24,13 @@ namespace AspReport.Tests
         }
 
         [Fact]
+        public void Each_challan_prints_its_footer_on_the_page_of_its_fees()
+        {
+            var pages = ReportRun.Text("rptZALVINIAFeeChallan", Data).Split('\f');
+            Assert.Contains(pages, p => p.Contains("Transport Fee") && p.Contains(ReportRun.Copies("S-102  ORIGINAL", 3)));
+        }
+
+        [Fact]
         public void Grids_list_the_students_earlier_arrears_other_dues_and_earlier_payments_newest_first_and_hide_when_empty()
         {
             var lines = ReportRun.Lines("rptZALVINIAFeeChallan", Data);
