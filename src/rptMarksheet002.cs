@@ -232,9 +232,13 @@ namespace SM.Reporting
                 // therefore end with any separator the file names need.
                 picstudent.ImageUrl = string.Format("{0}{1}", imageUrl, imagepath);
             }
-            // The cached keys are refreshed only when the student or exam type changes. A null
-            // column counts as 0, so a row missing its keys matches other rows keyed 0.
+            // The cached keys are refreshed whenever the student, course, section, year or exam
+            // type changes. A null column counts as 0, so a row missing its keys matches other
+            // rows keyed 0.
             if (studentid != Convert.ToInt32(this.GetCurrentColumnValue("studentid") == null ? 0 : this.GetCurrentColumnValue("studentid")) ||
+                courseid != Convert.ToInt32(this.GetCurrentColumnValue("courseid") == null ? 0 : this.GetCurrentColumnValue("courseid")) ||
+                sectionid != Convert.ToInt32(this.GetCurrentColumnValue("sectionid") == null ? 0 : this.GetCurrentColumnValue("sectionid")) ||
+                academicyearid != Convert.ToInt32(this.GetCurrentColumnValue("academicyearid") == null ? 0 : this.GetCurrentColumnValue("academicyearid")) ||
                 examtypeid != Convert.ToInt32(this.GetCurrentColumnValue("examtypeid") == null ? 0 : this.GetCurrentColumnValue("examtypeid")))
             {
                 studentid = Convert.ToInt32(this.GetCurrentColumnValue("studentid") == null ? 0 : this.GetCurrentColumnValue("studentid"));
