@@ -24,5 +24,14 @@ namespace AspReport.Tests
             Assert.EndsWith("images/s101.jpg]", lines.Single(l => l.StartsWith("G.R # :  GR-0101")));
             Assert.Equal("G.R # :  GR-0102", lines.Single(l => l.StartsWith("G.R # :  GR-0102")));
         }
+
+        [Fact]
+        public void A_students_second_class_prints_that_classs_percentage_and_figures()
+        {
+            var lines = ReportRun.Lines("rptMarksheet003", Data.Replace("\"studentid\": 102", "\"studentid\": 101"));
+            var second = lines.SkipWhile(l => !l.StartsWith("G.R # :  GR-0102")).TakeWhile(l => !l.StartsWith("G.R # :  GR-0103")).ToArray();
+            Assert.Contains("Obtained Marks :  75  Percentage :  37.50%  Grade :  E  Result :  Fail", second);
+            Assert.Contains("0  0  A:  1", second);
+        }
     }
 }
