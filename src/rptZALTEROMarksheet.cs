@@ -261,15 +261,32 @@ namespace SM.Reporting
             {
                 picstudent.ImageUrl = string.Empty;
             }
-            // The key ids are re-read only when the student or exam type changes. Course, section
-            // and year therefore come from the first row of that student and exam pair. A null
-            // column reads as 0.
+            // The key ids are re-read whenever the student, course, section, year or exam type
+            // changes. A null column reads as 0.
             if (
                 studentid
                     != Convert.ToInt32(
                         this.GetCurrentColumnValue("studentid") == null
                             ? 0
                             : this.GetCurrentColumnValue("studentid")
+                    )
+                || courseid
+                    != Convert.ToInt32(
+                        this.GetCurrentColumnValue("courseid") == null
+                            ? 0
+                            : this.GetCurrentColumnValue("courseid")
+                    )
+                || sectionid
+                    != Convert.ToInt32(
+                        this.GetCurrentColumnValue("sectionid") == null
+                            ? 0
+                            : this.GetCurrentColumnValue("sectionid")
+                    )
+                || academicyearid
+                    != Convert.ToInt32(
+                        this.GetCurrentColumnValue("academicyearid") == null
+                            ? 0
+                            : this.GetCurrentColumnValue("academicyearid")
                     )
                 || examtypeid
                     != Convert.ToInt32(
