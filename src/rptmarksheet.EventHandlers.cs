@@ -24,6 +24,10 @@ namespace SM.Reporting
                 string baseURL = ConfigurationManager.AppSettings["imageUrl"];
                 picstudent.ImageUrl = String.Format("{0}{1}", baseURL, imageFileName);
             }
+            else
+            {
+                picstudent.ImageUrl = string.Empty;
+            }
 
 
             // Ids are reloaded whenever the student, course, section, year or exam type changes. A
