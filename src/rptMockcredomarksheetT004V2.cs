@@ -193,6 +193,7 @@ namespace SM.Reporting
         /// </summary>
         private void rptcredomarksheet_BeforePrint(object sender, PrintEventArgs e)
         {
+            Watermark.Text = string.Empty;
             var list = (System.Collections.IList)this.DataSource;
             if (list != null && list.Count > 0)
             {
@@ -265,6 +266,8 @@ namespace SM.Reporting
             GradeKey = new List<dtoSMMarksregisterhdr>();
             StudentAttendance = new List<dtoAttendance>();
             AssessmentList = new List<dtoSMMarksregisterhdr>();
+            duplicate = string.Empty;
+            resultdate = null;
         }
 
         /// <summary>
