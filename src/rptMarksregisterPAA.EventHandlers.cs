@@ -51,6 +51,8 @@ namespace SM.Reporting
         private void GroupFooter2_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
             picstudent.ImageUrl = string.Empty;
+            txtbrilliantstudent.Text = txtfathername.Text = txttotalmarks.Text = txtobtainedmarks.Text = string.Empty;
+            txtgrade.Text = txtpercentage.Text = txthighestper.Text = txtlowestper.Text = txtaverageper.Text = string.Empty;
             dtoSMMarksregisterhdr brillaint = new dtoSMMarksregisterhdr();
             if (BrillaintStudents != null && BrillaintStudents.Count > 0)
             {
