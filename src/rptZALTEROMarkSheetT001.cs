@@ -245,7 +245,7 @@ namespace SM.Reporting
                     // Assessments sits between Mid Term Marks at 3 and Exam Marks at 5.
                     this.colcpavtmarks.AreaIndex = 4;
                     this.colcpavtmarks.Caption = "Assessments";
-                    this.colcpavtmarks.FieldName = "total";
+                    this.colcpavtmarks.FieldName = "assessmentmarks";
                     this.colcpavtmarks.Name = "colcpavtmarks";
                     this.colcpavtmarks.Width = 85;
                     this.grdassessment.Fields.Add(this.colcpavtmarks);
@@ -1198,8 +1198,7 @@ namespace SM.Reporting
                 this.colcpavtmarks.Appearance.FieldValue.TextVerticalAlignment = DevExpress.Utils.VertAlignment.Center;
                 this.colcpavtmarks.Area = DevExpress.XtraPivotGrid.PivotArea.RowArea;
 
-                // Assessments reads assessmentmarks. In typeid 1 flat, the same member reads
-                // total.
+                // Assessments reads assessmentmarks.
                 this.colcpavtmarks.AreaIndex = 3;
                 this.colcpavtmarks.Caption = "Assessments";
                 this.colcpavtmarks.FieldName = "assessmentmarks";
