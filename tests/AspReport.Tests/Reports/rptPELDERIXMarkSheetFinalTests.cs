@@ -1,4 +1,5 @@
 using System.Linq;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace AspReport.Tests
@@ -39,6 +40,15 @@ namespace AspReport.Tests
             Assert.Contains("Remarks :", sheet);
             Assert.Contains("Total Days  Present Days", sheet);
             Assert.DoesNotContain(sheet, l => l.Contains("[image"));
+        }
+
+        [Fact]
+        public void A_student_without_subject_results_gets_no_marks_of_the_student_before()
+        {
+            var rows = ReportRun.Example("rptPELDERIXMarkSheetFinal");
+            rows[0]["StudentSubjectAssessment"] = new JArray(rows[0]["StudentSubjectAssessment"].Where(s => (int)s["studentid"] != 202));
+            var sheet = Sheet(rows.ToString(), "Hamza Iqbal");
+            Assert.DoesNotContain(sheet, l => l.Contains("English"));
         }
 
         [Fact]
