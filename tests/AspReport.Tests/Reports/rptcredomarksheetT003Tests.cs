@@ -28,6 +28,13 @@ namespace AspReport.Tests
         }
 
         [Fact]
+        public void Html_that_starts_with_its_head_prints_on_the_students_sheet()
+        {
+            var lines = ReportRun.Lines("rptcredomarksheetT003", Data.Replace("<html><head>", "<head>"));
+            Assert.Contains("Ayesha reads fluently and helps her classmates.", lines);
+        }
+
+        [Fact]
         public void A_duplicate_text_in_any_row_becomes_the_watermark()
         {
             var report = ReportRun.Create("rptcredomarksheetT003");
