@@ -164,7 +164,7 @@ namespace SM.Reporting
         {
             double total = 0;
             var ds = e.CreateDrillDownDataSource();
-            if (ds.RowCount > 0)
+            if (ds.RowCount > 0 && e.RowValueType == DevExpress.XtraPivotGrid.PivotGridValueType.Value)
             {
                 // The cell shows the raw value of the first underlying record instead of the
                 // pivot's aggregated summary. This is meant for cells that hold exactly one
