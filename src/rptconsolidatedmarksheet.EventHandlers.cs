@@ -70,7 +70,7 @@ namespace SM.Reporting
                     var markinfo = Student.Where(w => w.studentid == studentid).FirstOrDefault();
                     if (markinfo != null)
                     {
-                        var marks = markinfo.StudentList.FirstOrDefault();
+                        var marks = markinfo.StudentList?.FirstOrDefault();
 
                         if (markinfo != null)
                         {
@@ -80,28 +80,28 @@ namespace SM.Reporting
                             // added. For example, 600 + 50 shows 650.
                             if (e.DataField.FieldName == "Totalmarkes")
                             {
-                                if (marks != null && marks.acttotalmarkssum != null && markinfo.ClassBrilliantStudent.total != null)
+                                if (marks != null && marks.acttotalmarkssum != null && markinfo.ClassBrilliantStudent?.total != null)
                                 {
                                     e.DisplayText = string.Format("{0:0}", markinfo.ClassBrilliantStudent.total + marks.acttotalmarkssum);
 
                                 }
                                 else
                                 {
-                                    e.DisplayText = string.Format("{0:0}", markinfo.ClassBrilliantStudent.total);
+                                    e.DisplayText = string.Format("{0:0}", markinfo.ClassBrilliantStudent?.total);
                                 }
                             }
                             else if (e.DataField.FieldName == "Obtainedmarkes")
                             {
                                 // Same rule as the total above, shown with two decimals. For
                                 // example, 450 + 40.5 shows 490.50.
-                                if (marks != null && marks.actobtainedsum != null && markinfo.ClassBrilliantStudent.obtainedmark != null)
+                                if (marks != null && marks.actobtainedsum != null && markinfo.ClassBrilliantStudent?.obtainedmark != null)
                                 {
                                     e.DisplayText = string.Format("{0:0.00}", markinfo.ClassBrilliantStudent.obtainedmark + marks.actobtainedsum);
 
                                 }
                                 else
                                 {
-                                    e.DisplayText = string.Format("{0:0.00}", markinfo.ClassBrilliantStudent.obtainedmark);
+                                    e.DisplayText = string.Format("{0:0.00}", markinfo.ClassBrilliantStudent?.obtainedmark);
                                 }
                             }
                             else if (e.DataField.FieldName == "percent")
@@ -115,7 +115,7 @@ namespace SM.Reporting
                                 {
                                     e.DisplayText = string.Format("{0:0.00}%", per);
                                 }
-                                else if (markinfo.ClassBrilliantStudent.percent != null)
+                                else if (markinfo.ClassBrilliantStudent?.percent != null)
                                 {
                                     e.DisplayText = string.Format("{0:0.00}%", markinfo.ClassBrilliantStudent.percent);
                                 }
