@@ -41,7 +41,7 @@ namespace SM.Reporting
                     var mm = Student.Where(w => w.studentid == studentid).FirstOrDefault();
                     if (mm != null)
                     {
-                        var subject = mm.StudentList.FirstOrDefault();
+                        var subject = mm.StudentList?.FirstOrDefault();
                     }
 
                     PivotDrillDownDataSource drillDownNew = e.CreateDrillDownDataSource();
@@ -87,7 +87,7 @@ namespace SM.Reporting
                     var m = Student.Where(w => w.studentid == studentid).FirstOrDefault();
                     if (m != null)
                     {
-                        dtoSMMarksregisterhdr subject = m.StudentList.FirstOrDefault();
+                        dtoSMMarksregisterhdr subject = m.StudentList?.FirstOrDefault();
 
                         if (m != null)
                         {
