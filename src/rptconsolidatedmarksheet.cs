@@ -405,13 +405,19 @@ namespace SM.Reporting
         }
 
         /// <summary>
-        /// Student and studentresults are rebuilt from scratch, so a later print pass refills them
+        /// Clears the shared lists and the first-record values, so a later print pass refills them
         /// from DataSource instead of adding to them.
         /// </summary>
         private void rptconsolidatedmarksheet_AfterPrint(object sender, EventArgs e)
         {
             studentresults = new List<dtoSMMarksregisterhdr>();
             Student = new List<dtoSMMarksregisterhdr>();
+            marksheet = new List<dtoSMMarksregisterhdr>();
+            GradeKey = new List<dtoSMMarksregisterhdr>();
+            ClassInformationList = new List<dtoSMMarksregisterhdr>();
+            StudentAttendance = new List<dtoAttendance>();
+            typeid = 0;
+            resultdate = null;
         }
 
         private void PageHeaderBase_BeforePrint(object sender, PrintEventArgs e)
