@@ -371,13 +371,19 @@ namespace SM.Reporting
         }
 
         /// <summary>
-        /// Only these two lists are emptied after printing. The other lists stay filled, and
-        /// because they are refilled only while empty, a later BeforePrint does not add them again.
+        /// Clears the shared lists and the first-record values so that the next generation
+        /// reloads them.
         /// </summary>
         private void rptconsolidatedmarksheetcaa2_AfterPrint(object sender, System.EventArgs e)
         {
             studentresults = new List<dtoSMMarksregisterhdr>();
             Student = new List<dtoSMMarksregisterhdr>();
+            marksheet = new List<dtoSMMarksregisterhdr>();
+            GradeKey = new List<dtoSMMarksregisterhdr>();
+            ClassInformationList = new List<dtoSMMarksregisterhdr>();
+            StudentAttendance = new List<dtoAttendance>();
+            typeid = 0;
+            resultdate = null;
         }
 
         private void PageHeaderBase_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
