@@ -331,11 +331,11 @@ namespace SM.Reporting
                     PivotDrillDownDataSource result = e.CreateDrillDownDataSource();
                     for (int i = 0; i < result.RowCount; i++)
                     {
-                        if (!(e.DataField != null && e.DataField.FieldName == "obtained" && result[i][e.DataField].ToString() == "ABSENT"))
+                        if (!(e.DataField != null && e.DataField.FieldName == "obtained" && Convert.ToString(result[i][e.DataField]) == "ABSENT"))
                         {
                             if (e.DataField != null && e.DataField.FieldName == "totalmarks")
                             {
-                                var result1 = result[i][e.DataField].ToString();
+                                var result1 = Convert.ToString(result[i][e.DataField]);
                                 if (result1 != null && !result1.IsNullOrWhiteSpace())
                                 {
                                     total = total + result1.ToDouble();
@@ -343,7 +343,7 @@ namespace SM.Reporting
                             }
                             else if (e.DataField != null && e.DataField.FieldName == "obtained")
                             {
-                                var result1 = result[i][e.DataField].ToString();
+                                var result1 = Convert.ToString(result[i][e.DataField]);
                                 if (result1 != null && !result1.IsNullOrWhiteSpace())
                                 {
                                     total = total + result1.ToDouble();
@@ -353,7 +353,7 @@ namespace SM.Reporting
                             {
                                 // gtotal and gobtained sum the underlying totalmarks and obtained
                                 // columns, not their own values.
-                                var result1 = result[i]["totalmarks"].ToString();
+                                var result1 = Convert.ToString(result[i]["totalmarks"]);
                                 if (result1 != null && !result1.IsNullOrWhiteSpace())
                                 {
                                     total = total + result1.ToDouble();
@@ -361,7 +361,7 @@ namespace SM.Reporting
                             }
                             else if (e.DataField != null && e.DataField.FieldName == "gobtained")
                             {
-                                var result1 = result[i]["obtained"].ToString();
+                                var result1 = Convert.ToString(result[i]["obtained"]);
                                 if (result1 != null && !result1.IsNullOrWhiteSpace())
                                 {
                                     total = total + result1.ToDouble();
