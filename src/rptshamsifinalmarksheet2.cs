@@ -324,29 +324,29 @@ namespace SM.Reporting {
                     for (int i = 0; i < source.RowCount; i++) {
                         // ABSENT entries are skipped so they add nothing and are never converted
                         // to a number.
-                        if (e.DataField != null && e.DataField.FieldName == "obtained" && source[i][e.DataField].ToString() == "ABSENT") {
+                        if (e.DataField != null && e.DataField.FieldName == "obtained" && Convert.ToString(source[i][e.DataField]) == "ABSENT") {
                             continue;
                         }
 
                         if (e.DataField != null && e.DataField.FieldName == "totalmarks") {
-                            string value = source[i][e.DataField].ToString();
+                            string value = Convert.ToString(source[i][e.DataField]);
                             if (value != null && value.IsNullOrWhiteSpace() == false) {
                                 total += value.ToDouble();
                             }
                         } else if (e.DataField != null && e.DataField.FieldName == "obtained") {
-                            string value = source[i][e.DataField].ToString();
+                            string value = Convert.ToString(source[i][e.DataField]);
                             if (value != null && value.IsNullOrWhiteSpace() == false) {
                                 total += value.ToDouble();
                             }
                         } else if (e.DataField != null && e.DataField.FieldName == "gtotal") {
                             // gtotal and gobtained sum the totalmarks and obtained columns of each
                             // record instead of their own values.
-                            string value = source[i]["totalmarks"].ToString();
+                            string value = Convert.ToString(source[i]["totalmarks"]);
                             if (value != null && value.IsNullOrWhiteSpace() == false) {
                                 total += value.ToDouble();
                             }
                         } else if (e.DataField != null && e.DataField.FieldName == "gobtained") {
-                            string value = source[i]["obtained"].ToString();
+                            string value = Convert.ToString(source[i]["obtained"]);
                             if (value != null && value.IsNullOrWhiteSpace() == false) {
                                 total += value.ToDouble();
                             }
