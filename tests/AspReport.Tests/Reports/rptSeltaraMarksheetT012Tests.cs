@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 namespace AspReport.Tests
@@ -18,6 +19,13 @@ namespace AspReport.Tests
         public void A_later_students_consolidated_result_starts_no_new_page()
         {
             Assert.DoesNotContain("\f", Lines);
+        }
+
+        [Fact]
+        public void A_student_without_a_consolidated_result_prints_none_of_the_previous_students()
+        {
+            var lines = ReportRun.Lines("rptSeltaraMarksheetT012", rows => rows[0]["ConsolidateResult"].Where(r => (int)r["studentid"] == 702).ToList().ForEach(r => r.Remove()));
+            Assert.DoesNotContain(lines.SkipWhile(l => !l.Contains("Bilal Ahmed")), l => l.Contains("English  45.5"));
         }
     }
 }
