@@ -53,5 +53,12 @@ namespace AspReport.Tests
             int pageBreak = System.Array.IndexOf(card, "\f");
             Assert.True(pageBreak > 0 && pageBreak < System.Array.FindIndex(card, l => l.StartsWith("Consolidated Result Of")));
         }
+
+        [Fact]
+        public void A_student_without_a_consolidated_result_prints_none_of_the_previous_students()
+        {
+            var lines = ReportRun.Lines("rptSeltaraMarksheetT001", rows => rows[0]["ConsolidateResult"].Where(r => (int)r["studentid"] == 702).ToList().ForEach(r => r.Remove()));
+            Assert.DoesNotContain(lines.SkipWhile(l => !l.Contains("Bilal Ahmed")), l => l.Contains("English  45.5"));
+        }
     }
 }
