@@ -73,5 +73,12 @@ namespace AspReport.Tests
             Assert.EndsWith("/images/hina.jpg]", photos[0]);
             Assert.EndsWith("/images/sara.jpg]", photos[1]);
         }
+
+        [Fact]
+        public void A_student_without_marks_prints_none_of_the_previous_students()
+        {
+            var lines = ReportRun.Lines("rptconsolidatedmarksheet", rows => rows[1]["StudentList"] = null);
+            Assert.DoesNotContain(lines.SkipWhile(l => !l.StartsWith("Name Of Student :  Omar Shah")), l => l.Contains("English  100  78"));
+        }
     }
 }
