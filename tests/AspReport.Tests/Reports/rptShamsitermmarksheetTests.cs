@@ -38,5 +38,12 @@ namespace AspReport.Tests
             Assert.Contains("1  1  English  100  78  620  465.00  75.00%  A", lines);
             Assert.Contains("2  2  Mathematics  100  91  24  620  465.00  75.00%  A", lines);
         }
+
+        [Fact]
+        public void Without_the_class_marks_the_students_subjects_still_print()
+        {
+            var lines = ReportRun.Lines("rptShamsitermmarksheet", rows => rows[1]["ClassBrilliantStudent"] = null);
+            Assert.Contains(lines, l => l.StartsWith("1  1  English  100  64  18"));
+        }
     }
 }
