@@ -70,7 +70,7 @@ namespace SM.Reporting
 					{
 						if (e.DataField != null && e.DataField.FieldName == "total")
 						{
-							var tempstr = datasource2[i][e.DataField].ToString();
+							var tempstr = Convert.ToString(datasource2[i][e.DataField]);
 							if (tempstr != null && !tempstr.IsNullOrWhiteSpace())
 							{
 								tempsumdouble = tempsumdouble + tempstr.ToDouble();
@@ -78,7 +78,7 @@ namespace SM.Reporting
 						}
 						else if (e.DataField != null && e.DataField.FieldName == "obtained")
 						{
-							var tempstr = datasource2[i][e.DataField].ToString();
+							var tempstr = Convert.ToString(datasource2[i][e.DataField]);
 							if (tempstr != null && !tempstr.IsNullOrWhiteSpace())
 							{
 								tempsumdouble = tempsumdouble + tempstr.ToDouble();
