@@ -14,7 +14,7 @@ namespace SM.Reporting
     public partial class rptZENDAVOMarksheetT001 : XtraReportBase
     {
         /// <summary>
-        /// Sets each cell's text from its first underlying record, then for subtotal rows replaces
+        /// Sets each cell's text from its first underlying record, then for subtotal and grand-total rows replaces
         /// it with sums; the percent column reads the totals stored while earlier cells in the row
         /// were drawn, so it depends on "total" and "obtained" being displayed before "percent".
         /// </summary>
@@ -31,7 +31,7 @@ namespace SM.Reporting
 
             if (e.RowValueType == PivotGridValueType.GrandTotal || e.RowValueType == PivotGridValueType.Total)
             {
-                if (e.RowValueType == PivotGridValueType.Total)
+                if (e.RowValueType == PivotGridValueType.GrandTotal || e.RowValueType == PivotGridValueType.Total)
                 {
                     // Reset per cell; the loop adds up only the field this cell shows, so "total"
                     // and "obtained" each get their own sum over the group's records.
