@@ -157,17 +157,16 @@ namespace SM.Reporting
             {
                 List<dtoSMMarksregisterhdr> assessmentList = new List<dtoSMMarksregisterhdr>();
                 // FirstOrDefault means a duplicate studentid in the source shows only the first
-                // entry's marks. A student with no entry leaves the previous student's rows bound
-                // to the grid.
+                // entry's marks. A student with no entry gets an empty grid.
                 dtoSMMarksregisterhdr data = Student.Where(o => o.studentid == studentid).FirstOrDefault();
                 if (data != null)
                 {
                     if (data.StudentList != null)
                     {
                         assessmentList.AddRange(data.StudentList);
-                        grdassessment.DataSource = assessmentList;
                     }
                 }
+                grdassessment.DataSource = assessmentList;
                 
             }
 
