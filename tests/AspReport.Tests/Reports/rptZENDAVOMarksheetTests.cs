@@ -32,6 +32,13 @@ namespace AspReport.Tests
         }
 
         [Fact]
+        public void Result_summary_sums_each_type_with_more_than_one_exam()
+        {
+            Assert.Contains("1 Total  360  205  56.94%", Page(Lines(Data.Replace("\"typeid\": 2, \"stxt\": \"Class Participation\"",
+                "\"typeid\": 1, \"stxt\": \"Class Participation\"")), "Ali Raza"));
+        }
+
+        [Fact]
         public void A_student_without_attendance_summary_answers_or_numeric_rank_gets_blanks_and_no_grids()
         {
             var sara = Page(Lines(Data), "Sara Khan");
