@@ -39,6 +39,13 @@ namespace AspReport.Tests
         }
 
         [Fact]
+        public void A_student_without_marks_prints_none_of_the_previous_students()
+        {
+            var sara = Page(Lines(Data.Replace("\"studentid\": 102, \"subjectid\"", "\"studentid\": 109, \"subjectid\"")), "Sara Khan");
+            Assert.DoesNotContain(sara, l => l.Contains("English") || l.Contains("Mathematics"));
+        }
+
+        [Fact]
         public void A_student_without_attendance_summary_answers_or_numeric_rank_gets_blanks_and_no_grids()
         {
             var sara = Page(Lines(Data), "Sara Khan");
