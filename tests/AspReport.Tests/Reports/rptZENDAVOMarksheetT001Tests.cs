@@ -31,6 +31,14 @@ namespace AspReport.Tests
         }
 
         [Fact]
+        public void Result_summary_totals_skip_a_blank_mark_and_the_grand_total_sums_every_exam()
+        {
+            var ali = Page(Lines(Data.Replace("\"total\": 40, \"obtained\": \"34\"", "\"total\": 40, \"obtained\": null")), "Ali Raza");
+            Assert.Contains("1 Total  240  160.5  66.88%", ali);
+            Assert.Contains("Grand Total  260  175.5  67.50%", ali);
+        }
+
+        [Fact]
         public void Without_a_brilliant_student_line_rank_or_remarks_the_percent_is_the_first_lines_and_the_rest_blank()
         {
             var sara = Page(Lines(Data), "Sara Khan");
