@@ -10,7 +10,7 @@ namespace SM.Reporting
     {
         #region Designer
         /// <summary>
-        /// Each group footer after the first starts a new page, pinned to the page bottom.
+        /// Each group footer but the last is followed by a new page; the footer is pinned to the page bottom.
         /// </summary>
         private void InitializeComponentPart6()
         {
@@ -506,7 +506,7 @@ namespace SM.Reporting
             this.GroupFooter2.HeightF = 74.99997F;
             this.GroupFooter2.Level = 2;
             this.GroupFooter2.Name = "GroupFooter2";
-            this.GroupFooter2.PageBreak = DevExpress.XtraReports.UI.PageBreak.BeforeBandExceptFirstEntry;
+            this.GroupFooter2.PageBreak = DevExpress.XtraReports.UI.PageBreak.AfterBandExceptLastEntry;
             this.GroupFooter2.PrintAtBottom = true;
             this.GroupFooter2.StylePriority.UseTextAlignment = false;
             this.GroupFooter2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;

@@ -497,7 +497,7 @@ namespace SM.Reporting
             this.GroupFooter2.HeightF = 74.99997F;
             this.GroupFooter2.Level = 2;
             this.GroupFooter2.Name = "GroupFooter2";
-            this.GroupFooter2.PageBreak = DevExpress.XtraReports.UI.PageBreak.BeforeBandExceptFirstEntry;
+            this.GroupFooter2.PageBreak = DevExpress.XtraReports.UI.PageBreak.AfterBandExceptLastEntry;
             this.GroupFooter2.PrintAtBottom = true;
             this.GroupFooter2.StylePriority.UseTextAlignment = false;
             this.GroupFooter2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;

@@ -275,7 +275,7 @@ namespace SM.Reporting
             this.GroupFooter3.HeightF = 41.83757F;
             this.GroupFooter3.Level = 1;
             this.GroupFooter3.Name = "GroupFooter3";
-            this.GroupFooter3.PageBreak = DevExpress.XtraReports.UI.PageBreak.BeforeBandExceptFirstEntry;
+            this.GroupFooter3.PageBreak = DevExpress.XtraReports.UI.PageBreak.AfterBandExceptLastEntry;
             this.GroupFooter3.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.GroupFooter3_BeforePrint);
             this.txtstdstxt1.Borders = DevExpress.XtraPrinting.BorderSide.Top;
             this.txtstdstxt1.BorderWidth = 2F;

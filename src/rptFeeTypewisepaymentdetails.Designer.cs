@@ -824,7 +824,7 @@ namespace SM.Reporting
             this.GroupFooter1.Expanded = false;
             this.GroupFooter1.HeightF = 11F;
             this.GroupFooter1.Name = "GroupFooter1";
-            this.GroupFooter1.PageBreak = DevExpress.XtraReports.UI.PageBreak.BeforeBandExceptFirstEntry;
+            this.GroupFooter1.PageBreak = DevExpress.XtraReports.UI.PageBreak.AfterBandExceptLastEntry;
             // 
             // GroupHeader2
             // 

@@ -844,7 +844,7 @@ namespace SM.Reporting
             GroupFooter2.HeightF = 113.9167F;
             GroupFooter2.Level = 1;
             GroupFooter2.Name = "GroupFooter2";
-            GroupFooter2.PageBreak = DevExpress.XtraReports.UI.PageBreak.BeforeBandExceptFirstEntry;
+            GroupFooter2.PageBreak = DevExpress.XtraReports.UI.PageBreak.AfterBandExceptLastEntry;
             GroupFooter2.BeforePrint += new System.Drawing.Printing.PrintEventHandler(GroupFooter2_BeforePrint);
             // 
             // picstudent

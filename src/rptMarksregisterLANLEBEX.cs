@@ -1229,7 +1229,7 @@ namespace SM.Reporting
             GroupFooter2.HeightF = 113.9167F;
             GroupFooter2.Level = 1;
             GroupFooter2.Name = "GroupFooter2";
-            GroupFooter2.PageBreak = DevExpress.XtraReports.UI.PageBreak.BeforeBandExceptFirstEntry;
+            GroupFooter2.PageBreak = DevExpress.XtraReports.UI.PageBreak.AfterBandExceptLastEntry;
             GroupFooter2.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.GroupFooter2_BeforePrint);
             // 
             // picstudent

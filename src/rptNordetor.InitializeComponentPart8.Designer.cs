@@ -13,7 +13,7 @@ namespace SM.Reporting
     public partial class rptNordetor : XtraReportBase
     {
         /// <summary>
-        /// Total restarts each group; each footer after the first starts a new page.
+        /// Total restarts each group; each footer but the last is followed by a new page.
         /// </summary>
         private void InitializeComponentPart8()
         {
@@ -94,7 +94,7 @@ namespace SM.Reporting
             this.GroupFooter2.HeightF = 71.3835F;
             this.GroupFooter2.Level = 2;
             this.GroupFooter2.Name = "GroupFooter2";
-            this.GroupFooter2.PageBreak = DevExpress.XtraReports.UI.PageBreak.BeforeBandExceptFirstEntry;
+            this.GroupFooter2.PageBreak = DevExpress.XtraReports.UI.PageBreak.AfterBandExceptLastEntry;
             this.GroupFooter2.PrintAtBottom = true;
             this.GroupFooter2.BeforePrint += new PrintEventHandler(this.GroupFooter2_BeforePrint);
             this.xrLabel170.AnchorHorizontal = DevExpress.XtraReports.UI.HorizontalAnchorStyles.Both;

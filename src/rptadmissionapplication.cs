@@ -753,7 +753,7 @@ namespace SM.Reporting
             GroupFooter1.HeightF = 0f;
             GroupFooter1.Level = 1;
             GroupFooter1.Name = "GroupFooter1";
-            GroupFooter1.PageBreak = PageBreak.BeforeBandExceptFirstEntry;
+            GroupFooter1.PageBreak = PageBreak.AfterBandExceptLastEntry;
             GroupFooter1.RepeatEveryPage = true;
             GroupHeader3.Controls.AddRange(new XRControl[]{xrLabel18, xrLabel19});
             GroupHeader3.GroupFields.AddRange(new DevExpress.XtraReports.UI.GroupField[]{new DevExpress.XtraReports.UI.GroupField("batchid", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)});

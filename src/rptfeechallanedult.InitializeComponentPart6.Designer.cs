@@ -237,7 +237,7 @@ namespace SM.Reporting
             this.GroupFooter2.HeightF = 71.94117F;
             this.GroupFooter2.Level = 2;
             this.GroupFooter2.Name = "GroupFooter2";
-            this.GroupFooter2.PageBreak = PageBreak.BeforeBandExceptFirstEntry;
+            this.GroupFooter2.PageBreak = PageBreak.AfterBandExceptLastEntry;
             this.GroupFooter2.PrintAtBottom = true;
             this.GroupFooter2.BeforePrint += new PrintEventHandler(this.GroupFooter2_BeforePrint);
             this.xrLabel102.BorderDashStyle = DevExpress.XtraPrinting.BorderDashStyle.Dash;

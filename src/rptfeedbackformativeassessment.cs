@@ -834,7 +834,7 @@ namespace SM.Reporting
             GroupFooter1.HeightF = 0F;
             GroupFooter1.Level = 2;
             GroupFooter1.Name = "GroupFooter1";
-            GroupFooter1.PageBreak = DevExpress.XtraReports.UI.PageBreak.BeforeBandExceptFirstEntry;
+            GroupFooter1.PageBreak = DevExpress.XtraReports.UI.PageBreak.AfterBandExceptLastEntry;
             GroupFooter1.PrintAtBottom = true;
 
             GroupHeader2.Controls.AddRange(new XRControl[] { txtcategory2, txtcategory1 });

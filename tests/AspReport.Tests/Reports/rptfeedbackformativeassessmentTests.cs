@@ -15,7 +15,7 @@ namespace AspReport.Tests
                 "1  Completes homework on time", "2  Participates in class discussions  [x]", "Short Answer",
                 "1  What did you enjoy most this term?  Science experiments in the lab", "2  Which subject needs more effort?",
                 "Reading", "Essay", "1  Describe your reading habits  I read two story books every week.",
-                "2  Write about your favourite book", "Student ID :  S-0502  G.R # :  G-502" }, lines.Skip(sana + 3).Take(14));
+                "2  Write about your favourite book", "\f" }, lines.Skip(sana + 3).Take(14));
             // A right-to-left questionnaire prints its questions in the right-to-left label.
             Assert.Contains("Helping my classmates  Aap school mein kya pasand karte hain?  1", lines);
         }
