@@ -190,10 +190,13 @@ namespace SM.Reporting
 
         private void grpheader_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            // Group values are re-read only when the student or exam type changes, and null column
-            // values become 0. GroupHeader1_BeforePrint and the class lookup below filter on these
-            // fields.
+            // Group values are re-read whenever the student, course, section, year or exam type
+            // changes, and null column values become 0. GroupHeader1_BeforePrint and the class
+            // lookup below filter on these fields.
             if (this.studentid != Convert.ToInt32(this.GetCurrentColumnValue("studentid") == null ? 0 : this.GetCurrentColumnValue("studentid"))
+                || this.courseid != Convert.ToInt32(this.GetCurrentColumnValue("courseid") == null ? 0 : this.GetCurrentColumnValue("courseid"))
+                || this.sectionid != Convert.ToInt32(this.GetCurrentColumnValue("sectionid") == null ? 0 : this.GetCurrentColumnValue("sectionid"))
+                || this.academicyearid != Convert.ToInt32(this.GetCurrentColumnValue("academicyearid") == null ? 0 : this.GetCurrentColumnValue("academicyearid"))
                 || this.examtypeid != Convert.ToInt32(this.GetCurrentColumnValue("examtypeid") == null ? 0 : this.GetCurrentColumnValue("examtypeid")))
             {
                 this.studentid = Convert.ToInt32(this.GetCurrentColumnValue("studentid") == null ? 0 : this.GetCurrentColumnValue("studentid"));
