@@ -187,11 +187,14 @@ namespace SM.Reporting
 
         private void grpheader_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            // Only a change of student or exam type refreshes the cached ids. Course, section and
-            // year are re-read in the same step, so all five always describe one student's exam.
+            // A change of student, course, section, year or exam type refreshes the cached ids, so
+            // all five always describe one student's exam.
             // GroupHeader1_BeforePrint and the class lookups below filter on these fields; before
             // the first refresh they are all 0.
             if (studentid != Convert.ToInt32(GetCurrentColumnValue("studentid") == null ? 0 : GetCurrentColumnValue("studentid"))
+                || courseid != Convert.ToInt32(GetCurrentColumnValue("courseid") == null ? 0 : GetCurrentColumnValue("courseid"))
+                || sectionid != Convert.ToInt32(GetCurrentColumnValue("sectionid") == null ? 0 : GetCurrentColumnValue("sectionid"))
+                || academicyearid != Convert.ToInt32(GetCurrentColumnValue("academicyearid") == null ? 0 : GetCurrentColumnValue("academicyearid"))
                 || examtypeid != Convert.ToInt32(GetCurrentColumnValue("examtypeid") == null ? 0 : GetCurrentColumnValue("examtypeid")))
             {
                 studentid = Convert.ToInt32(GetCurrentColumnValue("studentid") == null ? 0 : GetCurrentColumnValue("studentid"));
