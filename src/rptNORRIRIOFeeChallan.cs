@@ -374,8 +374,8 @@ namespace SM.Reporting
         /// <summary>
         /// Each list is replaced with a new empty list rather than set to null. Null and Count
         /// checks such as the one in FieldValueDisplayText therefore see "no data" after printing
-        /// instead of stale rows. The scalar fields (challanid, bank details, dates) are not reset
-        /// here and keep their last values.
+        /// instead of stale rows. The bank details are emptied too; the other scalar fields
+        /// (challanid, dates) are not reset here and keep their last values.
         /// </summary>
         private void rptNORRIRIOFeeChallan_AfterPrint(object sender, EventArgs e)
         {
@@ -384,6 +384,9 @@ namespace SM.Reporting
             DuesDetails = new List<DTOSMFeechallanhdr>();
             ChallanInstallment = new List<DTOSMFeechallanhdr>();
             ArearsBreakups = new List<DTOSMFeechallanhdr>();
+            banckaccountno = "";
+            banckgroupcode = "";
+            banckgroupstxt = "";
         }
     }
 }
