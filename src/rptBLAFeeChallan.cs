@@ -225,6 +225,7 @@ namespace SM.Reporting
         {
             // All three logos share one image source, so the copies always match.
             piclogo.ImageUrl = piclogo2.ImageUrl = piclogo3.ImageUrl = entityPicBase.ImageUrl;
+            bankaccountno = "";
         }
 
         private void GroupFooter2_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
