@@ -51,6 +51,7 @@ namespace SM.Reporting
             // arrears filter sees only what is loaded after this point.
             MonthlyFeeChallan = new List<DTOSMFeechallanhdr>();
             ChallanInstallment = new List<DTOSMFeechallanhdr>();
+            bankaccount = string.Empty;
         }
         private void GroupFooter3_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
