@@ -71,6 +71,7 @@ namespace SM.Reporting
             // nothing, so the arrears grids stay hidden until the list is filled again.
             this.MonthlyFeeChallan = new List<DTOSMFeechallanhdr>();
             this.ChallanInstallment = new List<DTOSMFeechallanhdr>();
+            this.bankaccount = string.Empty;
         }
 
         private void GroupFooter3_BeforePrint(object sender, PrintEventArgs e)
