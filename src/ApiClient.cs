@@ -215,8 +215,8 @@ namespace SM.Reporting
 
             if (response.StatusCode == HttpStatusCode.OK)
             {
-                string test = await response.Content.ReadAsStringAsync();
-                result = JsonConvert.DeserializeObject<DataTransferObject<SessionData>>(test);
+                string answer = await response.Content.ReadAsStringAsync();
+                result = JsonConvert.DeserializeObject<DataTransferObject<SessionData>>(answer);
                 token = result.Data.Session.token;
             }
             return token;

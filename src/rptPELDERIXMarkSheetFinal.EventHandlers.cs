@@ -16,11 +16,11 @@ namespace SM.Reporting
         {
             if (studentresults != null && studentresults.Count() > 0)
             {
-                var test = studentresults.Where(w => w.courseid == courseid && w.sectionid == sectionid && w.academicyearid == academicyearid && w.studentid == studentid).ToList();
+                var results = studentresults.Where(w => w.courseid == courseid && w.sectionid == sectionid && w.academicyearid == academicyearid && w.studentid == studentid).ToList();
 
-                if (test != null)
+                if (results != null)
                 {
-                    grdassessment.DataSource = test;
+                    grdassessment.DataSource = results;
                 }
             }
         }
@@ -112,12 +112,12 @@ namespace SM.Reporting
             {
                 // Grade bands are sorted by their upper percentage so that the scale prints in
                 // ascending order. The scale is hidden when the course has no bands.
-                var test = GradeKey.Where(w => w.courseid == courseid).OrderBy(o => o.upperper).ToList();
-                if (test != null && test.Count > 0)
+                var gradekeys = GradeKey.Where(w => w.courseid == courseid).OrderBy(o => o.upperper).ToList();
+                if (gradekeys != null && gradekeys.Count > 0)
                 {
-                    grdgradescale.DataSource = test;
+                    grdgradescale.DataSource = gradekeys;
                 }
-                grdgradescale.Visible = test != null && test.Count > 0 ? true : false;
+                grdgradescale.Visible = gradekeys != null && gradekeys.Count > 0 ? true : false;
             }
 
             if (ResultSummary != null && ResultSummary.Count > 0)
@@ -146,11 +146,11 @@ namespace SM.Reporting
             //For Cahrt
             if (studentresults != null && studentresults.Count() > 0)
             {
-                var test = studentresults.Where(w => w.courseid == courseid && w.sectionid == sectionid && w.academicyearid == academicyearid && w.studentid == studentid).ToList();
+                var results = studentresults.Where(w => w.courseid == courseid && w.sectionid == sectionid && w.academicyearid == academicyearid && w.studentid == studentid).ToList();
 
-                if (test != null && test.Count() > 0)
+                if (results != null && results.Count() > 0)
                 {
-                    rptchart.DataSource = test;
+                    rptchart.DataSource = results;
 
                     // The chart is set up on every student group and the value member is added
                     // with AddRange, so each new group adds to the members already on Series[0]
@@ -196,7 +196,7 @@ namespace SM.Reporting
                     rptchart.Series[0].Label.LineVisibility = DevExpress.Utils.DefaultBoolean.True;
 
                 }
-                rptchart.Visible = test != null && test.Count() > 0 ? true : false;
+                rptchart.Visible = results != null && results.Count() > 0 ? true : false;
             }
 
             questionnaireid = GetCurrentColumnValue("questionnaireid") == null ? 0 : Convert.ToInt32(GetCurrentColumnValue("questionnaireid"));

@@ -37,10 +37,10 @@ namespace SM.Reporting
             this.txtdiscount1.Text = this.txtdiscount2.Text = this.txtdiscount3.Text = string.Format("{0:n0}", Convert.ToDouble(discountamount));
             this.txtAdvance1.Text = this.txtAdvance2.Text = this.txtAdvance3.Text = string.Format("{0:n0}", Convert.ToDouble(advance));
 
-            List<DTOSMFeechallanhdr> abc = new List<DTOSMFeechallanhdr>();
+            List<DTOSMFeechallanhdr> lstchallans = new List<DTOSMFeechallanhdr>();
             if (MonthlyFeeChallan.Count > 0)
             {
-                abc = MonthlyFeeChallan.Where(w => (w.studentid == studentid
+                lstchallans = MonthlyFeeChallan.Where(w => (w.studentid == studentid
                 && (challandate.HasValue && w.challandate.ToDate().Date < challandate.Value.Date)
                 && (w.academicyearid == academicyearid || w.challandate.ToString().Equals(Convert.ToString("Balance B/F"))))
                 || ((w.typeid == 2) && w.studentid == studentid)

@@ -279,34 +279,34 @@ namespace SM.Reporting
                     // Each DataSource item's ToString() must yield the JSON of one
                     // dtoSMMarksregisterhdr; the report reads the data only through this
                     // deserialisation.
-                    var _News = JsonConvert.DeserializeObject<dtoSMMarksregisterhdr>(x.ToString());
-                    if (_News != null)
+                    var _marksheet = JsonConvert.DeserializeObject<dtoSMMarksregisterhdr>(x.ToString());
+                    if (_marksheet != null)
                     {
                         // Grade keys, class statistics and the attendance list are shared across
                         // records, so each is copied from the first record that carries a
                         // non-empty one, and later records' copies are ignored.
                         if (GradeKey == null || GradeKey.Count == 0)
                         {
-                            if (_News != null && _News.GradeKeys != null && _News.GradeKeys.Count > 0)
+                            if (_marksheet != null && _marksheet.GradeKeys != null && _marksheet.GradeKeys.Count > 0)
                             {
-                                GradeKey.AddRange(_News.GradeKeys);
+                                GradeKey.AddRange(_marksheet.GradeKeys);
                             }
                         }
                         // Every deserialised record goes into marksheet, which later supplies each
                         // student's attendance by student, course, section, year and exam type.
-                        marksheet.Add(_News);
+                        marksheet.Add(_marksheet);
                         if (ClassInformationList == null || ClassInformationList.Count == 0)
                         {
-                            if (_News.ClassInformationList != null && _News.ClassInformationList.Count > 0)
+                            if (_marksheet.ClassInformationList != null && _marksheet.ClassInformationList.Count > 0)
                             {
-                                ClassInformationList.AddRange(_News.ClassInformationList);
+                                ClassInformationList.AddRange(_marksheet.ClassInformationList);
                             }
                         }
                         if (StudentAttendance == null || StudentAttendance.Count == 0)
                         {
-                            if (_News.AttendanceList != null && _News.AttendanceList.Count > 0)
+                            if (_marksheet.AttendanceList != null && _marksheet.AttendanceList.Count > 0)
                             {
-                                StudentAttendance.AddRange(_News.AttendanceList);
+                                StudentAttendance.AddRange(_marksheet.AttendanceList);
                             }
                         }
                     }

@@ -49,13 +49,13 @@ namespace SM.Reporting
                     // ", and a name with no space shows as empty.
                     string val = e.Value.ToString();
                     var str = val.Split(' ');
-                    string bb = string.Empty;
+                    string examname = string.Empty;
                     for (int i = 1; i < str.Count(); i++)
                     {
-                        bb = bb + str[i].ToString() + " ";
+                        examname = examname + str[i].ToString() + " ";
 
                     }
-                    e.DisplayText = bb;
+                    e.DisplayText = examname;
                 }
             }
 

@@ -255,13 +255,13 @@ namespace SM.Reporting
                 {
                     foreach (var item in dataSource)
                     {
-                        var ss = JsonConvert.DeserializeObject<DTOSMFeechallanhdr>(item.ToString());
-                        ChallanList.Add(ss);
+                        var challan = JsonConvert.DeserializeObject<DTOSMFeechallanhdr>(item.ToString());
+                        ChallanList.Add(challan);
                         // Only the first non-empty bank account is kept. Later rows never replace
                         // it, so every slip prints the same account.
-                        if (!string.IsNullOrEmpty(ss.bankaccount) && string.IsNullOrEmpty(banckaccountno))
+                        if (!string.IsNullOrEmpty(challan.bankaccount) && string.IsNullOrEmpty(banckaccountno))
                         {
-                            banckaccountno = ss.bankaccount;
+                            banckaccountno = challan.bankaccount;
                         }
                     }
                 }

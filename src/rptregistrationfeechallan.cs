@@ -353,12 +353,12 @@ namespace SM.Reporting
                 // this slip. When no header matches, FirstOrDefault gives null and the value falls
                 // through to the transparent branch. The challanid field must hold the slip's id
                 // before the grid renders, or nothing is shaded.
-                var yy = ChallanInstallment.Where(w => w.challanid == this.challanid).Select(s => s.SMFeechallaninstdtls).FirstOrDefault();
+                var installmentdtls = ChallanInstallment.Where(w => w.challanid == this.challanid).Select(s => s.SMFeechallaninstdtls).FirstOrDefault();
                 var prdid = e.Value.ToInt();
                 // A period is shaded only when it appears among the slip's installment details. A
                 // null or empty detail list, or a period that is not listed, takes the else
                 // branch.
-                if (yy != null && yy.Count > 0 && yy.Exists(w => w.perioddtlid == prdid))
+                if (installmentdtls != null && installmentdtls.Count > 0 && installmentdtls.Exists(w => w.perioddtlid == prdid))
                 {
                     // The colour goes on the field objects, picked by their position in Fields,
                     // not on a single cell. Positions 0 to 5 are the ones recoloured, so the order
