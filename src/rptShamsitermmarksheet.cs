@@ -143,11 +143,10 @@ namespace SM.Reporting
         private void grdassessment_CustomCellDisplayText_1(object sender, DevExpress.XtraReports.UI.PivotGrid.PivotCellDisplayTextEventArgs e)
         {
             double total = 0;
-            int f = 0;
             var data = e.CreateDrillDownDataSource();
             if (data != null && data.RowCount > 0 && data[0] != null)
             {
-                e.DisplayText = string.Format("{0}", data[f][e.DataField]);
+                e.DisplayText = string.Format("{0}", data[0][e.DataField]);
             }
 
             if (e.RowValueType == DevExpress.XtraPivotGrid.PivotGridValueType.GrandTotal || e.RowValueType == DevExpress.XtraPivotGrid.PivotGridValueType.Value)
