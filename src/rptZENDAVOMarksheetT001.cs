@@ -272,9 +272,9 @@ namespace SM.Reporting
             double total = 0;
             PivotDrillDownDataSource drillDownDS1 = e.CreateDrillDownDataSource();
 
-            // drillDownDS1[0] is read before RowCount is checked; a cell with no underlying rows
-            // reads it as null, so the count test is not reached.
-            if (drillDownDS1 != null && drillDownDS1[0] != null && drillDownDS1.RowCount > 0)
+            // RowCount is checked before drillDownDS1[0] is read, so a cell with no underlying rows
+            // keeps its own text.
+            if (drillDownDS1 != null && drillDownDS1.RowCount > 0 && drillDownDS1[0] != null)
             {
                 e.DisplayText = string.Format("{0}", drillDownDS1[0][e.DataField]);
             }
