@@ -276,7 +276,9 @@ namespace SM.Reporting
         {
             // ResultSummary is used here without a null check, so this handler needs the summary
             // list to be set before the header prints. When the student has no summary row, the
-            // previous student's totals stay on the page.
+            // totals, grade, rank and result are left empty.
+            txtsubjecttotal.Text = txtobtaintotal.Text = txtpercentage.Text = txtgrade.Text = string.Empty;
+            txttotalstudents.Text = txtrank.Text = txtgradescall.Text = txtresult.Text = string.Empty;
             var resultSummary = ResultSummary.Where(w => w.courseid == courseid && w.studentid == studentid && w.sectionid == sectionid).FirstOrDefault();
             if (resultSummary != null)
             {

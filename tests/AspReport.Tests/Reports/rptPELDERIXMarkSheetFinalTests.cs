@@ -52,6 +52,16 @@ namespace AspReport.Tests
         }
 
         [Fact]
+        public void A_student_without_a_result_summary_gets_no_totals_grade_rank_or_result_of_the_student_before()
+        {
+            var rows = ReportRun.Example("rptPELDERIXMarkSheetFinal");
+            rows[0]["ResultSummary"] = new JArray(rows[0]["ResultSummary"].Where(s => (int)s["studentid"] != 202));
+            var sheet = Sheet(rows.ToString(), "Hamza Iqbal");
+            Assert.Contains("TOTAL  -", sheet);
+            Assert.Contains("Result :  Total Students :  Rank :  Grade :", sheet);
+        }
+
+        [Fact]
         public void Marks_type_of_category_589_lists_each_subjects_marks_passing_marks_percentage_and_grade()
         {
             var sheet = Sheet(Data.Replace("\"lovcategoryid\": 590", "\"lovcategoryid\": 589"), "Sara Malik");
