@@ -65,7 +65,7 @@ namespace SM.Reporting
                     {
                         if (e.DataField != null && e.DataField.FieldName == "totalmark")
                         {
-                            var value = ds[i][e.DataField].ToString();
+                            var value = ds[i][e.DataField]?.ToString();
                             if (value != null && !value.IsNullOrWhiteSpace())
                                 cellValue1 += value.ToDouble();
                         }
@@ -79,7 +79,7 @@ namespace SM.Reporting
                         // than its own column.
                         if (e.DataField != null && e.DataField.FieldName == "totalmarkes")
                         {
-                            var value = ds[i]["totalmark"].ToString();
+                            var value = ds[i]["totalmark"]?.ToString();
                             if (value != null && !value.IsNullOrWhiteSpace())
                                 cellValue1 += value.ToDouble();
                         }
@@ -132,14 +132,15 @@ namespace SM.Reporting
                     }
                     else if (e.DataField.FieldName == "grade")
                     {
-                        // The grade comes from the last entry in the student's list. The same text
-                        // is copied into txtgrade so the label matches the pivot cell.
-                        var lastgrade = column.StudentList.LastOrDefault();
-                        var currentgrade = (GetCurrentColumnValue("grade")).IsNullOrWhiteSpace() ? lastgrade.gradeTotal : GetCurrentColumnValue("grade");
+                        // The grade comes from the last entry in the student's list, and is blank
+                        // when the list has no entry for the student. The same text is copied into
+                        // txtgrade so the label matches the pivot cell.
+                        var lastgrade = column?.StudentList.LastOrDefault();
+                        var currentgrade = (GetCurrentColumnValue("grade")).IsNullOrWhiteSpace() ? lastgrade?.gradeTotal : GetCurrentColumnValue("grade");
                         if (currentgrade != null)
                         {
-                            e.DisplayText = string.Format("{0}", lastgrade.gradeTotal);
-                            txtgrade.Text = string.Format("{0}", lastgrade.gradeTotal);
+                            e.DisplayText = string.Format("{0}", lastgrade?.gradeTotal);
+                            txtgrade.Text = string.Format("{0}", lastgrade?.gradeTotal);
                         }
                         else
                         {

@@ -1,4 +1,5 @@
 using System.Linq;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace AspReport.Tests
@@ -41,6 +42,20 @@ namespace AspReport.Tests
             Assert.Contains("Rank :  Twenty Third  Result :", ali);
             Assert.Contains("Status :", ali);
             Assert.Contains("Comments :  -", ali);
+        }
+
+        [Fact]
+        public void A_student_missing_from_the_student_list_prints_a_blank_grade()
+        {
+            var page = ReportRun.Lines("rptdsmarkksheet", rows =>
+            {
+                var usman = (JObject)rows.Last.DeepClone();
+                usman["studentid"] = null;
+                usman["studentstxt"] = "Usman Tariq";
+                rows.Add(usman);
+            }).SkipWhile(l => !l.StartsWith("Student Name :  Usman Tariq")).TakeWhile(l => !l.StartsWith("Printed On")).ToArray();
+            Assert.Contains("Total", page);
+            Assert.Contains("Percentage :  Grade :", page);
         }
     }
 }
