@@ -73,10 +73,11 @@ namespace SM.Reporting
         private void grdassessment_CustomCellDisplayText(object sender, PivotCellDisplayTextEventArgs e)
         {
             PivotDrillDownDataSource ds = e.CreateDrillDownDataSource();
-            if (ds.RowCount > 0)
+            if (ds.RowCount > 0 && e.RowValueType == PivotGridValueType.Value)
             {
-                // Shows the first underlying record's raw value instead of the pivot's summary;
-                // with no underlying rows the default text stays.
+                // A subject row's cell shows its first underlying record's raw value, which also
+                // gives the TOTAL column the subject's overall values; the grand total row keeps
+                // the pivot's summary. With no underlying rows the default text stays.
                 e.DisplayText = string.Format("{0}", ds[0][e.DataField]);
             }
             if (e.RowValueType == PivotGridValueType.Total || e.RowValueType == PivotGridValueType.GrandTotal)

@@ -22,6 +22,13 @@ namespace AspReport.Tests
         }
 
         [Fact]
+        public void The_grand_total_row_under_the_subjects_does_not_repeat_the_first_subjects_marks()
+        {
+            var lines = ReportRun.Lines("rptZALTEROMarkSheetT001", Data);
+            Assert.Equal("Grand Total", lines.SkipWhile(l => !l.StartsWith("2  2  Mathematics")).ElementAt(1));
+        }
+
+        [Fact]
         public void A_student_without_formative_answers_or_attendance_gets_neither_and_numbering_starts_again()
         {
             var second = SecondStudent(ReportRun.Lines("rptZALTEROMarkSheetT001", Data));
