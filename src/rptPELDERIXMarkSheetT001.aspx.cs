@@ -71,10 +71,12 @@ namespace SM.Reporting
 		private void grdassessment_CustomCellDisplayText(object sender, PivotCellDisplayTextEventArgs e)
 		{
 			var _drillDownDataSource = e.CreateDrillDownDataSource();
-			if (_drillDownDataSource.RowCount > 0)
+			if (_drillDownDataSource.RowCount > 0 && e.RowValueType == PivotGridValueType.Value)
 			{
-				// A cell shows the raw value of the first underlying record for its data field,
-				// not the summary value. When there are no records, the default text is kept.
+				// A subject row's cell, the TOTAL column's included, shows the raw value of the
+				// first underlying record for its data field, not the summary value: the overall
+				// fields repeat one subject value on each exam's record. A total or grand-total
+				// row keeps the pivot's summary. When there are no records, the default text is kept.
 				e.DisplayText = string.Format("{0}", _drillDownDataSource[0][e.DataField]);
 			}
 			

@@ -29,6 +29,14 @@ namespace AspReport.Tests
         }
 
         [Fact]
+        public void The_exam_grids_grand_total_row_keeps_the_pivots_summary_and_repeats_no_subjects_marks()
+        {
+            var page = Pages(Data)[0];
+            Assert.Contains("Grand Total", page);
+            Assert.Contains("2  2  Science  100  30  B  35  B  70  B  Curious learner", page);
+        }
+
+        [Fact]
         public void The_next_student_restarts_numbering_keeps_uneven_decimals_and_shows_only_the_questions_answered()
         {
             var page = Pages(Data)[1];
