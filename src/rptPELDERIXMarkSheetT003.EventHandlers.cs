@@ -72,10 +72,10 @@ namespace SM.Reporting
         private void grdassessment_CustomCellDisplayText(object sender, DevExpress.XtraReports.UI.PivotGrid.PivotCellDisplayTextEventArgs e)
         {
             var ds = e.CreateDrillDownDataSource();
-            if (ds.RowCount > 0)
+            if (ds.RowCount > 0 && e.RowValueType == DevExpress.XtraPivotGrid.PivotGridValueType.Value)
             {
-                // Replaces the aggregated summary with the first underlying record's value, so
-                // each cell is expected to hold one record.
+                // An exam row's cell shows the first underlying record's value instead of the
+                // aggregated summary. A total or grand-total row, TOTAL included, keeps the summary.
                 e.DisplayText = string.Format("{0}", ds[0][e.DataField]);
             }
             if (e.RowValueType == DevExpress.XtraPivotGrid.PivotGridValueType.GrandTotal || e.RowValueType == DevExpress.XtraPivotGrid.PivotGridValueType.Total)

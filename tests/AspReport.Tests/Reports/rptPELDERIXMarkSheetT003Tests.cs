@@ -27,6 +27,14 @@ namespace AspReport.Tests
         }
 
         [Fact]
+        public void The_exam_grids_total_row_keeps_the_pivots_summary_and_repeats_no_exams_marks()
+        {
+            var page = Pages(Data)[0];
+            Assert.Contains("TOTAL", page);
+            Assert.Contains("Second Term  46  A  37  B  88  A", page);
+        }
+
+        [Fact]
         public void The_next_student_keeps_uneven_decimals_and_shows_only_what_matches_him()
         {
             var page = Pages(Data)[1];
