@@ -172,11 +172,11 @@ namespace SM.Reporting
                 }
                 else
                 {
-                    // Uses the second space-separated word of the row value as the sort key, so
-                    // every value needs at least two words. For example, "Term 2" sorts by "2".
-                    // Keys are compared as strings, so "10" comes before "2".
-                    var columnsrt1 = e.Value1.ToString().Split(' ')[1];
-                    var columnsrt2 = e.Value2.ToString().Split(' ')[1];
+                    // Uses the second space-separated word of the row value as the sort key. For
+                    // example, "Term 2" sorts by "2". A one-word value has no key and sorts before
+                    // the others. Keys are compared as strings, so "10" comes before "2".
+                    var columnsrt1 = e.Value1.ToString().Split(' ').ElementAtOrDefault(1);
+                    var columnsrt2 = e.Value2.ToString().Split(' ').ElementAtOrDefault(1);
                     e.Result = System.Collections.Comparer.Default.Compare(columnsrt1, columnsrt2);
                 }
                 // Marking the event handled makes the pivot use Result instead of its own ordering
