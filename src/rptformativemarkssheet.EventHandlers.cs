@@ -233,17 +233,18 @@ namespace SM.Reporting
             if (!outboxprofilephoto.IsNullOrWhiteSpace())
             {
                 var r = outboxprofilephoto;
-                // This expects text on both sides of a single "<head>". The style is inserted
-                // right after that tag, and anything after a second "<head>" is dropped.
+                // The style is inserted right after the first "<head>" (at the end when there is
+                // none), and anything after a second "<head>" is dropped.
                 var y = System.Text.RegularExpressions.Regex.Split(r, "<head>").Where(l => l != string.Empty).ToArray();
+                bool startsWithHead = r.StartsWith("<head>", StringComparison.Ordinal);
 
 
-                string newhtml = y[0].ToString();
+                string newhtml = startsWithHead ? string.Empty : y.ElementAtOrDefault(0);
                 newhtml += "<head>";
                 // This removes bottom spacing under tables and pins csB75D9066 blocks and their
                 // inner divs to 90px.
                 newhtml += @" <style> table { padding-bottom: 0px !important; margin-bottom: 0px !important }  .csB75D9066 {height: 90px !important; } .csB75D9066 > div {height: 90px !important; }  </style>";
-                newhtml += y[1].ToString();
+                newhtml += startsWithHead ? y.ElementAtOrDefault(0) : y.ElementAtOrDefault(1);
 
                 txthtml.Html = newhtml;
             }

@@ -41,6 +41,13 @@ namespace AspReport.Tests
         }
 
         [Fact]
+        public void A_questionnaire_html_without_a_head_or_starting_with_it_prints_on_the_students_sheet()
+        {
+            foreach (var json in new[] { Data.Replace("<head><title>Feedback</title></head>", ""), Data.Replace("<html><head>", "<head>") })
+                Assert.Equal(new[] { "Ayesha reads fluently and helps her classmates." }, After(Pages(json)[0], "Teacher Feedback Form", 1));
+        }
+
+        [Fact]
         public void A_duplicate_text_in_any_row_becomes_the_watermark()
         {
             var report = ReportRun.Create("rptformativemarkssheet");
