@@ -26,8 +26,7 @@ namespace BRITEVEX.Reporting
             InitializeComponent();
             prow = latestadv = row;
             arow = row1;
-            // Any exception ends filling at that point. Controls not yet set keep their designer
-            // text or bound placeholders.
+            // Any exception ends filling and reaches the caller, so no half-filled slip is printed.
             try
             {
                 if (!string.IsNullOrEmpty(row.LogoPath))
@@ -212,6 +211,7 @@ namespace BRITEVEX.Reporting
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
         

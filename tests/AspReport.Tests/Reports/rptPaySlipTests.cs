@@ -59,14 +59,11 @@ namespace AspReport.Tests
         }
 
         [Fact]
-        public void A_failing_field_stops_the_filling_and_the_slip_still_exports_what_was_set()
+        public void A_field_that_cannot_be_filled_fails_the_slip_instead_of_printing_it_half_filled()
         {
             var row = Payroll();
             row.EmpGrade = null;
-            var lines = Slip(row);
-            Assert.Contains("Transaction No. PS/1001", lines);
-            Assert.DoesNotContain("Leaves 2", lines);
-            Assert.DoesNotContain("Tax 60.00", lines);
+            Assert.Throws<NullReferenceException>(() => Slip(row));
         }
     }
 }
