@@ -123,13 +123,10 @@ namespace BRITEVEX.Reporting
 
                 string monthname = "";
                 DateTime dt = new DateTime();
-                // This parses "M/yyyy" with the current culture. The month name is then the third
-                // space-separated word of the long date, so the printed text depends on the server
-                // culture's date patterns.
+                // This parses "M/yyyy" with the current culture. The month name is the current
+                // culture's full name of that month.
                 dt = Convert.ToDateTime(month.ToString() + "/" + year);
-                string[] tmp = dt.ToLongDateString().Split(' ');
-                if (tmp != null)
-                    monthname = tmp[2];
+                monthname = dt.ToString("MMMM");
 
                 xrLabel51.Text = monthname + " " + year;
 

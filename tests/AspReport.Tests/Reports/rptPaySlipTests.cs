@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using BRITEVEX.Model;
 using BRITEVEX.Reporting;
@@ -56,6 +57,21 @@ namespace AspReport.Tests
             Assert.Contains("Gender Nationality -", Slip(row));
             row.EmpGrade = "G-5";
             Assert.Contains("Gender Nationality - Grade G-5", Slip(row));
+        }
+
+        [Fact]
+        public void The_period_prints_the_month_name_and_year_where_the_long_date_puts_the_month_before_the_day()
+        {
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("en-US");
+            try
+            {
+                Assert.Contains("Transaction Date March 2024", Slip(Payroll()));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
 
         [Fact]
