@@ -136,15 +136,15 @@ namespace SM.Reporting
         }
 
         /// <summary>
-        /// Formats every data cell of the subject grid. Each cell first shows the raw value of its
-        /// first drill-down record, then row-value and grand-total cells may be overwritten below.
-        /// The overwrite only happens for cells whose row is a plain value.
+        /// Formats every data cell of the subject grid. Each subject row's cell first shows the raw
+        /// value of its first drill-down record, then may be overwritten below; the grand-total row
+        /// under the subjects keeps the pivot's summary.
         /// </summary>
         private void grdassessment_CustomCellDisplayText_1(object sender, DevExpress.XtraReports.UI.PivotGrid.PivotCellDisplayTextEventArgs e)
         {
             double total = 0;
             var data = e.CreateDrillDownDataSource();
-            if (data != null && data.RowCount > 0 && data[0] != null)
+            if (data != null && data.RowCount > 0 && data[0] != null && e.RowValueType == DevExpress.XtraPivotGrid.PivotGridValueType.Value)
             {
                 e.DisplayText = string.Format("{0}", data[0][e.DataField]);
             }

@@ -23,6 +23,13 @@ namespace AspReport.Tests
         }
 
         [Fact]
+        public void The_grand_total_row_under_the_subjects_sums_the_marks_instead_of_repeating_the_first_subjects()
+        {
+            var lines = ReportRun.Lines("rptShamsitermmarksheet", Data).ToList();
+            Assert.Equal("Grand Total  300  169  64  -  -  -  -", lines[lines.IndexOf("3  3  Urdu  100  19  620  465.00  75.00%  A") + 1]);
+        }
+
+        [Fact]
         public void Without_the_students_own_sums_and_class_total_it_prints_the_class_marks_and_the_stored_percentage()
         {
             var lines = ReportRun.Lines("rptShamsitermmarksheet", Data).ToList();
