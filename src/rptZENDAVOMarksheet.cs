@@ -271,9 +271,9 @@ namespace SM.Reporting
                 // A subtotal or grand-total row ends a section, so serial numbering starts again
                 // at 1 for the next section.
                 this.rowno = 1;
-                // Only subtotal rows are summed again by hand. Grand-total cells keep the
+                // Subtotal and grand-total rows are summed again by hand, in place of the
                 // first-record text set above.
-                if (e.RowValueType == DevExpress.XtraPivotGrid.PivotGridValueType.Total)
+                if (e.RowValueType == DevExpress.XtraPivotGrid.PivotGridValueType.Total || e.RowValueType == DevExpress.XtraPivotGrid.PivotGridValueType.GrandTotal)
                 {
                     gtotal = 0;
                     DevExpress.XtraPivotGrid.PivotDrillDownDataSource drillDownData = e.CreateDrillDownDataSource();
@@ -375,8 +375,8 @@ namespace SM.Reporting
                     #region "Percent"
                     else if (e.DataField.FieldName == "percent")
                     {
-                        // Percent and grade in a subtotal row come from the report's current data
-                        // row, not from the section's records.
+                        // Percent and grade in a subtotal or grand-total row come from the report's
+                        // current data row, not from the section's records.
                         e.DisplayText = GetCurrentColumnValue("percent") == null ? string.Empty : GetCurrentColumnValue("percent").ToString();
                         return;
                     }

@@ -26,6 +26,13 @@ namespace AspReport.Tests
         }
 
         [Fact]
+        public void The_marks_grand_total_row_sums_every_subject_as_the_academic_total_does_instead_of_repeating_the_first()
+        {
+            var ali = Page(Lines(Data), "Ali Raza");
+            Assert.Equal("Grand Total  300  163.00  42.00  360  205.00  78.25  A", ali[ali.IndexOf("ACADEMIC TOTAL  100  82.00  8.00  120  90.00  78.25  A") + 1]);
+        }
+
+        [Fact]
         public void Result_summary_grand_total_sums_total_and_obtained_and_takes_the_percent_from_them()
         {
             Assert.Contains("Grand Total  360  205  56.94%", Page(Lines(Data), "Ali Raza"));
