@@ -68,11 +68,12 @@ namespace SM.Reporting
         {
             DevExpress.XtraPivotGrid.PivotDrillDownDataSource ds = e.CreateDrillDownDataSource();
 
-            if (ds.RowCount > 0)
+            if (ds.RowCount > 0 && e.RowValueType == DevExpress.XtraPivotGrid.PivotGridValueType.Value)
             {
 
-                // Each cell shows the first raw drill-down record, not the pivot's summary. For a
-                // cell backed by more than one record, only the first value is printed.
+                // A subject row's cell, the TOTAL column's included, shows the first raw drill-down
+                // record, not the pivot's summary: the overall fields repeat one subject value on
+                // each exam's record. A total or grand-total row keeps the pivot's summary.
                 e.DisplayText = string.Format("{0}", ds[0][e.DataField]);
             }
 

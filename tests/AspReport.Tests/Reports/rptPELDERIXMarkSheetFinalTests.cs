@@ -31,6 +31,13 @@ namespace AspReport.Tests
         }
 
         [Fact]
+        public void The_grand_total_row_under_the_subjects_does_not_repeat_the_first_subjects_marks()
+        {
+            var sheet = Sheet(Data, "Sara Malik");
+            Assert.Equal("Grand Total", sheet.SkipWhile(l => !l.StartsWith("2  2  Mathematics")).ElementAt(1));
+        }
+
+        [Fact]
         public void A_student_between_grade_bands_without_attendance_rank_or_grade_gets_dashes_and_no_remarks_or_photo()
         {
             var sheet = Sheet(Data, "Hamza Iqbal");
