@@ -73,10 +73,12 @@ namespace SM.Reporting
             string val = string.Empty;
 
             PivotDrillDownDataSource ds = e.CreateDrillDownDataSource();
-            if (ds.RowCount > 0)
+            if (ds.RowCount > 0 && e.RowValueType == PivotGridValueType.Value)
             {
-                // The cell shows the first underlying record's value as it is, not a summed value.
-                // A cell with no records keeps the grid's own text.
+                // A subject row's cell, the TOTAL column's included, shows the first underlying
+                // record's value as it is, not a summed value: the overall fields repeat one
+                // subject value on each exam's record. A total or grand-total row keeps the
+                // pivot's summary. A cell with no records keeps the grid's own text.
                 e.DisplayText = string.Format("{0}", ds[0][e.DataField]);
             }
 

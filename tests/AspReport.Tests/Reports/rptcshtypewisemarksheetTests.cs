@@ -26,6 +26,13 @@ namespace AspReport.Tests
         }
 
         [Fact]
+        public void The_grand_total_row_under_the_subjects_does_not_repeat_the_first_subjects_marks()
+        {
+            var page = Pages(Data)[0];
+            Assert.Equal("Grand Total", page.SkipWhile(l => !l.StartsWith("2  Science")).ElementAt(1));
+        }
+
+        [Fact]
         public void Next_student_gets_NA_for_zero_days_no_photo_own_remarks_restarted_numbering_and_no_formative_grid_without_a_subject()
         {
             var page = Pages(Data)[1];
