@@ -66,10 +66,10 @@ namespace SM.Reporting
             double totalreccount = 0.0, totaltotal = 0.0;
 
             var ds = e.CreateDrillDownDataSource();
-            if (ds.RowCount > 0)
+            if (ds.RowCount > 0 && e.RowValueType == DevExpress.XtraPivotGrid.PivotGridValueType.Value)
             {
-                // Shows the raw value of the first underlying record, not an aggregate; other
-                // records in the cell are not shown.
+                // A subject row's cell shows the raw value of the first underlying record, not an
+                // aggregate; the Total row keeps the pivot's summary, its marks summed below.
                 e.DisplayText = string.Format("{0}", ds[0][e.DataField]);
             }
 

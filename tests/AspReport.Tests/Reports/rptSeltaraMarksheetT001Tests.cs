@@ -21,7 +21,7 @@ namespace AspReport.Tests
             Assert.Contains("RESULT'S KEYS  C  B  A", card);
             Assert.Contains("Social Skills  1  Listens attentively  E", card);
             Assert.Contains("101  1  English  45.5  50  91  A  80  100  80  A  20  25  80  A  145.50  175", card);
-            Assert.Contains("Total  75.75  100  91  A  150.00  200  80  A  20.00  25  80  A  245.75  325", card);
+            Assert.Contains("Total  75.75  100  150.00  200  20.00  25  245.75  325", card);
             Assert.Contains("E  Excellent", card);
             Assert.Contains("Attendance :  180  Out Of :  200", card);
             Assert.Contains("Rank :  Second  Total Marks :  412.50 / 500", card);
