@@ -86,10 +86,11 @@ namespace SM.Reporting
             double obtained = 0;
 
             PivotDrillDownDataSource drilldowndatasource = e.CreateDrillDownDataSource();
-            if (drilldowndatasource.RowCount > 0)
+            if (drilldowndatasource.RowCount > 0 && e.RowValueType == PivotGridValueType.Value)
             {
-                // A normal cell shows the raw value of the first underlying record, not the
-                // pivot's summary. Only grand totals are recomputed below.
+                // A subject row's cell shows the raw value of the first underlying record, not the
+                // pivot's summary; the Total row keeps the summary. Only grand totals are
+                // recomputed below.
                 e.DisplayText = string.Format("{0}", drilldowndatasource[0][e.DataField]);
             }
 

@@ -11,7 +11,7 @@ namespace AspReport.Tests
         public void Leaves_exams_of_type_3_out_of_the_consolidated_result()
         {
             Assert.Contains("101  1  English  45.5  50  91  A  80  100  80  A  125.50  150", Lines);
-            Assert.Contains("Total  75.75  100  91  A  150.00  200  80  A  225.75  300", Lines);
+            Assert.Contains("Total  75.75  100  150.00  200  225.75  300", Lines);
             Assert.DoesNotContain(Lines, l => l.Contains("Mock"));
         }
 
