@@ -273,8 +273,8 @@ namespace SM.Reporting
             PivotDrillDownDataSource drillDownDS1 = e.CreateDrillDownDataSource();
 
             // RowCount is checked before drillDownDS1[0] is read, so a cell with no underlying rows
-            // keeps its own text.
-            if (drillDownDS1 != null && drillDownDS1.RowCount > 0 && drillDownDS1[0] != null)
+            // keeps its own text; the grand-total row keeps the pivot's summary until summed below.
+            if (drillDownDS1 != null && drillDownDS1.RowCount > 0 && drillDownDS1[0] != null && e.RowValueType == DevExpress.XtraPivotGrid.PivotGridValueType.Value)
             {
                 e.DisplayText = string.Format("{0}", drillDownDS1[0][e.DataField]);
             }

@@ -39,10 +39,10 @@ namespace AspReport.Tests
         }
 
         [Fact]
-        public void Without_a_brilliant_student_line_rank_or_remarks_the_percent_is_the_first_lines_and_the_rest_blank()
+        public void Without_a_brilliant_student_line_rank_or_remarks_the_percent_is_not_the_first_subjects_and_the_rest_blank()
         {
             var sara = Page(Lines(Data), "Sara Khan");
-            Assert.Contains("ACADEMIC TOTAL  200  136.00  26.00  240  162.00  70.00  B", sara);
+            Assert.Contains("ACADEMIC TOTAL  200  136.00  26.00  240  162.00  B", sara);
             Assert.Contains("Grade :  B  Rank :", sara);
             Assert.Contains("Remarks :", sara);
         }
